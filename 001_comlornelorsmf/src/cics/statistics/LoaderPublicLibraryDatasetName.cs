@@ -1,0 +1,30 @@
+using com.lornelor.common;
+using com.lornelor.smf.cics.statistics.values;
+using NodaTime;
+
+namespace com.lornelor.smf.cics.statistics
+{
+    // Record type 110 subtype 11
+    public class LoaderPublicLibraryDatasetName : SmfData
+    {
+        private LoaderPublicLibraryDatasetName(byte[] Data, int offset, int length) : base(Data, offset, length) { }
+        /// <summary>
+        /// Reads a fixed 44-byte EBCDIC name; a shorter name still takes all 44 bytes of the slot.
+        /// </summary>
+        public string ldbDsname { get { return MfData.ConvertEbcdic(data, 0, 44); } } // The fully qualified name of the loader library, unpadded.
+
+        /// <summary>
+        /// Each instance covers one 44-byte dataset name at the given offset.
+        /// </summary>
+        public static LoaderPublicLibraryDatasetName create(byte[] Data, int offset, int length) { return new LoaderPublicLibraryDatasetName(Data, offset, length); }
+
+        internal static class Field
+        {
+            /// <summary>
+            /// The 44-byte length must match the getter above.
+            /// </summary>
+            public static FieldInfo ldbDsname = new FieldInfo(0, 44); // The fully qualified name of the loader library, unpadded.
+        }
+
+    }
+}

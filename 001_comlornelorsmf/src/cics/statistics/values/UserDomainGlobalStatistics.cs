@@ -1,0 +1,3 @@
+namespace com.lornelor.smf.cics.statistics.values
+{
+}

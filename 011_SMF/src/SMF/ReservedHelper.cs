@@ -1,0 +1,9 @@
+namespace SMF
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    internal class ReservedHelper
+    {
+    }
+}

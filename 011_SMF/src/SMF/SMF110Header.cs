@@ -1,0 +1,10 @@
+namespace SMF
+{
+	public class SMF110Header : SMFHeader 
+	{
+		public SMF110Header(byte[] Data) : base(Data) { }
+
+		public new static int SectionLength = 44;
+
+    }
+}

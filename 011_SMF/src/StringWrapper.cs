@@ -1,0 +1,12 @@
+/// <summary>
+/// ToString returns the stored text unchanged; null when nothing was stored.
+/// </summary>
+internal class StringWrapper : Int32Decoder
+{
+    string value;
+
+    public override string ToString()
+    {
+        return value;
+    }
+}

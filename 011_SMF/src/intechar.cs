@@ -1,0 +1,13 @@
+using System.Xml.XPath;
+
+
+/// <summary>
+/// Has only an empty constructor.
+/// </summary>
+public class intechar
+{
+    public intechar()
+    {
+
+    }
+}
