@@ -1,4 +1,3 @@
-using BHSSmf;
 
 namespace SMFFunctionsX
 {

@@ -15,7 +15,7 @@ namespace UtilsX {
 
             Nullable<NodaTime.ZonedDateTime> x = this.del(xWord);
             Nullable<NodaTime.ZonedDateTime> y = this.del(yWord);
-            int direction = this._direction == SortDirection.Ascending ? 1 : -1;
+            int direction = this._direction == System.ComponentModel.ListSortDirection.Ascending ? 1 : -1;
             // Two empty values tie.
             if (!x.HasValue && !y.HasValue) return 0;
             // An empty value sorts first when ascending and last when descending, because the sign

@@ -7,24 +7,6 @@ using System.Windows.Forms;
 
 namespace TimeRangeSelector
 {
-    public enum Times
-    {
-        Today,
-        This_Week,
-        This_Month,
-        This_Year,
-        Yesterday,
-        Last_Week,
-        Last_Month,
-        Last_Year,
-        Day,
-        Week,
-        Month,
-        Year,
-        Custom,
-        All
-    }
-
     public partial class TimeRange : UserControl
     {
         public delegate void TimeChangedEventHandler(object sender, EventArgs e);
@@ -72,7 +54,7 @@ namespace TimeRangeSelector
 
             RecreateDateTimePickers();
 
-            ResizeImages(DeviceDpi);
+            ResizeImages(DeviceDpiX());
 
             DateTimeString.Text = ToString();
         }
@@ -82,7 +64,7 @@ namespace TimeRangeSelector
             RecreateDateTimePickers();
             label1.Font = Font;
             selectRange.Font = Font;
-            ResizeImages(DeviceDpi);
+            ResizeImages(DeviceDpiX());
         }
 
         private void RecreateDateTimePickers()
@@ -156,6 +138,12 @@ namespace TimeRangeSelector
 
             ToDate.LostFocus += ToDate_LostFocus;
             FromDate.LostFocus += FromDate_LostFocus;
+        }
+
+        private int DeviceDpiX()
+        {
+            using (var g = CreateGraphics())
+                return (int)g.DpiX;
         }
 
         public void ResizeImages(int dpi)
@@ -510,6 +498,12 @@ namespace TimeRangeSelector
                 case Times.Year:
                     UpdateTimes(Start, Start.AddYears(1), SuppressTimeChanged);
                     break;
+                case Times.Last24Hours:
+                    {
+                        DateTime now = DateTime.Now;
+                        UpdateTimes(now.AddDays(-1), now, SuppressTimeChanged);
+                    }
+                    break;
                 case Times.Custom:
                     // Keeps the current span: a 10:00-12:00 range moved to a start of 14:00
                     // becomes 14:00-16:00.
@@ -653,6 +647,7 @@ namespace TimeRangeSelector
                     SetBackwardTooltip("Previous Year");
                     SetForwardTooltip("Next Year");
                     break;
+                case Times.Last24Hours:
                 case Times.Custom:
                     SetBackwardTooltip("Previous");
                     SetForwardTooltip("Next");
@@ -699,6 +694,7 @@ namespace TimeRangeSelector
                 case Times.Year:
                     this.UpdateStart(StartTime.AddYears(-1), false);
                     break;
+                case Times.Last24Hours:
                 case Times.Custom:
                 case Times.All:
                     // diff is negative (start minus end), so Custom and All step back by the

@@ -28,6 +28,17 @@ namespace TimeRangeSelector
         Month,
         Year,
         Custom,
-        All
+        All,
+        Last24Hours
+    }
+
+    /// <summary>
+    /// A time range: start, end and the named range it was chosen as.
+    /// </summary>
+    public class TimeRangeValue
+    {
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public Times NamedRange { get; set; }
     }
 }
