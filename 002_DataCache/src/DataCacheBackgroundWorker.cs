@@ -40,5 +40,24 @@ namespace DataCache
         /// Connection to the local memory database.
         /// </summary>
         public SQLiteConnection Connection => connection;
+
+        /// <summary>
+        /// A new, opened connection to the local cache database, for work that holds its own
+        /// connection; the caller disposes it.
+        /// </summary>
+        public SQLiteConnection NewDatabaseConnection()
+        {
+            SQLiteConnection conn = LocalCache.createConnection();
+            conn.Open();
+            return conn;
+        }
+
+        /// <summary>
+        /// True once cancellation has been asked for.
+        /// </summary>
+        public bool CheckStopped()
+        {
+            return CancellationPending;
+        }
     }
 }

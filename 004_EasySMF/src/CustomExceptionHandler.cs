@@ -95,7 +95,7 @@ public class CustomExceptionHandler
             FogBugz.BugReport b = new FogBugz.BugReport(url, userid);
 
             b.Description = "Unhandled Exception " +
-             "Exception = " + e.GetType().ToString() + " " +
+             "Exception = " + e.ExceptionObject.GetType().ToString() + " " +
              "Message = " + e.ExceptionObject.ToString() + " " +
              "FullText = " + e.ToString();
 

@@ -9,7 +9,6 @@ using DataRepository;
 using RepositoryX;
 using Catalog;
 using FileLoad;
-using BHSSmf;
 
 namespace EasySMFLoad
 {

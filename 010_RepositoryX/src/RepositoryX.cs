@@ -58,17 +58,21 @@ namespace RepositoryX
                     if (hasnext != -1)
                     {
 
+                        // Each reader is read to its end and then closed.
+                        using (var reader = nextRecords.Current)
+                        while ((record = reader.Read()) != null)
+                        {
                         // A stop request ends the enumeration early. The using blocks still
-                        // dispose the enumerator and the cache connection.
-                        if (worker != null && worker.CheckStopped()) break;
-
-                        record = nextRecords.Current;
+                        // dispose the reader, the enumerator and the cache connection.
+                        if (worker != null && worker.CheckStopped()) yield break;
 
                         // Readers are built per subtype of the type, so records are filtered again
-                        // here to the requested subtype.
-                        if (record.Type == type && record.SubType == subtype)
+                        // here to the requested subtype (0 for records without subtypes, as the
+                        // file writer stores them).
+                        if (record.RecordType == type && (record.HasSubtypes ? record.SubType.Value : 0) == subtype)
                         {
                             yield return record;
+                        }
                         }
                     }
                 }

@@ -83,7 +83,10 @@ namespace RepositoryX
         {
             if (!this.disposed)
             {
-
+                if (stream != null)
+                {
+                    stream.Close();
+                }
                 disposed = true;
             }
         }

@@ -32,7 +32,7 @@ internal class CachedTextDecoder : TextDecoderBase
         return input;
     }
 }
-internal class CachedTextValue2 : CachedTextDecoder
+internal partial class CachedTextValue2 : CachedTextDecoder
 {
     private string value;
     public override string ToString()

@@ -11,6 +11,15 @@ public class PackedDataException : System.ApplicationException
 /// </summary>
 public struct PackedDecimal
 {
+        /// <summary>
+        /// Reads the four packed bytes at Offset of a byte array, e.g. 01 24 04 5F gives 124045.
+        /// </summary>
+        public unsafe static int ReadPackedDecimal(byte[] data, int offset)
+        {
+            if (data.Length < offset + 4) throw new PackedDataException("Packed decimal field too short");
+            fixed (byte* p = &data[offset]) { return ReadPackedDecimal(p); }
+        }
+
         public unsafe static int ReadPackedDecimal(byte* data)
         {
             uint localized_value = *((uint*)data);
@@ -57,3 +66,18 @@ public struct PackedDecimal
             throw new PackedDataException();
         }
     }
+
+/// <summary>
+/// Packed date word (0cyydddF) held in an int whose bytes are in storage order, as fullword.to_int
+/// gives them.
+/// </summary>
+public struct packedint
+{
+    /// <summary>
+    /// Returns the date as yyddd counted from 1900, e.g. a word stored as 01 24 04 5F gives 124045.
+    /// </summary>
+    public unsafe static uint to_int(int data)
+    {
+        return (uint)PackedDecimal.ReadPackedDecimal((byte*)&data);
+    }
+}

@@ -36,7 +36,7 @@ internal class StringInternCache : StringCacheBase
     }
 }
 
-internal class CachedString : StringInternCache
+internal partial class CachedString : StringInternCache
 {
     private string value;
     public override string ToString()

@@ -1,6 +1,6 @@
 using System;
 
-public struct StoreClock
+public struct StckConverter
 {
     public static DateTime stckEpoch;
 
@@ -28,7 +28,7 @@ public struct StoreClock
     }
 
 
-    static StoreClock()
+    static StckConverter()
     {
         stckEpoch = new DateTime(1900, 1, 1);
     }

@@ -40,6 +40,6 @@ internal class DecodedString : CachedStringDecoder
     }
 }
 
-internal class PlaceholderBase
+internal partial class PlaceholderBase
 {
 }

@@ -28,7 +28,7 @@ internal class TranslatedStringCache : PlaceholderBase
     }
 }
 
-internal class CachedStringHolder : TranslatedStringCache
+internal partial class CachedStringHolder : TranslatedStringCache
 {
     private string value;
 

@@ -35,7 +35,7 @@ internal class StringInterner : InternBase
     }
 }
 
-internal class InternedString : StringInterner
+internal partial class InternedString : StringInterner
 {
     private string value;
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// ToString returns the stored text unchanged; null when nothing was stored.
 /// </summary>
-internal class StringWrapper : Int32Decoder
+internal partial class StringWrapper : Int32Decoder
 {
     string value;
 

@@ -30,6 +30,14 @@ public struct doubleword
         return v.value;
     }
 
+    /// <summary>
+    /// Reads the eight bytes at Offset of a byte array, most significant first.
+    /// </summary>
+    public static ulong to_int64(byte[] data, int offset)
+    {
+        return ((ulong)fullword.to_int(data, offset) << 32) | fullword.to_int(data, offset + 4);
+    }
+
     public unsafe static ulong ReadBigEndianUInt64(byte* data)
     {
         ulong localized_value = *((ulong *)data);

@@ -32,6 +32,22 @@ public struct fullword
                ((bits & 0x000000ffu) << 24);
     }
 
+    /// <summary>
+    /// Reads the four bytes at Offset of a byte array, e.g. 00 00 01 02 gives 258.
+    /// </summary>
+    public static uint to_int(byte[] data, int offset)
+    {
+        return ((uint)data[offset] << 24) | ((uint)data[offset + 1] << 16) | ((uint)data[offset + 2] << 8) | data[offset + 3];
+    }
+
+    /// <summary>
+    /// Turns a word between host order and storage (big-endian) order; swapping twice restores it.
+    /// </summary>
+    public static int to_int(int data)
+    {
+        return (int)SwapBytes(data);
+    }
+
     public unsafe static uint ReadBigEndian(byte* data)
     {
         uint localized_value = *((uint *)data);

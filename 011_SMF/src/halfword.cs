@@ -22,6 +22,14 @@ struct halfword
         return v.value;
     }
 
+    /// <summary>
+    /// Reads the two bytes at Offset of a byte array, e.g. 01 02 gives 258.
+    /// </summary>
+    public static ushort to_int(byte[] data, int offset)
+    {
+        return (ushort)((data[offset] << 8) | data[offset + 1]);
+    }
+
     public unsafe static ushort ReadBigEndianUInt16(byte* data)
     {
         ushort localized_value = *((ushort *)data);

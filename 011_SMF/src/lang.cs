@@ -20,7 +20,7 @@ internal class StringInterner2 : CacheBase
 		string text = CacheBase.Translate(data);
 		int hashCode = text.GetHashCode();
 		string text2;
-		using (new msclr.@lock(StringInterner2.cache))
+		lock (StringInterner2.cache)
 		{
 			text2 = StringInterner2.cache.Get(hashCode);
 			// A hash collision or an empty slot replaces the cached entry with the new text, so
@@ -35,7 +35,7 @@ internal class StringInterner2 : CacheBase
 	}
 }
 
-internal class CachedText : StringInterner2
+internal partial class CachedText : StringInterner2
 {
 	private string value;
 

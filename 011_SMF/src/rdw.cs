@@ -8,6 +8,15 @@ public struct RecordDescriptor
     halfword record_length;
     sbyte segment_code;
 
+    /// <summary>
+    /// Reads the big-endian length from bytes 0-1 and the segment code from byte 2.
+    /// </summary>
+    public RecordDescriptor(byte[] data)
+    {
+        record_length = new halfword((ushort)((data[0] << 8) | data[1]));
+        segment_code = (sbyte)data[2];
+    }
+
     public ushort length()
     {
         return record_length;

@@ -31,6 +31,11 @@ public struct signed_doubleword
         return v.value;
     }
 
+    public static long to_int64(byte[] data, int offset)
+    {
+        return (long)doubleword.to_int64(data, offset);
+    }
+
     public unsafe static long ReadBigEndianInt64(byte* data)
     {
         ulong localized_value = *((ulong *)data);

@@ -30,6 +30,11 @@ public struct signed_fullword
                      ((bits & 0x000000ffu) << 24));
     }
 
+    public static int to_int(byte[] data, int offset)
+    {
+        return (data[offset] << 24) | (data[offset + 1] << 16) | (data[offset + 2] << 8) | data[offset + 3];
+    }
+
     public unsafe static int ReadSignedBigEndian(byte* data)
     {
         uint localized_value = *((uint *)data);

@@ -1,7 +1,7 @@
 /// <summary>
 /// Holds one shared cache of up to 5000 entries for all instances.
 /// </summary>
-internal class vechar
+internal partial class vechar
 {
     static IntKeyCache cache = new IntKeyCache(5000);
 }

@@ -1,4 +1,4 @@
-internal class Int64Translator
+internal partial class Int64Translator
 {
 }
 

@@ -1,4 +1,4 @@
-internal class SingleByteTranslator
+internal partial class SingleByteTranslator
 {
 }
 

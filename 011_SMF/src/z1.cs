@@ -1,4 +1,4 @@
-internal class TwoByteTranslator
+internal partial class TwoByteTranslator
 {
 }
 

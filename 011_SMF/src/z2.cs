@@ -1,4 +1,4 @@
-internal class Int32Translator
+internal partial class Int32Translator
 {
 }
 

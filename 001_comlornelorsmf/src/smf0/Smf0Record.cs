@@ -53,16 +53,16 @@ namespace com.lornelor.smf.smf0
 		/// Converts the signed four-byte value to an offset; the raw value is signed because
 		/// offsets can be west as well as east.
 		/// </summary>
-		public Offset? smf0tz { get { return this.Binary4_CVTTZ(data, Field.smf0tz); } }
+		public Offset? smf0tz { get { return Binary4_CVTTZ(data, Field.smf0tz); } }
 		public int? smf0tzRawValue { get { return ConvertSignedBinary4(data, Field.smf0tz); } }
 		public Duration? smf0mswt { get { return Binary4Minutes(data, Field.smf0mswt); } }
 		public double? smf0mswtSeconds { get { return ToSeconds(smf0mswt); } }
-		public uint? smf0mswtRawValue { get { return base.ConvertUnsignedBinary4(data, Field.smf0mswt); } }
+		public uint? smf0mswtRawValue { get { return ConvertUnsignedBinary4(data, Field.smf0mswt); } }
 		public Duration? smf0mtwt { get { return Binary4Minutes(data, Field.smf0mtwt); } }
 		public double? smf0mtwtSeconds { get { return ToSeconds(smf0mtwt); } }
-		public uint? smf0mtwtRawValue { get { return base.ConvertUnsignedBinary4(data, Field.smf0mtwt); } }
+		public uint? smf0mtwtRawValue { get { return ConvertUnsignedBinary4(data, Field.smf0mtwt); } }
 		public int? smf0tbuf { get { return ConvertUnsignedBinary2(data, Field.smf0tbuf); } }
-		public UInt64? smf0rs4k { get { return base.ConvertUnsignedBinary8(data, Field.smf0rs4k); } }
+		public UInt64? smf0rs4k { get { return ConvertUnsignedBinary8(data, Field.smf0rs4k); } }
 		public int? smf0NumCrypCtrs { get { return ConvertUnsignedBinary2(data, Field.smf0NumCrypCtrs); } }
 		public int? smf0NumNnpiCtrs { get { return ConvertUnsignedBinary2(data, Field.smf0NumNnpiCtrs); } }
 		public int? smf0Flags { get { return ConvertUnsignedBinary1(data, Field.smf0Flags); } }

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using com.lornelor.common;
-using com.lornelor.smf.common;
 using NodaTime;
 using com.lornelor.smf.smf119.values;
 

@@ -1,6 +1,5 @@
 using System;
 using com.lornelor.common;
-using com.lornelor.smf.common;
 using NodaTime;
 using com.lornelor.smf.smf119.values;
 

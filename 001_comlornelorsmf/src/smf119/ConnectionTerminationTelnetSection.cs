@@ -1,5 +1,4 @@
 using com.lornelor.common;
-using com.lornelor.smf.common;
 using NodaTime;
 using com.lornelor.smf.smf119.values;
 

@@ -5,18 +5,7 @@ namespace com.lornelor.smf.smf119
 {
 	// From https://www.ibm.com/support/knowledgecenter/SSLTBW_2.3.0/com.ibm.zos.v2r3.aqta200/cmtf6185.htm
 
-	[Flags]
-	public enum SecurityProtocol
-	{
-		None = 0,
-		NOT_DEFINED = 128,
-		IP_Filter = 32,
-		AT_TLS = 16,
-		IKE_V1 = 8,
-		IP_Auth_Header = 4,
-		IP_Encap_Security_Payload = 2,
-		IKE_V2 = 1
-	}
+	// The SecurityProtocol enum (TLS, SSH, IPSec bits) is in Smf119Values.cs.
 
 	/// <summary>
 	/// Builds a lookup from every declared SecurityProtocol value so integers can be mapped back

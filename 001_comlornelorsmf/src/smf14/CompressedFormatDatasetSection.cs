@@ -94,61 +94,7 @@ namespace com.lornelor.smf.smf14
         }
         public int value { get; private set; }
     }
-    /// <summary>
-    /// Every member must carry CompressionTypeAttr, or the static constructor of CompressionTypes
-    /// throws when it reads a.value.
-    /// </summary>
-    public enum CompressionType
-    {
-        [CompressionTypeAttr(0)]
-        NONE,
-
-        [CompressionTypeAttr(1)]
-        HIPERSPACE,
-
-        [CompressionTypeAttr(2)]
-        SOFTWARE_STACKER,
-
-        [CompressionTypeAttr(3)]
-        IDRC,
-
-        [CompressionTypeAttr(4)]
-        LTDA,
-
-        [CompressionTypeAttr(5)]
-        HIPERSPACE_DIV_4K,
-
-        [CompressionTypeAttr(6)]
-        DSS,
-
-        [CompressionTypeAttr(7)]
-        DFDSS,
-
-        [CompressionTypeAttr(8)]
-        BWI,
-
-        [CompressionTypeAttr(9)]
-        COMPXCMP,
-
-        [CompressionTypeAttr(10)]
-        LIBCOMP,
-
-        [CompressionTypeAttr(11)]
-        EXP,
-
-        [CompressionTypeAttr(12)]
-        IMP,
-
-        [CompressionTypeAttr(13)]
-        ZEDC,
-
-        /// <summary>
-        /// The value 101 sits outside the 0 to 13 code range, so a raw byte of 101 also maps to
-        /// this member.
-        /// </summary>
-        [CompressionTypeAttr(101)]
-        NOT_DEFINED
-    };
+    // The CompressionType enum (SMF14CMPTYPE codes) is in AsidMvs.cs.
     public static class CompressionTypes
     {
         private static Dictionary<CompressionType, CompressionTypeAttr> attributes;

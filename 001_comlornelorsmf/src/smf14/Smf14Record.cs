@@ -258,7 +258,7 @@ namespace com.lornelor.smf.smf14
 		List<TapeEncryptionData> m_TapeEncryptionData = null;
 		public List<TapeEncryptionData> tapeEncryptionData
 		{
-			get { return m_TapeEncryptionData = extendedInformationSegments(m_TapeEncryptionData, data, ExtendedInformationSegmentType.CompressedFormatDatasetSection, TapeEncryptionData.create); }
+			get { return m_TapeEncryptionData = extendedInformationSegments(m_TapeEncryptionData, data, ExtendedInformationSegmentType.TapeEncryptionData, TapeEncryptionData.create); }
 		}
 
 		List<RasSection> m_RasSection = null;

@@ -108,55 +108,55 @@ namespace com.lornelor.smf.smf23
             /// <summary>
             ///  Total length of the record, including the length field located in bytes 0 through 1.
             /// </summary>
-            public static FieldInfo smf23len = new FieldInfo(index: 0x0000, length: 0x0002);
+            public static FieldInfo smf23len = new FieldInfo(offset: 0x0000, length: 0x0002);
             /// <summary>
             /// Segment descriptor contains x'0000' always, since this is an unspanned record.
             /// </summary>
-            public static FieldInfo smf23seg = new FieldInfo(index: 0x0002, length: 0x0002);
+            public static FieldInfo smf23seg = new FieldInfo(offset: 0x0002, length: 0x0002);
             /// <summary>
             /// System Indicator - identifies the conventions used by MVS within the header. This field is specified as x'02'.
             /// </summary>
-            public static FieldInfo smf23flg = new FieldInfo(index: 0x0004, length: 0x0001);
+            public static FieldInfo smf23flg = new FieldInfo(offset: 0x0004, length: 0x0001);
             /// <summary>
             /// SMF record type field for this record, as set by the data collecting modules.
             /// </summary>
-            public static FieldInfo smf23rty = new FieldInfo(index: 0x0005, length: 0x0001);
+            public static FieldInfo smf23rty = new FieldInfo(offset: 0x0005, length: 0x0001);
             /// <summary>
             /// Time of day, in hundredths of a second,  since midnight.
             /// </summary>
-            public static FieldInfo smf23tme = new FieldInfo(index: 0x0006, length: 0x0004);
+            public static FieldInfo smf23tme = new FieldInfo(offset: 0x0006, length: 0x0004);
             /// <summary>
             /// Date of the record, in packed decimal format 0cyyddd F. smf23dte is the date occurring at the end of the interval if an interval is being used.
             /// </summary>
-            public static FieldInfo smf23dte = new FieldInfo(index: 0x000a, length: 0x0004);
-            public static FieldInfo smf23sid = new FieldInfo(index: 0x000e, length: 0x0004);
+            public static FieldInfo smf23dte = new FieldInfo(offset: 0x000a, length: 0x0004);
+            public static FieldInfo smf23sid = new FieldInfo(offset: 0x000e, length: 0x0004);
 
             /// <summary>
             /// 0x18 is 24 bytes starting at 0x14, matching ConvertData(data, 20, 24) in smf23sls;
             /// it overlaps the triplet entries that follow.
             /// </summary>
-            public static FieldInfo smf23sls = new FieldInfo(index: 0x0014, length: 0x0018);
+            public static FieldInfo smf23sls = new FieldInfo(offset: 0x0014, length: 0x0018);
             /// <summary>
             /// Triplet entries step by 8 bytes; 0x14 + 6 * 8 = 0x44 is the end of the table.
             /// </summary>
-            public static FieldInfo smf23pof = new FieldInfo(index: 0x0014, length: 0x0004);
-            public static FieldInfo smf23pln = new FieldInfo(index: 0x0018, length: 0x0002);
-            public static FieldInfo smf23pon = new FieldInfo(index: 0x001a, length: 0x0002);
-            public static FieldInfo smf23sof = new FieldInfo(index: 0x001c, length: 0x0004);
-            public static FieldInfo smf23sln = new FieldInfo(index: 0x0020, length: 0x0002);
-            public static FieldInfo smf23son = new FieldInfo(index: 0x0022, length: 0x0002);
-            public static FieldInfo smf23rof = new FieldInfo(index: 0x0024, length: 0x0004);
-            public static FieldInfo smf23rln = new FieldInfo(index: 0x0028, length: 0x0002);
-            public static FieldInfo smf23ron = new FieldInfo(index: 0x002a, length: 0x0002);
-            public static FieldInfo smf23lof = new FieldInfo(index: 0x002c, length: 0x0004);
-            public static FieldInfo smf23lln = new FieldInfo(index: 0x0030, length: 0x0002);
-            public static FieldInfo smf23lon = new FieldInfo(index: 0x0032, length: 0x0002);
-            public static FieldInfo smf23nof = new FieldInfo(index: 0x0034, length: 0x0004);
-            public static FieldInfo smf23nln = new FieldInfo(index: 0x0038, length: 0x0002);
-            public static FieldInfo smf23non = new FieldInfo(index: 0x003a, length: 0x0002);
-            public static FieldInfo smf23bof = new FieldInfo(index: 0x003c, length: 0x0004);
-            public static FieldInfo smf23bln = new FieldInfo(index: 0x0040, length: 0x0002);
-            public static FieldInfo smf23bon = new FieldInfo(index: 0x0042, length: 0x0002);
+            public static FieldInfo smf23pof = new FieldInfo(offset: 0x0014, length: 0x0004);
+            public static FieldInfo smf23pln = new FieldInfo(offset: 0x0018, length: 0x0002);
+            public static FieldInfo smf23pon = new FieldInfo(offset: 0x001a, length: 0x0002);
+            public static FieldInfo smf23sof = new FieldInfo(offset: 0x001c, length: 0x0004);
+            public static FieldInfo smf23sln = new FieldInfo(offset: 0x0020, length: 0x0002);
+            public static FieldInfo smf23son = new FieldInfo(offset: 0x0022, length: 0x0002);
+            public static FieldInfo smf23rof = new FieldInfo(offset: 0x0024, length: 0x0004);
+            public static FieldInfo smf23rln = new FieldInfo(offset: 0x0028, length: 0x0002);
+            public static FieldInfo smf23ron = new FieldInfo(offset: 0x002a, length: 0x0002);
+            public static FieldInfo smf23lof = new FieldInfo(offset: 0x002c, length: 0x0004);
+            public static FieldInfo smf23lln = new FieldInfo(offset: 0x0030, length: 0x0002);
+            public static FieldInfo smf23lon = new FieldInfo(offset: 0x0032, length: 0x0002);
+            public static FieldInfo smf23nof = new FieldInfo(offset: 0x0034, length: 0x0004);
+            public static FieldInfo smf23nln = new FieldInfo(offset: 0x0038, length: 0x0002);
+            public static FieldInfo smf23non = new FieldInfo(offset: 0x003a, length: 0x0002);
+            public static FieldInfo smf23bof = new FieldInfo(offset: 0x003c, length: 0x0004);
+            public static FieldInfo smf23bln = new FieldInfo(offset: 0x0040, length: 0x0002);
+            public static FieldInfo smf23bon = new FieldInfo(offset: 0x0042, length: 0x0002);
         }
 
     }

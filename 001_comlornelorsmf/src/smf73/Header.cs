@@ -2,6 +2,7 @@ using com.lornelor.common;
 using NodaTime;
 using System;
 using System.Reflection;
+using FieldInfo = com.lornelor.common.FieldInfo;
 
 namespace com.lornelor.smf.smf73
 {

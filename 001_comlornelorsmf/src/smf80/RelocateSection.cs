@@ -110,13 +110,12 @@ public class RelocateSection : SmfData
             }
         }
         /// <summary>
-        /// The offsets here are prefix offsets, but data already starts past the prefix. The bounds
-        /// check therefore needs data to be dataoffset bytes longer than the stated length.
+        /// data already starts past the type and length prefix, so the value is read from 0.
         /// </summary>
         public Byte[] smf80dta()
         {
             int valuelength = smf80dln.Value;
-            int dataoffset = extended ? Field.smf80da2.offset : Field.smf80dta.offset;
+            int dataoffset = 0;
             if (data.Length >= dataoffset + valuelength)
             {
                 var f = new byte[valuelength];

@@ -16,51 +16,7 @@ namespace com.lornelor.smf.smf90
         public int value { get; private set; }
     }
 
-    /// <summary>
-    /// Member order does not matter for decoding. Lookup goes by the attribute value, so codes must
-    /// stay unique.
-    /// </summary>
-    public enum CertFailureReason
-    {
-        [CertFailureReasonAttr(4)]
-        DIRSPACE_CHECKSUM_MISMATCH,
-        [CertFailureReasonAttr(8)]
-        PRODUCT_AUTHORIZATION_CHECKSUM_MISMATCH,
-        [CertFailureReasonAttr(12)]
-        CPU_SERIAL_MISSING,
-        [CertFailureReasonAttr(16)]
-        SIGNATURE_MISSING,
-        [CertFailureReasonAttr(20)]
-        UNKNOWN_SIGNATURE_VERSION,
-        [CertFailureReasonAttr(24)]
-        SYSIN_NOT_AVAILABLE,
-        [CertFailureReasonAttr(28)]
-        UNKNOWN_SMFMTRATTR_VERSION,
-        [CertFailureReasonAttr(32)]
-        UNKNOWN_DEVICE_TYPE,
-        [CertFailureReasonAttr(36)]
-        INVALID_SIGNATURE,
-        [CertFailureReasonAttr(40)]
-        PRODUCT_AUTHORIZATION_MISSING,
-        [CertFailureReasonAttr(44)]
-        UNKNOWN_SIGNATURE_PER10K_VERSION,
-        [CertFailureReasonAttr(48)]
-        NO_V2_NEIGHBORHOODS_FOUND,
-        [CertFailureReasonAttr(52)]
-        NO_V2_EVALUATIONS_FOUND,
-        [CertFailureReasonAttr(56)]
-        IBM_CODE,
-        [CertFailureReasonAttr(60)]
-        PRODUCT_RECORD_CHECKSUM_MISMATCH,
-        [CertFailureReasonAttr(301)]
-        BAD_DIRSPACE_ATTR,
-        [CertFailureReasonAttr(302)]
-        BAD_WS_ATTR,
-        /// <summary>
-        /// Returned for a nonzero code that has no member here.
-        /// </summary>
-        NOT_DEFINED
-    }
+    // The CertFailureReason enum (codes 1-7, see smf90t42BcxReasonBad) is in CertFailureReason.cs.
 
     public static class CertFailureReasons
     {

@@ -16,22 +16,7 @@ namespace com.lornelor.smf.smf90
         public int value { get; private set; }
     }
 
-    /// <summary>
-    /// Codes 1 to 3 map to named actions. A code of 0 decodes to null, not to a member.
-    /// </summary>
-    public enum DynamicApfAction
-    {
-        [DynamicApfActionAttr(1)]
-        ADD,
-        [DynamicApfActionAttr(2)]
-        DELETE,
-        [DynamicApfActionAttr(3)]
-        REMOVE,
-        /// <summary>
-        /// Returned for a nonzero code that is not 1, 2 or 3.
-        /// </summary>
-        NOT_DEFINED
-    }
+    // The DynamicApfAction enum is in DynamicApfAction.cs.
 
     public static class DynamicApfActions
     {

@@ -34,6 +34,7 @@ namespace com.lornelor.smf.smf90
         /// <summary>
         /// Returned for a nonzero code that has no member, for example 6.
         /// </summary>
+        [DynamicApfSourceAttr(-16)]
         NOT_DEFINED
     }
 

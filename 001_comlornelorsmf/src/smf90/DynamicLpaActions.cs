@@ -29,6 +29,7 @@ namespace com.lornelor.smf.smf90
         ADD,
         [DynamicLpaActionAttr(255)]
         DELETE,
+        [DynamicLpaActionAttr(-16)]
         NOT_DEFINED
     }
 

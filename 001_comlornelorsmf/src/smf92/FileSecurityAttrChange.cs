@@ -1,4 +1,5 @@
 using System;
+using com.lornelor.common;
 using System.Linq;
 
 namespace com.lornelor.smf.smf92

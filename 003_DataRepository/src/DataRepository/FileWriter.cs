@@ -114,12 +114,17 @@ namespace DataRepository {
 				Close(true);
 		}
 
+		public void Close(bool Partial) {
+			Close(Partial, false);
+		}
+
 		/// <summary>
-		/// All catalog updates run in one transaction. On failure it is rolled back and the
+		/// All catalog updates run in one transaction. HasDups records that the input held
+		/// duplicate records. On failure it is rolled back and the
 		/// exception rethrown; if the rollback also fails, its exception carries the original
 		/// message and stack trace. The lock is released either way.
 		/// </summary>
-		public void Close(bool Partial) {
+		public void Close(bool Partial, bool HasDups) {
 			FileWriterInfo winfo;
 			BlockInfo bi = null;
 			BlockInfo last = null;
@@ -160,7 +165,7 @@ namespace DataRepository {
 						systemid = tmpid;
 						db.SetSystemStats(datasetId, systemid);
 					}
-					db.EndLoad(datasetId, Partial);
+					db.EndLoad(datasetId, Partial, HasDups);
 				}
 				catch(Exception er) {
 					e = er;

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.IO.Compression;
 using SMF;
+using RepositoryX;
 
 namespace EasySMF
 {

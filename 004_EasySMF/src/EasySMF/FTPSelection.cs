@@ -9,6 +9,7 @@ using Xceed.Ftp;
 using FileLoad;
 using Infralution.Controls.VirtualTree;
 using SMFFunctionsX;
+using UtilsX;
 
 namespace EasySMF
 {	public class FTPSelection : UtilsX.DpiAwareForm

@@ -153,7 +153,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		deferredDisposeList = new List<IDisposable>();
 		ReportStack = new List<ReportState>();
 		StackPosition = -1;
-		TimeSelector.TimeChanged += new TimeChangedEventHandler(this.TimeRangeChanged);
+		TimeSelector.TimeChanged += this.TimeRangeChanged;
 		TimeSelector.Value = new TimeRangeValue() { NamedRange = Times.Last24Hours };
 		CheckAndSetupExcel();
 		ValidateLicense();
@@ -229,7 +229,10 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 				if(s.Length > 0) {
 					FileInfo f = new FileInfo(Path.Combine(s, "Excel.exe"));
 					if(f.Exists) {
-						openExcelButton.Image = ExtractSmallIconFromLibrary(f.FullName).ToBitmap();
+						System.Drawing.Icon icon = ExtractSmallIconFromLibrary(f.FullName);
+						if(icon != null) {
+							openExcelButton.Image = icon.ToBitmap();
+						}
 						openExcelButton.Visible = true;
 					}
 				}
@@ -247,7 +250,13 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		IntPtr[] phiconSmall = new IntPtr[1];
 
 		//Load the Icons
-		int val = ExtractIconEx(file, 0, null, phiconSmall, 1);
+		int val;
+		try {
+			val = ExtractIconEx(file, 0, null, phiconSmall, 1);
+		} catch(DllNotFoundException) {
+			// no Shell32 (Mono on Linux): no icon
+			return null;
+		}
 
 		//no icons read -> kick out
 		if(val < 1) {
@@ -1467,7 +1476,11 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 
 			string appDataPath = Form1.GetRepositoryPath();
 			if(appDataPath == null) {
-				Process.Start(System.Windows.Forms.Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "easysmf.chm");
+				try {
+					Process.Start(System.Windows.Forms.Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "easysmf.chm");
+				} catch(Exception ex) {
+					MessageBox.Show(ex.Message, "Error Opening Help");
+				}
 			}
 
 			do {
@@ -1550,7 +1563,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		String[] args = Environment.GetCommandLineArgs();
 		// The help file is looked up next to the executable named in the first command-line
 		// argument.
-		return Path.GetDirectoryName(args[0]) + "\\EasySMF.chm";
+		return Path.GetDirectoryName(args[0]) + Path.DirectorySeparatorChar + "EasySMF.chm";
 	}
 
 	private void exitToolStripMenuItem_Click (object sender, System.EventArgs e){
@@ -1750,7 +1763,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 	}
 
 	private void exportToCSVToolStripMenuItem_Click (object sender, System.EventArgs e){
-		SaveFileDialog sf = new SaveFileDialog();
+		System.Windows.Forms.SaveFileDialog sf = new System.Windows.Forms.SaveFileDialog();
 		sf.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
 		sf.FilterIndex = 1;
 		sf.RestoreDirectory = true;
@@ -1919,6 +1932,67 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 			progressForm.Dispose();
 		} else {
 			MessageBox.Show("The current page does not support transferring to Excel", "Open in Excel Failed");
+		}
+	}
+
+	/// <summary>
+	/// Runs on the worker. Excel is started on first use and a workbook is made when there is
+	/// none (the first export, or after Send to New Workbook); each export then fills a new sheet
+	/// of that workbook with the report's rows, captions first: the selected rows, or all data
+	/// rows when none is selected. Excel stays non-interactive while the sheet is filled; the
+	/// completion handler makes it visible. Excel calls run under en-US, as in the completion
+	/// handler.
+	/// </summary>
+	private void ExportExcelWorker_DoWork(object sender, DoWorkEventArgs e) {
+		BackgroundWorker worker = (BackgroundWorker)sender;
+		System.Threading.Thread currThread = System.Threading.Thread.CurrentThread;
+		System.Globalization.CultureInfo currentCulture = currThread.CurrentCulture;
+		try {
+			currThread.CurrentCulture = new CultureInfo("en-US");
+			List<object[]> rows = new List<object[]>(currentReport.ExportRows(currentReport.SelectedRows > 0));
+
+			if(xl == null) {
+				xl = new Microsoft.Office.Interop.Excel.Application();
+				xl.WorkbookBeforeClose += new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeCloseEventHandler(xl_WorkbookBeforeClose);
+			}
+			xl.Interactive = false;
+			if(xlwb == null) {
+				xlwb = xl.Workbooks.Add();
+				xlws = (Microsoft.Office.Interop.Excel.Worksheet)xlwb.ActiveSheet;
+			} else {
+				xlws = (Microsoft.Office.Interop.Excel.Worksheet)xlwb.Worksheets.Add();
+			}
+			// A sheet name has at most 31 characters and none of : \ / ? * [ ]
+			String name = new String(currentReport.ReportTitle.Where(ch => ":\\/?*[]".IndexOf(ch) < 0).ToArray());
+			if(name.Length > 0) {
+				try {
+					xlws.Name = name.Length > 31 ? name.Substring(0, 31) : name;
+				} catch(Exception) {
+					// the name is taken by another sheet: Excel's own name stays
+				}
+			}
+
+			int lastPercent = -1;
+			for(int r = 0; r < rows.Count; r++) {
+				if(worker.CancellationPending) {
+					e.Cancel = true;
+					break;
+				}
+				object[] row = rows[r];
+				for(int c = 0; c < row.Length; c++) {
+					if(row[c] != null) {
+						Microsoft.Office.Interop.Excel.Range cell = (Microsoft.Office.Interop.Excel.Range)xlws.Cells[r + 1, c + 1];
+						cell.Value2 = row[c];
+					}
+				}
+				int percent = (int)((r + 1) * 100L / rows.Count);
+				if(percent != lastPercent) {
+					lastPercent = percent;
+					worker.ReportProgress(percent);
+				}
+			}
+		} finally {
+			currThread.CurrentCulture = currentCulture;
 		}
 	}
 

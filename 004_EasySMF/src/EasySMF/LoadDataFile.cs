@@ -84,7 +84,7 @@ namespace EasySMF
                     FileTypes fileType = FileTester.PeekFile(s);
                 
             
-                    if (fileType == FileTypes.Zip)
+                    if (fileType == FileTypes.ZIP)
                     {
                         // A file that peeks as zip but cannot be opened as an archive is queued as
                         // a plain file, leaving the loader to report any problem.

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using UtilsX;
 using DataRepository;
 using System.IO;
-using SMFConfig;
 using System.Collections.Generic;
 using Catalog;
 using Infralution.Common;
@@ -323,7 +322,7 @@ namespace EasySMF
 
 		private void dataRetentionToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			DataRetention dlg = new DataRetention(repos);
+			DataRetentionForm dlg = new DataRetentionForm(repos);
 			dlg.ShowDialog(this);
 			
 		}
@@ -738,6 +737,7 @@ namespace EasySMF
 			this.RecordList.Size = new System.Drawing.Size(728, 424);
 			this.RecordList.SortColumnName = null;
 			this.RecordList.TabIndex = 4;
+			this.RecordList.GetRowData += new Infralution.Controls.VirtualTree.GetRowDataHandler(this.virtualTree2_GetRowData);
 			// 
 			// rowBindingTypeStats
 			// 

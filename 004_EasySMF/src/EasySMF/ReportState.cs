@@ -41,6 +41,10 @@ namespace EasySMF
             set { reportMenuItem = value; }
         }
 
+        public ReportState()
+        {
+        }
+
         /// <summary>
         /// Every value is stored as given, with no checks, so null parameters or a negative page
         /// are kept unchanged.

@@ -137,7 +137,7 @@ namespace SMF
             {
                 if (currentblockposition >= currentblocklength)
                 {
-                    int num2 = stream.Read(bdwdata, 0, 4);
+                    int num2 = ReadFully(bdwdata, 4);
                     // End of input exactly at a descriptor boundary is a normal end. The method
                     // returns what was copied, or 0 if nothing was.
                     if (num2 == 0)
@@ -158,7 +158,7 @@ namespace SMF
                     {
                         throw new System.ApplicationException("Invalid block length");
                     }
-                    if (stream.Read(currentblock, 0, num3) < num3)
+                    if (ReadFully(currentblock, num3) < num3)
                     {
                         throw new System.ApplicationException("Incomplete block");
                     }
@@ -173,6 +173,21 @@ namespace SMF
                 currentblockposition += num4;
             }
             return num;
+        }
+
+        /// <summary>
+        /// Reads Count bytes unless the stream ends first; a decompressing stream may hand them
+        /// over in pieces.
+        /// </summary>
+        private int ReadFully(byte[] buffer, int count)
+        {
+            int total = 0;
+            int n;
+            while (total < count && (n = stream.Read(buffer, total, count - total)) > 0)
+            {
+                total += n;
+            }
+            return total;
         }
 
         public override int ReadByte()

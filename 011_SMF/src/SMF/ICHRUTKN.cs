@@ -8,6 +8,8 @@ namespace SMF { // ICHRUTKN
 	/// https://www.ibm.com/support/knowledgecenter/en/SSLTBW_2.2.0/com.ibm.zos.v2r2.ich200/a60def.htm
 	/// </summary>
 	public class ICHRUTKN : SMFSection {
+		public ICHRUTKN(byte[] Data) : base(Data) { }
+
 		#region Fields
 		// +0 (X'0') (Length 1)
 		#region TOKLEN - Section Length

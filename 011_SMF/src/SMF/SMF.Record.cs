@@ -270,7 +270,7 @@ namespace SMF
     /// Marks a record property with its offset and format, or copies them from a property of
     /// another type.
     /// </summary>
-    public class FieldAttribute : Attribute
+    public partial class FieldAttribute : Attribute
     {
         double offset = 0;
         Type parentType;
@@ -280,26 +280,26 @@ namespace SMF
         {
         }
 
-        public FieldAttribute(double Offset)
+        public FieldAttribute(double offset)
         {
-            offset = Offset;
+            this.offset = offset;
         }
 
         /// <summary>
         /// If the named property or its attribute is missing, offset stays 0 and format null.
         /// </summary>
-        public FieldAttribute(Type type, string prop)
+        public FieldAttribute(Type header, string field)
         {
-            this.parentType = type;
-            PropertyInfo pInfo = type.GetProperty(prop);
+            this.parentType = header;
+            PropertyInfo pInfo = header.GetProperty(field);
             if (pInfo != null)
             {
                 Object[] objects = pInfo.GetCustomAttributes(typeof(FieldAttribute), true);
                 if (objects.Length > 0)
                 {
-                    FieldAttribute field = (FieldAttribute)objects[0];
-                    offset = field.Offset;
-                    format = field.Format;
+                    FieldAttribute attribute = (FieldAttribute)objects[0];
+                    offset = attribute.Offset;
+                    format = attribute.Format;
                 }
             }
         }
@@ -373,16 +373,16 @@ namespace SMF
             excelFormat = format;
         }
 
-        public ExcelFormatAttribute(Type type, string prop)
+        public ExcelFormatAttribute(Type header, string field)
         {
-            PropertyInfo pInfo = type.GetProperty(prop);
+            PropertyInfo pInfo = header.GetProperty(field);
             if (pInfo != null)
             {
                 Object[] objects = pInfo.GetCustomAttributes(typeof(ExcelFormatAttribute), true);
                 if (objects.Length > 0)
                 {
-                    ExcelFormatAttribute field = (ExcelFormatAttribute)objects[0];
-                    excelFormat = field.ExcelFormat;
+                    ExcelFormatAttribute attribute = (ExcelFormatAttribute)objects[0];
+                    excelFormat = attribute.ExcelFormat;
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace SMF
     {
         DataDump dump;
 
-        protected byte[] data;
+        protected internal byte[] data;
 
         public SMFSection(byte[] Data) { data = Data; }
 

@@ -28,6 +28,11 @@ namespace SMF
             return value.CompareTo(t1.value);
         }
 
+        public int CompareTo(object obj)
+        {
+            return obj is TimeSpanEx ? CompareTo((TimeSpanEx)obj) : value.CompareTo(obj);
+        }
+
         /// <summary>
         /// Formats the magnitude at a scale picked by size, truncating to tenths, e.g. 75.25 s
         /// gives "1:15.2".

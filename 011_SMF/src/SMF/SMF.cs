@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using BHSSmf;
 using SMFFunctionsX;
 
 namespace SMF
@@ -11,7 +10,7 @@ namespace SMF
     /// Section carrying job, step, program, data set and volume names at fixed offsets, plus the
     /// submitter's security token flattened into properties for display and export.
     /// </summary>
-    public class SMF4220STOWInitializeSection : SMFSection
+    public partial class SMF4220STOWInitializeSection : SMFSection
     {
         private SMF42Header header;
         private ICHRUTKN securityData;

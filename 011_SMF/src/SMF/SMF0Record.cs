@@ -35,7 +35,7 @@ namespace SMF
                 {
                     // Unlike the base class, the type 0 ID also carries the IPL system name from
                     // the header.
-                    _SystemID = new com.lornelor.smf.SystemId(this.SMFXSID, this.Header.SMF0SYN);
+                    _SystemID = com.lornelor.smf.SystemId.from(this.SMFXSID, this.Header.SMF0SYN);
                 }
 
                 return _SystemID;

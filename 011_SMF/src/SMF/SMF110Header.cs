@@ -1,6 +1,6 @@
 namespace SMF
 {
-	public class SMF110Header : SMFHeader 
+	public partial class SMF110Header : SMFHeader 
 	{
 		public SMF110Header(byte[] Data) : base(Data) { }
 

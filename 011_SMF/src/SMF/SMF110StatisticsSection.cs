@@ -7,7 +7,7 @@ namespace SMF
     /// <summary>
     /// SMF 110
     /// </summary>
-    public class SMF110StatisticsSection : SMFSubSection
+    public partial class SMF110StatisticsSection : SMFSubSection
     {
         private SMF110STProductSection productSection = null;
         private SMF110Header header = null;

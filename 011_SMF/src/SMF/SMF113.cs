@@ -3,7 +3,7 @@ using com.lornelor.smf;
 
 namespace SMF
 {
-	public class SMF11301Header : SMFSection
+	public partial class SMF11301Header : SMFSection
 	{
 		[Field(Offset = 0)]
 		public UInt64? SMF113_1_CTS
@@ -221,7 +221,7 @@ namespace SMF
 
 	// (SMF113_2_)
 
-	public class SMF113CounterSetSection : SMFSection
+	public partial class SMF113CounterSetSection : SMFSection
 	{
 		/// <summary>
 		/// Empty data gives a null byte, and casting that to the enum throws
@@ -270,7 +270,7 @@ namespace SMF
 	/// on its own. The section references may be null and most accessors return null or a default
 	/// then.
 	/// </summary>
-	public class SMF113Counter
+	public partial class SMF113Counter
 	{
 		private UInt64 value;
 		private byte counterSetType;

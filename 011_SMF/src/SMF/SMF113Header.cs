@@ -2,7 +2,7 @@ using SMFFunctionsX;
 
 namespace SMF
 {
-    public class SMF113Header : SMFHeader
+    public partial class SMF113Header : SMFHeader
     {
         public static int SectionLength;
         public static int SelfDefiningOffset;

@@ -1,6 +1,6 @@
 namespace SMF
 {
-    public class SMF113SubsystemSection : SMFSection
+    public partial class SMF113SubsystemSection : SMFSection
     {
         private string _SMF113RVN = null;
         private string _SMF113PNM = null;

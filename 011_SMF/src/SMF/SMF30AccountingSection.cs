@@ -1,6 +1,7 @@
 using System;
 using SMFFunctionsX;
 using com.lornelor.smf;
+using SMFMapping = SMF;
 
 namespace SMF
 {
@@ -9,7 +10,7 @@ namespace SMF
     /// from the record header held in the header field; every one of them returns null or the
     /// type's default when that header is absent.
     /// </summary>
-    public class SMF30AccountingSection : SMFSubSection
+    public partial class SMF30AccountingSection : SMFSubSection
     {
         /// <summary>
         /// Two sections are equal when the base comparison holds and their headers match through

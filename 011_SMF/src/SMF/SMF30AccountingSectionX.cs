@@ -1,5 +1,6 @@
 using System;
 using com.lornelor.smf;
+using SMFMapping = SMF;
 using SMFFunctionsX;
 
 namespace SMF

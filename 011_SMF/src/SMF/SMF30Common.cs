@@ -102,6 +102,9 @@ namespace SMF
     /// </summary>
     public class SMF7405CacheDeviceDataExtension : SMFRMFSection    // TYPE74RDCX
     {
+        public SMF7405CacheDeviceDataExtension(byte[] Data, SMFRMFHeader Header, SMFRMFProductSection ProductSection)
+            : base(Data, Header, ProductSection) { }
+
         private float? _R745XRSV;                                                       //      DCRSV   Sync+Async Request rate
 
         private float? _R745XCTC;                                                       //      DCCTC   Async n-WayXtnd Check Request rate

@@ -68,7 +68,7 @@ namespace SMF
                 // set, every counter in this section returns null. The length check must come
                 // first so that a truncated section yields null rather than a read past the end.
                 if ((data.Length >= 16) && ((data.Length >= 1) && ((data[0] & 0x80) == 0)))
-                    return Fields.doubleword.to_int64(data, 0x08);
+                    return doubleword.to_int64(data, 0x08);
                 return null;
             }
         }
@@ -80,7 +80,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 24) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00)))
-                    return Fields.doubleword.to_int64(data, 0x10);
+                    return doubleword.to_int64(data, 0x10);
                 return null;
             }
         }
@@ -92,7 +92,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 32) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00)))
-                    return Fields.doubleword.to_int64(data, 0x18);
+                    return doubleword.to_int64(data, 0x18);
                 return null;
             }
         }
@@ -104,7 +104,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 40) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00)))
-                    return Fields.doubleword.to_int64(data, 0x20);
+                    return doubleword.to_int64(data, 0x20);
                 return null;
             }
         }
@@ -116,7 +116,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 48) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00)))
-                    return Fields.doubleword.to_int64(data, 0x28);
+                    return doubleword.to_int64(data, 0x28);
                 return null;
             }
         }
@@ -130,7 +130,7 @@ namespace SMF
                 // Enclave counters need both flag bits clear: the general bad-counts bit and the
                 // bad-enclave bit.
                 if ((data.Length >= 56) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x30);
+                    return doubleword.to_int64(data, 0x30);
                 return null;
             }
         }
@@ -142,7 +142,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 64) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x38);
+                    return doubleword.to_int64(data, 0x38);
                 return null;
             }
         }
@@ -154,7 +154,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 72) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x40);
+                    return doubleword.to_int64(data, 0x40);
                 return null;
             }
         }
@@ -170,7 +170,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 80) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x48);
+                    return doubleword.to_int64(data, 0x48);
                 return null;
             }
         }
@@ -182,7 +182,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 88) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x50);
+                    return doubleword.to_int64(data, 0x50);
                 return null;
             }
         }
@@ -194,7 +194,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if ((data.Length >= 96) && ((data.Length >= 1) && ((data[0] & 0x80) == 0x00) && (SMF30InstFlgs1MRS_bad_enclave_counts == 0)))
-                    return Fields.doubleword.to_int64(data, 0x58);
+                    return doubleword.to_int64(data, 0x58);
                 return null;
             }
         }

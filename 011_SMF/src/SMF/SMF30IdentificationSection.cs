@@ -1062,7 +1062,7 @@ namespace SMF
 /// <summary>
 /// This is the single-byte translator used for the class field.
 /// </summary>
-internal class ClassNameText : SingleByteCache
+internal partial class ClassNameText : SingleByteCache
 {
     private string value;
 
@@ -1072,7 +1072,7 @@ internal class ClassNameText : SingleByteCache
     }
 }
 
-internal class TextTranslatorBase
+internal partial class TextTranslatorBase
 {
     public TextTranslatorBase()
     {
@@ -1110,7 +1110,7 @@ internal class CachedTextTranslator : TextTranslatorBase
     }
 }
 
-internal class CachedTextValue : CachedTextTranslator
+internal partial class CachedTextValue : CachedTextTranslator
 {
     private string value;
 
@@ -1120,7 +1120,7 @@ internal class CachedTextValue : CachedTextTranslator
     }
 }
 
-internal class AlternateTextTranslatorBase
+internal partial class AlternateTextTranslatorBase
 {
     public AlternateTextTranslatorBase()
     {
@@ -1155,7 +1155,7 @@ internal class AlternateCachedTextTranslator : AlternateTextTranslatorBase
     }
 }
 
-internal class AlternateCachedTextValue : AlternateCachedTextTranslator
+internal partial class AlternateCachedTextValue : AlternateCachedTextTranslator
 {
     private string value;
 
@@ -1165,7 +1165,7 @@ internal class AlternateCachedTextValue : AlternateCachedTextTranslator
     }
 }
 
-internal class ThirdTextTranslatorBase
+internal partial class ThirdTextTranslatorBase
 {
     public ThirdTextTranslatorBase()
     {
@@ -1199,7 +1199,7 @@ internal class ThirdCachedTextTranslator : ThirdTextTranslatorBase
     }
 }
 
-internal class ThirdCachedTextValue : ThirdCachedTextTranslator
+internal partial class ThirdCachedTextValue : ThirdCachedTextTranslator
 {
     private string value;
 

@@ -1,6 +1,3 @@
-using Dorvimex.Smf.FileTools;
-using Dorvimex.Smf.RecordMapping;
-using Dorvimex.Smf.RecordMapping.Attributes;
 using System;
 
 

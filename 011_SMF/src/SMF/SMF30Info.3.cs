@@ -1,7 +1,5 @@
 using System;
-using CALBENOR;
 using SMF;
-using SMF70;
 using System.ComponentModel;
 
 namespace SMF

@@ -1,6 +1,4 @@
 namespace SMF {
-    using VelreDex.Smf;
-    using Extractors;
     using System;
     using System.Runtime.InteropServices;
     

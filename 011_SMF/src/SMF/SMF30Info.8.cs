@@ -1,5 +1,3 @@
-using CALBENORSmf;
-using SmfFunctions;
 using System;
 
 namespace SMF

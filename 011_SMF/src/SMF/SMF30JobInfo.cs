@@ -575,6 +575,25 @@ namespace SMF
 
         public SortedList<ulong, SMF30JobIntervalInfo> Type6Intervals { get { return type6Intervals; } }
 
+        /// <summary>
+        /// The interval records (subtypes 2 and 3) of all steps, by interval end time.
+        /// </summary>
+        public SortedList<ulong, SMF30JobIntervalInfo> Intervals
+        {
+            get
+            {
+                _intervals = new SortedList<ulong, SMF30JobIntervalInfo>();
+                foreach (SMF30JobStepInfo step in steps.Values)
+                {
+                    foreach (KeyValuePair<ulong, SMF30JobIntervalInfo> interval in step.Intervals)
+                    {
+                        _intervals[interval.Key] = interval.Value;
+                    }
+                }
+                return _intervals;
+            }
+        }
+
 
         public override SMF30StoragePagingSection BestStoragePagingSection()
         {

@@ -1,4 +1,3 @@
-using CALBENORSmf;
 using System;
 
 namespace SMF

@@ -1,6 +1,4 @@
 using System;
-using CALBENORSmf;
-using CALBENORSmf.Attributes;
 using System.ComponentModel;
 using SMFFunctionsX;
 
@@ -12,7 +10,7 @@ namespace SMF
     /// To find the specificiation for these fields, see: 
     /// http://publibz.boulder.ibm.com/epubs/pdf/foas3_1.pdf
     /// </summary>
-    public class SMF30PerformanceSection : SMF30Section
+    public partial class SMF30PerformanceSection : SMF30Section
     {
         #region Private Members
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using SMFFunctions;
 using com.lornelor.smf;
 
 namespace SMF
@@ -36,7 +35,7 @@ namespace SMF
                     // Built lazily from the record's SMFXSID together with the subsystem section's
                     // SMF30SYN, so this getter reads the header and subsystem section on first
                     // use.
-                    _SystemID = new SystemId(SMFXSID, SubsystemSection.SMF30SYN);
+                    _SystemID = SystemId.from(SMFXSID, SubsystemSection.SMF30SYN);
                 }
                 return _SystemID;
             }

@@ -11,7 +11,7 @@ namespace SMF
     /// properties that can be bound. Most of them return null or a default value when their part is
     /// missing.
     /// </summary>
-    public class SMF30Section : SMFSubSection
+    public partial class SMF30Section : SMFSubSection
     {
         public override bool Equals(object o)
         {

@@ -6,7 +6,7 @@ namespace SMF
     /// Cached decoding follows the same rules as the identification section: a text is cached once
     /// it decodes, and a record that is too short or has a zero first byte gives null.
     /// </summary>
-    public class SMF30SubsystemSection : SMFSection
+    public partial class SMF30SubsystemSection : SMFSection
     {
         private string _SMF30RVN = null;
         private string _SMF30PNM = null;

@@ -26,7 +26,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 8)
-                    return Fields.doubleword.to_int64(data, 0x00);
+                    return doubleword.to_int64(data, 0x00);
                 return null;
             }
         }
@@ -38,7 +38,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 16)
-                    return Fields.doubleword.to_int64(data, 0x08);
+                    return doubleword.to_int64(data, 0x08);
                 return null;
             }
         }
@@ -50,7 +50,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 24)
-                    return Fields.doubleword.to_int64(data, 0x10);
+                    return doubleword.to_int64(data, 0x10);
                 return null;
             }
         }
@@ -65,7 +65,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 24)
-                    return Fields.doubleword.to_int64(data, 0x10) * 10;
+                    return doubleword.to_int64(data, 0x10) * 10;
                 return null;
             }
         }
@@ -113,7 +113,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 32)
-                    return Fields.doubleword.to_int64(data, 0x18);
+                    return doubleword.to_int64(data, 0x18);
                 return null;
             }
         }
@@ -128,7 +128,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 32)
-                    return Fields.doubleword.to_int64(data, 0x18) * 10;
+                    return doubleword.to_int64(data, 0x18) * 10;
                 return null;
             }
         }
@@ -174,7 +174,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 40)
-                    return Fields.doubleword.to_int64(data, 0x20);
+                    return doubleword.to_int64(data, 0x20);
                 return null;
             }
         }
@@ -186,7 +186,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 48)
-                    return Fields.doubleword.to_int64(data, 0x28);
+                    return doubleword.to_int64(data, 0x28);
                 return null;
             }
         }
@@ -202,7 +202,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 56)
-                    return Fields.doubleword.to_int64(data, 0x30);
+                    return doubleword.to_int64(data, 0x30);
                 return null;
             }
         }
@@ -214,7 +214,7 @@ namespace SMF
             {
                 byte[] data = this.data;
                 if (data.Length >= 64)
-                    return Fields.doubleword.to_int64(data, 0x38);
+                    return doubleword.to_int64(data, 0x38);
                 return null;
             }
         }

@@ -8,7 +8,7 @@ namespace SMF
     /// TimeSpan and as seconds. A missing counter gives null for ticks and seconds, but a zero
     /// TimeSpan, so only the nullable forms tell "absent" from "zero".
     /// </summary>
-    public class SMF4206DatasetIOStatisticsSection : SMFSection
+    public partial class SMF4206DatasetIOStatisticsSection : SMFSection
     {
         public ulong? S42DSIOR_Ticks
         {

@@ -5,7 +5,7 @@ namespace SMF
     /// Each name occupies a fixed 30-byte slot: the first at offset 0, the second at 30, and the
     /// third at 60.
     /// </summary>
-    public class SMF4209SMSDataSection : SMFSection
+    public partial class SMF4209SMSDataSection : SMFSection
     {
         string _S42MCNME;
         string _S42SCNME;

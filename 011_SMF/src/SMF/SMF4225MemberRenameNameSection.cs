@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using SMFFunctionsX;
-using CALBENORSmf;
 #pragma warning disable 1591
 namespace SMF 
 {
@@ -9,7 +8,7 @@ namespace SMF
 	/// A section of a type 42 subtype 25 record that exposes the renamed member's job, step,
 	/// procedure, dataset, volume and member names together with the security token fields.
 	/// </summary>
-	public class SMF4225MemberRenameNameSection : SMFSection
+	public partial class SMF4225MemberRenameNameSection : SMFSection
 	{
 		private SMF42Header header;
 		public override bool Equals(object o)

@@ -12,7 +12,7 @@ namespace SMF
     /// access-method statistics, so a single object carries everything shown or exported for a
     /// dataset.
     /// </summary>
-    public class SMF42DatasetHeaderSection : SMFSection
+    public partial class SMF42DatasetHeaderSection : SMFSection
     {
         /// <summary>
         /// The linked job header. Every job property below returns null when it is absent, except
@@ -55,7 +55,7 @@ namespace SMF
         public SMF4206AccessMethodStatisticsSection AccessMethodStatisticsSection { get { return this.amStats; } }
         
         string _S42DSN;
-        [com.lornelor.smf.Field(Offset=4)]
+        [Field(Offset=4)]
         virtual public string S42DSN
         {
           get
@@ -77,7 +77,7 @@ namespace SMF
           }
         }
 
-        [com.lornelor.smf.Field(Offset=48)]
+        [Field(Offset=48)]
         public byte? S42DSTYP
         {
           get
@@ -130,7 +130,7 @@ namespace SMF
         }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(48.50390625)]
+        [Field(48.50390625)]
         public byte S42DSCOD_first_entry
         {
           get
@@ -150,7 +150,7 @@ namespace SMF
         }
 
 
-        [com.lornelor.smf.Field(Offset=50)]
+        [Field(Offset=50)]
         public byte? S42DSFL1
         {
           get
@@ -191,7 +191,7 @@ namespace SMF
         }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(49.94140625)]
+        [Field(49.94140625)]
         public byte S42DSEF
         {
           get
@@ -213,7 +213,7 @@ namespace SMF
 
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(49.97265625)]
+        [Field(49.97265625)]
         public byte S42DSEFC_nonvsam_fixed_records
         {
           get
@@ -232,7 +232,7 @@ namespace SMF
         }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(49.98828125)]
+        [Field(49.98828125)]
         public byte S42DSEFC_program_library
         {
           get
@@ -250,7 +250,7 @@ namespace SMF
         }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(49.99609375)]
+        [Field(49.99609375)]
         public byte S42DSEFC_extended_format
         {
           get
@@ -268,7 +268,7 @@ namespace SMF
         }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(50d)]
+        [Field(50d)]
         public byte S42DSEFC_compressed_format
         {
           get
@@ -286,7 +286,7 @@ namespace SMF
         }
 
         string _S42DSVOL;
-        [com.lornelor.smf.Field(Offset=60)]
+        [Field(Offset=60)]
         virtual public string S42DSVOL
         {
           get
@@ -306,7 +306,7 @@ namespace SMF
         }
 
         string _S42DSSC;
-        [com.lornelor.smf.Field(Offset=68)]
+        [Field(Offset=68)]
         virtual public string S42DSSC
         {
           get
@@ -329,7 +329,7 @@ namespace SMF
         /// Forwards to the I/O statistics section, so the value appears on this row for display and
         /// export. Null means there is no such section.
         /// </summary>
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR")]
         public uint? S42DSIOR { get {
               if (this.ioStats == null) return null; 
@@ -345,7 +345,7 @@ namespace SMF
               else return this.ioStats.S42DSIOR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_TimeSpan")]
         public TimeSpan S42DSIOR_TimeSpan { get {
               // TimeSpan is not nullable here, so a missing statistics section shows as a zero
@@ -357,14 +357,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOR_Seconds")]
         public double? S42DSIOR_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSIOR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC")]
         public uint? S42DSIOC { get {
               if (this.ioStats == null) return null; 
@@ -376,7 +376,7 @@ namespace SMF
               else return this.ioStats.S42DSIOC_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_TimeSpan")]
         public TimeSpan S42DSIOC_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -387,14 +387,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOC_Seconds")]
         public double? S42DSIOC_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSIOC_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP")]
         public uint? S42DSIOP { get {
               if (this.ioStats == null) return null; 
@@ -406,7 +406,7 @@ namespace SMF
               else return this.ioStats.S42DSIOP_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_TimeSpan")]
         public TimeSpan S42DSIOP_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -417,14 +417,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOP_Seconds")]
         public double? S42DSIOP_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSIOP_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD")]
         public uint? S42DSIOD { get {
               if (this.ioStats == null) return null; 
@@ -436,7 +436,7 @@ namespace SMF
               else return this.ioStats.S42DSIOD_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_TimeSpan")]
         public TimeSpan S42DSIOD_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -447,14 +447,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOD_Seconds")]
         public double? S42DSIOD_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSIOD_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ")]
         public uint? S42DSIOQ { get {
               if (this.ioStats == null) return null; 
@@ -466,7 +466,7 @@ namespace SMF
               else return this.ioStats.S42DSIOQ_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_TimeSpan")]
         public TimeSpan S42DSIOQ_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -477,70 +477,70 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSIOQ_Seconds")]
         public double? S42DSIOQ_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSIOQ_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSION")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSION")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSION")]
         public uint? S42DSION { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSION; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSCND")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSCND")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSCND")]
         public uint? S42DSCND { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSCND; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSHTS")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSHTS")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSHTS")]
         public uint? S42DSHTS { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSHTS; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWCN")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWCN")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWCN")]
         public uint? S42DSWCN { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSWCN; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWHI")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWHI")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSWHI")]
         public uint? S42DSWHI { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSWHI; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSSEQ")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSSEQ")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSSEQ")]
         public uint? S42DSSEQ { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSSEQ; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSRLC")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSRLC")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSRLC")]
         public uint? S42DSRLC { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSRLC; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSICL")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSICL")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSICL")]
         public uint? S42DSICL { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSICL; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0")]
         public uint? S42DSDA0 { get {
               if (this.ioStats == null) return null; 
@@ -552,7 +552,7 @@ namespace SMF
               else return this.ioStats.S42DSDA0_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_TimeSpan")]
         public TimeSpan S42DSDA0_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -563,14 +563,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSDA0_Seconds")]
         public double? S42DSDA0_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSDA0_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR")]
         public uint? S42DSMXR { get {
               if (this.ioStats == null) return null; 
@@ -582,7 +582,7 @@ namespace SMF
               else return this.ioStats.S42DSMXR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_TimeSpan")]
         public TimeSpan S42DSMXR_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -593,14 +593,14 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXR_Seconds")]
         public double? S42DSMXR_Seconds { get {
               if (this.ioStats == null) return null; 
               else return this.ioStats.S42DSMXR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS")]
         public uint? S42DSMXS { get {
               if (this.ioStats == null) return null; 
@@ -612,7 +612,7 @@ namespace SMF
               else return this.ioStats.S42DSMXS_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_TimeSpan")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_TimeSpan")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_TimeSpan")]
         public TimeSpan S42DSMXS_TimeSpan { get {
               // A missing section gives a zero TimeSpan; the nullable _Seconds form keeps it
@@ -623,7 +623,7 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_Seconds")]
+        [Field(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_Seconds")]
         [ExcelFormat(typeof(SMF4206DatasetIOStatisticsSection), "S42DSMXS_Seconds")]
         public double? S42DSMXS_Seconds { get {
               if (this.ioStats == null) return null; 
@@ -633,14 +633,14 @@ namespace SMF
         /// <summary>
         /// Forwards to the access-method statistics section. Null means there is no such section.
         /// </summary>
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRB")]
         public uint? S42AMSRB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMSRB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR")]
         public uint? S42AMSRR { get {
               if (this.amStats == null) return null; 
@@ -652,7 +652,7 @@ namespace SMF
               else return this.amStats.S42AMSRR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_TimeSpan")]
         public TimeSpan S42AMSRR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -662,21 +662,21 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSRR_Seconds")]
         public double? S42AMSRR_Seconds { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMSRR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWB")]
         public uint? S42AMSWB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMSWB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR")]
         public uint? S42AMSWR { get {
               if (this.amStats == null) return null; 
@@ -688,7 +688,7 @@ namespace SMF
               else return this.amStats.S42AMSWR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_TimeSpan")]
         public TimeSpan S42AMSWR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -698,21 +698,21 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMSWR_Seconds")]
         public double? S42AMSWR_Seconds { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMSWR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRB")]
         public uint? S42AMDRB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMDRB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR")]
         public uint? S42AMDRR { get {
               if (this.amStats == null) return null; 
@@ -724,7 +724,7 @@ namespace SMF
               else return this.amStats.S42AMDRR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_TimeSpan")]
         public TimeSpan S42AMDRR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -734,21 +734,21 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDRR_Seconds")]
         public double? S42AMDRR_Seconds { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMDRR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWB")]
         public uint? S42AMDWB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMDWB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR")]
         public uint? S42AMDWR { get {
               if (this.amStats == null) return null; 
@@ -760,7 +760,7 @@ namespace SMF
               else return this.amStats.S42AMDWR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_TimeSpan")]
         public TimeSpan S42AMDWR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -770,21 +770,21 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMDWR_Seconds")]
         public double? S42AMDWR_Seconds { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMDWR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRB")]
         public uint? S42AMZRB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMZRB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR")]
         public uint? S42AMZRR { get {
               if (this.amStats == null) return null; 
@@ -796,7 +796,7 @@ namespace SMF
               else return this.amStats.S42AMZRR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_TimeSpan")]
         public TimeSpan S42AMZRR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -806,21 +806,21 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZRR_Seconds")]
         public double? S42AMZRR_Seconds { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMZRR_Seconds; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWB")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWB")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWB")]
         public uint? S42AMZWB { get {
               if (this.amStats == null) return null; 
               else return this.amStats.S42AMZWB; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR")]
         public uint? S42AMZWR { get {
               if (this.amStats == null) return null; 
@@ -832,7 +832,7 @@ namespace SMF
               else return this.amStats.S42AMZWR_Ticks; 
         } }
         [TypeConverter(typeof(CustomTimeSpanConverterThousandths))]
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_TimeSpan")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_TimeSpan")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_TimeSpan")]
         public TimeSpan S42AMZWR_TimeSpan { get {
               // A missing access-method section gives a zero TimeSpan rather than null.
@@ -842,7 +842,7 @@ namespace SMF
       
   
 
-        [com.lornelor.smf.Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_Seconds")]
+        [Field(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_Seconds")]
         [ExcelFormat(typeof(SMF4206AccessMethodStatisticsSection), "S42AMZWR_Seconds")]
         public double? S42AMZWR_Seconds { get {
               if (this.amStats == null) return null; 
@@ -852,7 +852,7 @@ namespace SMF
         /// <summary>
         /// Forwards to the job header. Null means there is no header.
         /// </summary>
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDJNM")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDJNM")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDJNM")]
         public string S42JDJNM { get {
               if (this.jobHeader == null) return null; 
@@ -863,55 +863,55 @@ namespace SMF
         /// Carries the job name as an integer form, with a Field attribute but no ExcelFormat
         /// attribute.
         /// </summary>
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDJNM_INT64")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDJNM_INT64")]
         public ulong? S42JDJNM_INT64 { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDJNM_INT64; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDRST")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDRST")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDRST")]
         public uint? S42JDRST { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDRST; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDRST_INT32")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDRST_INT32")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDRST_INT32")]
         public uint? S42JDRST_INT32 { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDRST_INT32; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDRSD")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDRSD")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDRSD")]
         public int? S42JDRSD { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDRSD; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDRSD_INT32")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDRSD_INT32")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDRSD_INT32")]
         public uint? S42JDRSD_INT32 { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDRSD_INT32; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDUID")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDUID")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDUID")]
         public string S42JDUID { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDUID; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDDSO")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDDSO")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDDSO")]
         public int? S42JDDSO { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDDSO; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDDSL")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDDSL")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDDSL")]
         public ushort? S42JDDSL { get {
               if (this.jobHeader == null) return null; 
@@ -919,7 +919,7 @@ namespace SMF
         } }
 
         [TypeConverter(typeof(CustomBitConverter))]
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDCOD_interval_record")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDCOD_interval_record")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDCOD_interval_record")]
         public byte? S42JDCOD_interval_record { get {
               // Null marks a record with no job header, which is distinct from a header whose bit
@@ -928,84 +928,84 @@ namespace SMF
               else return (byte)(this.jobHeader.data.Length >= (0x1e+1) ? this.jobHeader.data[0x1e] & 0b00000001  : 0); 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDPGN")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDPGN")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDPGN")]
         public ushort? S42JDPGN { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDPGN; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDIOL")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDIOL")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDIOL")]
         public ushort? S42JDIOL { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDIOL; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDAML")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDAML")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDAML")]
         public ushort? S42JDAML { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDAML; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDGMO")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDGMO")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDGMO")]
         public uint? S42JDGMO { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDGMO; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDWSC")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDWSC")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDWSC")]
         public string S42JDWSC { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDWSC; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "S42JDWLD")]
+        [Field(typeof(SMF4206JobHeaderSection), "S42JDWLD")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "S42JDWLD")]
         public string S42JDWLD { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.S42JDWLD; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SMFXTME")]
+        [Field(typeof(SMF4206JobHeaderSection), "SMFXTME")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SMFXTME")]
         public uint? SMFXTME { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.SMFXTME; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SMFXDTE")]
+        [Field(typeof(SMF4206JobHeaderSection), "SMFXDTE")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SMFXDTE")]
         public int? SMFXDTE { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.SMFXDTE; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SystemID")]
+        [Field(typeof(SMF4206JobHeaderSection), "SystemID")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SystemID")]
         public SystemId SystemID { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.SystemID; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SMFXSID32")]
+        [Field(typeof(SMF4206JobHeaderSection), "SMFXSID32")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SMFXSID32")]
         public uint? SMFXSID32 { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.SMFXSID32; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SubSystemID")]
+        [Field(typeof(SMF4206JobHeaderSection), "SubSystemID")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SubSystemID")]
         public string SubSystemID { get {
               if (this.jobHeader == null) return null; 
               else return this.jobHeader.SubSystemID; 
         } }
 
-        [com.lornelor.smf.Field(typeof(SMF4206JobHeaderSection), "SubType")]
+        [Field(typeof(SMF4206JobHeaderSection), "SubType")]
         [ExcelFormat(typeof(SMF4206JobHeaderSection), "SubType")]
         public ushort? SubType { get {
               if (this.jobHeader == null) return null; 

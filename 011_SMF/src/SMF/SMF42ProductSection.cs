@@ -10,7 +10,7 @@ namespace SMF
     /// data.Length before it reads, so a short section gives null, zero or DateTime.MinValue and
     /// never throws.
     /// </summary>
-    public class SMF42ProductSection: SMFSection
+    public partial class SMF42ProductSection: SMFSection
     {
         private string _SMF42PDL = null;
         [Field(Offset = 0)]

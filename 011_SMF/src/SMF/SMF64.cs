@@ -1,7 +1,5 @@
 namespace SMF
 {
-	using SMFFunctions;
-
 	using SMFFunctionsX;
 
 
@@ -871,7 +869,7 @@ namespace SMF
 	/// A per-volume section. Offsets here are relative to this section's own data, not to the
 	/// record header.
 	/// </summary>
-	public class SMF64ExtentInformationSection : SMFSection
+	public partial class SMF64ExtentInformationSection : SMFSection
 
 	{
 

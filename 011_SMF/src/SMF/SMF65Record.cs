@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using BHS.Smf;
-
 namespace SMF
 {
     public class SMF65Record : SMFRecord

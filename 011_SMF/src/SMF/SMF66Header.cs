@@ -1,7 +1,4 @@
 using System;
-
-using BHS.Smf;
-
 namespace SMF
 {
     /// <summary>

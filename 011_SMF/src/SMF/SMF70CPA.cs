@@ -166,7 +166,7 @@ namespace SMF
     /// One fixed-size 64-byte accelerator entry. Its own data holds only its slice, so all offsets
     /// below are relative to the entry start, not the section.
     /// </summary>
-    public class SMF70CryptographicAcceleratorEntry : SMFRMFSection
+    public partial class SMF70CryptographicAcceleratorEntry : SMFRMFSection
     {
         public static int Base { get { return 16; } }
         public static int EntryLength { get { return 64; } }

@@ -1,7 +1,7 @@
 using SMF;
+using static SMF.FieldConversion;
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using System.ComponentModel;
 
 namespace SMF
@@ -10,7 +10,7 @@ namespace SMF
     /// Every getter checks the section length before it reads, so a short section yields null, zero
     /// or MinValue instead of throwing.
     /// </summary>
-    public class SMF70CPUControlSection : SMFRMFSection
+    public partial class SMF70CPUControlSection : SMFRMFSection
     {
         private string _SMF70MDL;
         private string _SMF70HWM;

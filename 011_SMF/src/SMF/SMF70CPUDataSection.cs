@@ -5,7 +5,7 @@ using SMFFunctionsX;
 //___________________________________________________________________________________
 namespace SMF
 {
-    public class SMF70CPUDataSection : SMFRMFSection
+    public partial class SMF70CPUDataSection : SMFRMFSection
     {
         public SMF70CPUControlSection cpuControlSection;
 

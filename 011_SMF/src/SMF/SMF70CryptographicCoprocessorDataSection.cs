@@ -6,7 +6,7 @@ namespace SMF
     /// SMF 70 subtype 1-9 Cryptographic Coprocessor Data section.
     /// The section is from the Processor Activity record containing the following fields.
     /// </summary>
-    public class SMF70CryptographicCoprocessorDataSection : SMFRMFSection
+    public partial class SMF70CryptographicCoprocessorDataSection : SMFRMFSection
     {
         /// <summary>
         /// SMF70 1-9 #1 Number of samples A(1)

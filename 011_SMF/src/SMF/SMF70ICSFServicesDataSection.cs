@@ -101,7 +101,7 @@ namespace SMF
     /// read at data offset 0x00. The table's "Real Data" and "Service time (I)" entries follow each
     /// count.
     /// </summary>
-    public class SMF70ICSFServicesDataSection : SMFRMFSection
+    public partial class SMF70ICSFServicesDataSection : SMFRMFSection
     {
         /// <summary>
         /// The length test is always offset plus 8, so the whole doubleword must lie inside data. A

@@ -8,7 +8,7 @@ namespace SMF
     /// This holds the shared-pool processor, PRISM partition and PRISM logical processor sections
     /// for one record. Equality covers all three lists on top of the base section.
     /// </summary>
-    public class SMF70Info : SMFRMFSection
+    public partial class SMF70Info : SMFRMFSection
     {
         List<SMF70CPUDataSection> cpuDataSections;                       /* Per MVS shared pool processor data */
         List<SMF70PRISMPartitionDataSection> prismPartitionDataSections; /* Per PRISM partition data */
@@ -45,7 +45,7 @@ namespace SMF
     /// This is the per-partition form, with a single partition section instead of a list, plus that
     /// partition's logical processors.
     /// </summary>
-    public class SMF70LPARInfo : SMFRMFSection
+    public partial class SMF70LPARInfo : SMFRMFSection
     {
         SMF70PRISMPartitionDataSection prismPartitionDataSection; /* Per PRISM partition data */
         List<SMF70PRISMLogicalProcessorDataSection> prismLogicalProcessorDataSections; /* Per PRISM logical processor data */

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 using SMFFunctionsX;
 using com.lornelor.smf;
+using UtilsX;
 
 namespace SMF
 {

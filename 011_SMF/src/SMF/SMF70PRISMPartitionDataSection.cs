@@ -1,5 +1,5 @@
 using SMF;
-using System.Windows.Forms;
+using static SMF.FieldConversion;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 using com.lornelor.smf;
@@ -10,7 +10,7 @@ namespace SMF
     /// This is a per-partition entry. Bit fields in byte 9 and byte 56 are numbered from 0 at the
     /// high-order bit.
     /// </summary>
-    public class SMF70PRISMPartitionDataSection : SMFRMFSection
+    public partial class SMF70PRISMPartitionDataSection : SMFRMFSection
     {
         private string _SMF70LPM;
         private string _SMF70SPN;

@@ -1,4 +1,3 @@
-using CALBENOR.SMF;
 using System.ComponentModel;
 
 namespace SMF

@@ -1,5 +1,3 @@
-using CALBENOR.SMF;
-
 namespace SMF
 {
     public partial class SMF71PagingDataSection : SMFRMFSection

@@ -10,7 +10,7 @@ namespace SMF
 	/// section's own bytes. Every R723M*, R723CLSC and R723NFF* property reads through the linked
 	/// workload manager control section held in wlmControlSection.
 	/// </summary>
-	public class SMF7203ResourceGroupDataSection : SMFRMFSection
+	public partial class SMF7203ResourceGroupDataSection : SMFRMFSection
 	{
 		/// <summary>
 		/// Equality builds on base.Equals and also requires the linked control sections to compare

@@ -3,7 +3,7 @@ namespace SMF
 	/// <summary>
 	/// Response time distribution section; the length is fixed.
 	/// </summary>
-	public class SMF7203ResponseTimeDistributionDataSection : SMFSection
+	public partial class SMF7203ResponseTimeDistributionDataSection : SMFSection
 	{
 		/// <summary>
 		/// Always 14, whatever data the section holds.

@@ -10,7 +10,7 @@ namespace SMF
     /// properties. Each property carries Field and ExcelFormat attributes naming the source type
     /// and member, so the grid and the spreadsheet export pick it up.
     /// </summary>
-    public class SMF7203ServiceClassServedDataSection : SMFRMFSection
+    public partial class SMF7203ServiceClassServedDataSection : SMFRMFSection
     {
         /// <summary>
         /// The field sits at offset 0 of this section's data and is read through AsciiDecoder.

@@ -10,7 +10,7 @@ namespace SMF {
     /// counter fields are read straight from data by byte offset. Policy and workload fields are
     /// forwarded from the linked wlmControlSection.
     /// </summary>
-    public class SMF7203ServiceReportClassPeriodDataSection : SMFRMFSection {
+    public partial class SMF7203ServiceReportClassPeriodDataSection : SMFRMFSection {
         /*
          * Subject Section References
 		 * */

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using SMFFunctionsX;
 using System.ComponentModel;
 
@@ -11,7 +10,7 @@ namespace SMF
     /// workload manager control section, so each one turns null (or default DateTime) when that
     /// link is absent.
     /// </summary>
-    public class SMF7203WorkManagerResourceManagerStateSection : SMFRMFSection
+    public partial class SMF7203WorkManagerResourceManagerStateSection : SMFRMFSection
     {
         #region Equals and Hashcode override
         /// <summary>

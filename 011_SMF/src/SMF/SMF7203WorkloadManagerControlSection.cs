@@ -7,7 +7,7 @@ namespace SMF
      /// Typed view over the section's raw bytes. Every getter checks data.Length first, so a short
      /// section yields 0, null or DateTime.MinValue instead of throwing.
      /// </summary>
-     public class SMF7203WorkloadManagerControlSection:SMFRMFSection
+     public partial class SMF7203WorkloadManagerControlSection:SMFRMFSection
     {
 
         /// <summary>

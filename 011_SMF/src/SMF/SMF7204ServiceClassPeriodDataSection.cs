@@ -1,14 +1,4 @@
-using ExcelFormattingLib;
-using FuncLib;
 using System;
-using RM = Parameters.RepeatingMembers;
-using A = Parameters.Address;
-using Parameters;
-using SMFTranslated;
-using Converters;
-using static Converters.DataConverters;
-using FieldInfo = ExcelFormattingLib.ExcelWorkSheet.FieldInfo;
-
 namespace SMF
 {
     /// <summary>
@@ -16,7 +6,7 @@ namespace SMF
     /// bounds-checks against the section buffer and yields null or a default when the field lies
     /// past its end, so short sections from older record layouts read without throwing.
     /// </summary>
-    public class SMF7204ServiceClassPeriodDataSection : SMFRMFSection
+    public partial class SMF7204ServiceClassPeriodDataSection : SMFRMFSection
     {
         string _R724PNAM;
         [Field(Offset = 0)]
@@ -47,7 +37,7 @@ namespace SMF
                 {
                     // Read as a signed doubleword in store-clock format; the raw value is kept so
                     // the tick and seconds views can be derived from it.
-                    var field = DataConverters.signed_doubleword.to_int64(data, 8);
+                    var field = signed_doubleword.to_int64(data, 8);
                     return field;
                 }
                 return null;
@@ -160,7 +150,7 @@ namespace SMF
             {
                 if (data.Length >= 136 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 136);
+                    var field = doubleword.to_int64(data, 136);
                     return field;
                 }
                 return null;
@@ -172,7 +162,7 @@ namespace SMF
             {
                 if (data.Length >= 144 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 144);
+                    var field = doubleword.to_int64(data, 144);
                     return field;
                 }
                 return null;
@@ -184,7 +174,7 @@ namespace SMF
             {
                 if (data.Length >= 152 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 152);
+                    var field = doubleword.to_int64(data, 152);
                     return field;
                 }
                 return null;
@@ -196,7 +186,7 @@ namespace SMF
             {
                 if (data.Length >= 160 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 160);
+                    var field = doubleword.to_int64(data, 160);
                     return field;
                 }
                 return null;
@@ -208,7 +198,7 @@ namespace SMF
             {
                 if (data.Length >= 168 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 168);
+                    var field = doubleword.to_int64(data, 168);
                     return field;
                 }
                 return null;
@@ -220,7 +210,7 @@ namespace SMF
             {
                 if (data.Length >= 176 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 176);
+                    var field = doubleword.to_int64(data, 176);
                     return field;
                 }
                 return null;
@@ -232,7 +222,7 @@ namespace SMF
             {
                 if (data.Length >= 184 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 184);
+                    var field = doubleword.to_int64(data, 184);
                     return field;
                 }
                 return null;
@@ -244,7 +234,7 @@ namespace SMF
             {
                 if (data.Length >= 192 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 192);
+                    var field = doubleword.to_int64(data, 192);
                     return field;
                 }
                 return null;
@@ -256,7 +246,7 @@ namespace SMF
             {
                 if (data.Length >= 200 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 200);
+                    var field = doubleword.to_int64(data, 200);
                     return field;
                 }
                 return null;
@@ -268,7 +258,7 @@ namespace SMF
             {
                 if (data.Length >= 208 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 208);
+                    var field = doubleword.to_int64(data, 208);
                     return field;
                 }
                 return null;
@@ -280,7 +270,7 @@ namespace SMF
             {
                 if (data.Length >= 216 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 216);
+                    var field = doubleword.to_int64(data, 216);
                     return field;
                 }
                 return null;
@@ -292,7 +282,7 @@ namespace SMF
             {
                 if (data.Length >= 224 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 224);
+                    var field = doubleword.to_int64(data, 224);
                     return field;
                 }
                 return null;
@@ -304,7 +294,7 @@ namespace SMF
             {
                 if (data.Length >= 232 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 232);
+                    var field = doubleword.to_int64(data, 232);
                     return field;
                 }
                 return null;
@@ -316,7 +306,7 @@ namespace SMF
             {
                 if (data.Length >= 240 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 240);
+                    var field = doubleword.to_int64(data, 240);
                     return field;
                 }
                 return null;
@@ -328,7 +318,7 @@ namespace SMF
             {
                 if (data.Length >= 248 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 248);
+                    var field = doubleword.to_int64(data, 248);
                     return field;
                 }
                 return null;
@@ -340,7 +330,7 @@ namespace SMF
             {
                 if (data.Length >= 256 + 8)
                 {
-                    var field = DataConverters.doubleword.to_int64(data, 256);
+                    var field = doubleword.to_int64(data, 256);
                     return field;
                 }
                 return null;

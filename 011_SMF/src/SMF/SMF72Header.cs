@@ -1,5 +1,3 @@
-using CALBENOR.SMF;
-
 namespace SMF
 {
     // 

@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RM = Parameters.RepeatingMembers;
-using A = Parameters.Address;
-using Parameters;
-using SMFTranslated;
-using FuncLib;
-using ExcelCSLib;
-
 namespace SMF
 {
     /// <summary>

@@ -1,17 +1,9 @@
-using ExcelFormattingLib;
-using RM = Parameters.RepeatingMembers;
-using A = Parameters.Address;
-using Parameters;
-using SMFTranslated;
-using Converters;
-using static Converters.DataConverters;
-using static ExcelCSLib.ExcelWorkSheet;
 namespace SMF
 {
     /// <summary>
     /// RMF Channel Path Activity Header Section
     /// </summary>
-    public class SMF73Header : SMFRMFHeader
+    public partial class SMF73Header : SMFRMFHeader
     {
         /// <summary>
         /// Channel path activity header, at most 52 bytes long. For subtype 1 the usable length is
@@ -72,7 +64,7 @@ namespace SMF
     /// <summary>
     /// RMF Channel Path Activity Channel Path Configuration control section
     /// </summary>
-    public class SMF73ChannelPathControlSection : SMFRMFSection
+    public partial class SMF73ChannelPathControlSection : SMFRMFSection
     {
         /// <summary>
         /// The Field number gives the order of the bit fields in the spreadsheet export: the byte

@@ -9,7 +9,7 @@ namespace SMF
     /// byte and returns 0 when the data is too short, so a short section reads the same as a clear
     /// bit.
     /// </summary>
-    public class SMF73ChannelPathDataSection : SMFRMFSection
+    public partial class SMF73ChannelPathDataSection : SMFRMFSection
     {
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace SMF
     /// <summary>
     /// Type 74 header. Its usable length starts at 100 and can shrink for subtype 1.
     /// </summary>
-    public class SMF74Header : SMFRMFHeader
+    public partial class SMF74Header : SMFRMFHeader
     {
         static public new int SectionLength = 100;
 
@@ -161,7 +161,7 @@ namespace SMF
     /// Control data section of a type 74 record: device class, configuration and response-time
     /// flags, node, system and time stamps.
     /// </summary>
-    public class SMF7401ControlDataSection : SMFRMFSection
+    public partial class SMF7401ControlDataSection : SMFRMFSection
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace SMF
   /// Exposes one quiesce section. Every getter checks the buffer length first, so a short record
   /// yields null, 0 or DateTime.MinValue for that field and never throws.
   /// </summary>
-  public class SMF9202FileSystemQuiesceSection : SMF92Section
+  public partial class SMF9202FileSystemQuiesceSection : SMF92Section
   {
     [Field(Offset = 0)]
     public UInt64? SMF92STS { get { byte[] _data = data; if (_data.Length >= 8) return doubleword.to_int64(_data, 0); else return null; } }

@@ -8,7 +8,7 @@ namespace SMF
   /// Exposes one unquiesce section, with two clock values at offsets 0 and 8. Fields missing from a
   /// short buffer read as null, 0 or DateTime.MinValue.
   /// </summary>
-  public class SMF9204FileSystemUnquiesceSection : SMF92Section
+  public partial class SMF9204FileSystemUnquiesceSection : SMF92Section
   {
     [Field(Offset = 0)]
     public UInt64? SMF92RTS { get { byte[] _data = data; if (_data.Length >= 8)  return doubleword.to_int64(_data, 0); else return null; } }

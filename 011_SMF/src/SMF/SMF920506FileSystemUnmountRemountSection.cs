@@ -9,7 +9,7 @@ namespace SMF
   /// counters and two flag bytes. Fields missing from a short buffer read as null, 0 or
   /// DateTime.MinValue.
   /// </summary>
-  public class SMF920506FileSystemUnmountRemountSection : SMF92Section
+  public partial class SMF920506FileSystemUnmountRemountSection : SMF92Section
   {
     [Field(Offset=0)]
     public UInt64? SMF92UTM         { get { byte[] _data = data; if (_data.Length >= 8)  return doubleword.to_int64(_data, 0); else return null; } }

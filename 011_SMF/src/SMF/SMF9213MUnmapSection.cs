@@ -11,7 +11,7 @@ namespace SMF
 	/// <summary>
 	/// SMF Record type 92, subtype 13 - Unmap section
 	/// </summary>
-	public class SMF9213MUnmapSection : SMF92Section
+	public partial class SMF9213MUnmapSection : SMF92Section
 	{
 		/// <summary>
 		/// Field SMF92MUTO - Offset 0

@@ -13,7 +13,7 @@ namespace SMF
 	/// <summary>
 	/// SMF Record type 92, subtype 14 - File delete
 	/// </summary>
-	public class SMF9214FileDeleteSection : SMF92Section
+	public partial class SMF9214FileDeleteSection : SMF92Section
 	{
 		#region Field Definitions
 		/// <summary>

@@ -13,7 +13,7 @@ namespace SMF
 	/// <summary>
 	/// SMF Record type 92, subtype 15 - File security attribute changed
 	/// </summary>
-	public class SMF9215FileSecurityAttributeChangedSection : SMF92Section
+	public partial class SMF9215FileSecurityAttributeChangedSection : SMF92Section
 	{
 		#region Field Definitions
 		/// <summary>

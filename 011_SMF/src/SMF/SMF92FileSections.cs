@@ -5,7 +5,7 @@ namespace SMF {
  /// checks the data length first, so a short section gives null, 0 or MinValue and never goes past
  /// the end of the array.
  /// </summary>
- public class SMF9207FileSystemMoveSection : SMF92Section {
+ public partial class SMF9207FileSystemMoveSection : SMF92Section {
   private string _SMF92VDD;
   private string _SMF92VTN;
   private string _SMF92VNM;
@@ -445,7 +445,7 @@ namespace SMF {
  /// <summary>
  /// File open section: open timestamp, file type, flags, and a 4-byte token string.
  /// </summary>
- public class SMF9210FileOpenSection : SMF92Section {
+ public partial class SMF9210FileOpenSection : SMF92Section {
   private string _SMF92OTKE;
   [Field(0)]
   public ulong? SMF92OTO {
@@ -566,7 +566,7 @@ namespace SMF {
  /// File close section: open and close timestamps, file type, flags, token, byte counts and a
  /// 64-byte path name.
  /// </summary>
- public class SMF9211FileCloseSection : SMF92Section {
+ public partial class SMF9211FileCloseSection : SMF92Section {
   private string _SMF92CTKE;
   private string _SMF92CPN;
   [Field(0)]
@@ -803,7 +803,7 @@ namespace SMF {
  /// Memory map section: only the timestamp at offset 0 is exposed, with the same short-section
  /// rules as the other sections.
  /// </summary>
- public class SMF9212MmapSection : SMF92Section {
+ public partial class SMF9212MmapSection : SMF92Section {
   [Field(0)]
   public ulong? SMF92MTO {
    get {

@@ -160,24 +160,24 @@ namespace SMF
 		}
 		#endregion
 		#region op-5
-		public  List<SMF9205FileSystemUnmountSection> _subtype05FileSystemUnmountSection;
-		public List<SMF9205FileSystemUnmountSection> Subtype05FileSystemUnmountSection 
+		public  List<SMF920506FileSystemUnmountRemountSection> _subtype05FileSystemUnmountSection;
+		public List<SMF920506FileSystemUnmountRemountSection> Subtype05FileSystemUnmountSection 
 		{
 			get { return this._subtype05FileSystemUnmountSection ?? (this._subtype05FileSystemUnmountSection = this.get_Subtype05FileSystemUnmountSections()); }
 		}
-		private List<SMF9205FileSystemUnmountSection> get_Subtype05FileSystemUnmountSections()
+		private List<SMF920506FileSystemUnmountRemountSection> get_Subtype05FileSystemUnmountSections()
 		{
 			if (SubType == 5)
 			{
 				uint offset = Header.SMF92DOF.Value;
 				uint subsectionlength = Header.SMF92DLN.Value;
 				int count = Header.SMF92DON.Value;
-				List<SMF9205FileSystemUnmountSection>  _Values = new List<SMF9205FileSystemUnmountSection>(count);
+				List<SMF920506FileSystemUnmountRemountSection>  _Values = new List<SMF920506FileSystemUnmountRemountSection>(count);
 				if (count > 0)
 				do
 				{
 					byte[] data = SectionData((int)offset, (int)subsectionlength);
-					_Values.Add(new SMF9205FileSystemUnmountSection(data, Header, SubsystemSection, IdentificationSection));
+					_Values.Add(new SMF920506FileSystemUnmountRemountSection(data, Header, SubsystemSection, IdentificationSection));
 					--count;
 				}
 				while ((offset += subsectionlength) > 0 && (count > 0));
@@ -187,24 +187,24 @@ namespace SMF
 		}
 		#endregion
 		#region op-6
-		public  List<SMF9206FileSystemRemountSection> _subtype06FileSystemRemountSection;
-		public List<SMF9206FileSystemRemountSection> Subtype06FileSystemRemountSection 
+		public  List<SMF920506FileSystemUnmountRemountSection> _subtype06FileSystemRemountSection;
+		public List<SMF920506FileSystemUnmountRemountSection> Subtype06FileSystemRemountSection 
 		{
 			get { return this._subtype06FileSystemRemountSection ?? (this._subtype06FileSystemRemountSection = this.get_Subtype06FileSystemRemountSections()); }
 		}
-		private List<SMF9206FileSystemRemountSection> get_Subtype06FileSystemRemountSections()
+		private List<SMF920506FileSystemUnmountRemountSection> get_Subtype06FileSystemRemountSections()
 		{
 			if (SubType == 6)
 			{
 				uint offset = Header.SMF92DOF.Value;
 				uint subsectionlength = Header.SMF92DLN.Value;
 				int count = Header.SMF92DON.Value;
-				List<SMF9206FileSystemRemountSection>  _Values = new List<SMF9206FileSystemRemountSection>(count);
+				List<SMF920506FileSystemUnmountRemountSection>  _Values = new List<SMF920506FileSystemUnmountRemountSection>(count);
 				if (count > 0)
 				do
 				{
 					byte[] data = SectionData((int)offset, (int)subsectionlength);
-					_Values.Add(new SMF9206FileSystemRemountSection(data, Header, SubsystemSection, IdentificationSection));
+					_Values.Add(new SMF920506FileSystemUnmountRemountSection(data, Header, SubsystemSection, IdentificationSection));
 					--count;
 				}
 				while ((offset += subsectionlength) > 0 && (count > 0));

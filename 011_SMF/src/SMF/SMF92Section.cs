@@ -7,7 +7,7 @@ namespace SMF
 	/// <summary>
 	/// Fields from subsection of SMF record
 	/// </summary>
-	public class SMF92Section : SMFSubSection
+	public partial class SMF92Section : SMFSubSection
 	{
 		protected SMF92SubsystemSection subsystemSection;
 		protected SMF92IdentificationSection identificationSection;

@@ -40,6 +40,14 @@ namespace SMF
 
         }
 
+        /// <summary>
+        /// The date alone (time of day 0).
+        /// </summary>
+        public static DateTime ToDateTime(uint JDate)
+        {
+            return ToDateTime(JDate, 0);
+        }
+
         public DateTime ToDateTime()
         {
             return ToDateTime(jdate, time);

@@ -115,7 +115,7 @@ namespace SMF
             {
                 byte[] b = data;
                 if (_SystemID == null && b.Length >= 18 && b[14] != 0x00)
-                    _SystemID = new SystemId(StringWrapper.ToString(b, 14));
+                    _SystemID = SystemId.from(StringWrapper.ToString(b, 14));
                 return _SystemID;
             }
         }

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using com.lornelor.ExcelFormatAttribute;
-using com.lornelor.smfdata.smf.smf70;
-using com.lornelor.smfFunctions;
-using com.lornelor.smfFunctions.smfDefinitions;
-
 namespace SMF
 {
     /// <summary>
@@ -15,7 +10,7 @@ namespace SMF
     /// of throwing. The ExcelFormat and Field tags name the source type and field so that each
     /// property can be exported as a column.
     /// </summary>
-    public class SMFRMFSection : SMFSubSection
+    public partial class SMFRMFSection : SMFSubSection
     {
         /// <summary>
         /// This may be null. Every product-section property below checks it before reading.

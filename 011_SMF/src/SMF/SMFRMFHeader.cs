@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace SMF
 {
-    public class SMFRMFHeader : SMFHeader
+    public partial class SMFRMFHeader : SMFHeader
     {
         /// <summary>
         /// Hides the base SectionLength. The value used depends on the static type it is read
@@ -70,7 +70,7 @@ namespace SMF
                         SMFRMFProductSection ps = _productSection;
                         // Combines the header system id with the system name from the product
                         // section. A null product section here would throw.
-                        _SystemID = new com.lornelor.smf.SystemId(this.SMFXSID, ps.SMFRMFSNM);
+                        _SystemID = com.lornelor.smf.SystemId.from(this.SMFXSID, ps.SMFRMFSNM);
                     }
                 }
                 return _SystemID;

@@ -47,7 +47,7 @@ namespace SMF
                 {
                     // ProductSection is read here without a null check, so a record too short to
                     // hold the product section cannot produce a system id.
-                    _SystemID = new SystemId(SMFXSID, ProductSection.SMFRMFSNM);
+                    _SystemID = SystemId.from(SMFXSID, ProductSection.SMFRMFSNM);
                 }
                 return _SystemID;
             }

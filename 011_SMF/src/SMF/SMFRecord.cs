@@ -161,7 +161,7 @@ namespace SMF
                 // Built once from SMFXSID; later changes to the data are not reflected.
                 if (_SystemID == null)
                 {
-                    _SystemID = new SystemId(SMFXSID);
+                    _SystemID = SystemId.from(SMFXSID);
                 }
 
                 return _SystemID;

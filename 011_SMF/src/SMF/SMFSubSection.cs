@@ -11,6 +11,13 @@ namespace SMF
     public class SMFSubSection : SMFSection, IComparable
     {
         protected SMFHeader RecordHeader;
+
+        public SMFSubSection(byte[] Data, SMFHeader Header)
+            : base(Data)
+        {
+            RecordHeader = Header;
+        }
+
         public SMFHeader Header
         {
             get

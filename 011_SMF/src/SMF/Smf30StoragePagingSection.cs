@@ -6,7 +6,7 @@ namespace SMF
 	/// Typed view over the storage and paging section bytes. Every accessor checks the buffer
 	/// length first, so a short record yields null or 0 rather than throwing.
 	/// </summary>
-	public class SMF30StoragePagingSection : SMF30Section
+	public partial class SMF30StoragePagingSection : SMF30Section
 	{
 		public SMF30StoragePagingSection(byte[] Data, SMF30Header Header, SMF30IdentificationSection Indentifier, SMF30SubsystemSection Subsystem, String AccountingInfo)
 			: base(Data, Header, Indentifier, Subsystem, AccountingInfo) { }

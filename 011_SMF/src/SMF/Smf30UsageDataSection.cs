@@ -223,6 +223,14 @@ namespace SMF
 			}
 		}
 
+		/// <summary>
+		/// The usage data at 64 as CPU time (format 1 in SMF30UDF), else null.
+		/// </summary>
+		public Nullable<UInt64> SMF30URD_CPU
+		{
+			get { return I64_SMF30URD_CPU; }
+		}
+
 		public Nullable<UInt64> SMF30URD_CPU_Ticks
 		{
 			get

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 namespace SMF
 {
-    public class SMF92Header : SMFHeader
+    public partial class SMF92Header : SMFHeader
     {
         public SMF92Header(byte[] Data) : base(Data)
         {
@@ -24,7 +24,7 @@ namespace SMF
     /// Text fields are decoded lazily and cached; a field stays null when the data is too short or
     /// its first byte is zero.
     /// </summary>
-    public class SMF92SubsystemSection : SMFSection
+    public partial class SMF92SubsystemSection : SMFSection
     {
         private string _SMF92RVN;
         private string _SMF92PNM;

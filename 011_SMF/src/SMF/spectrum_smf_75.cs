@@ -60,7 +60,7 @@ namespace SMF
     /// One page data set entry; flag bits come from bytes 44 and 45, and text fields are cached
     /// once decoded.
     /// </summary>
-    public class SMF75PageDataSetDataSection : SMFRMFSection
+    public partial class SMF75PageDataSetDataSection : SMFRMFSection
     {
         private string _SMF75DSN;
         [Field(Offset = 0)]

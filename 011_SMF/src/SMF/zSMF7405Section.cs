@@ -8,7 +8,7 @@ namespace SMF
 	/// Fields are read lazily from the section's raw bytes; any offset past the end of the data
 	/// yields null, or zero for single-bit flags.
 	/// </summary>
-	public class SMF7405CacheControlSection : SMFRMFSection
+	public partial class SMF7405CacheControlSection : SMFRMFSection
 	{
 		private string _R745CUID;
 
@@ -164,7 +164,7 @@ namespace SMF
 	/// Per-volume cache and duplex data; the fractional Field offsets give the byte plus the bit
 	/// position of each flag within that byte.
 	/// </summary>
-	public class SMF7405CacheDeviceDataSection : SMFRMFSection
+	public partial class SMF7405CacheDeviceDataSection : SMFRMFSection
 	{
 		private string _R745DVOL;
 
@@ -695,7 +695,7 @@ namespace SMF
 	/// Control unit status section; the bit flags return 0 when the byte is missing, while
 	/// multi-bit fields return null.
 	/// </summary>
-	public class SMF7405CacheControlUnitStatusSection : SMFRMFSection
+	public partial class SMF7405CacheControlUnitStatusSection : SMFRMFSection
 	{
 		private string _R745SVOL;
 
@@ -1245,7 +1245,7 @@ namespace SMF
 	/// Byte 8 selects the layout: value 1 exposes the rank fields at 12 and 13, and value 2 exposes
 	/// the extent pool fields at the same offsets.
 	/// </summary>
-	public class SMF7405RAIDRankExtentPoolDataSection : SMFRMFSection
+	public partial class SMF7405RAIDRankExtentPoolDataSection : SMFRMFSection
 	{
 		private float? _R7451RSV;
 

@@ -1,5 +1,6 @@
 using com.lornelor.common;
 using System.Reflection;
+using FieldInfo = com.lornelor.common.FieldInfo;
 using NodaTime;
 using System.Numerics;
 

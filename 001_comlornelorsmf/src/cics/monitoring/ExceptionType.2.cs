@@ -1,4 +1,3 @@
-using com.lornelor.utilities.types;
 
 namespace com.lornelor.smf.cics.monitoring
 {

@@ -18,18 +18,7 @@ namespace com.lornelor.smf.cics.monitoring
         public int value { get; private set; }
     }
 
-    /// <summary>
-    /// Enum order has no meaning; the attribute value, not the ordinal, is the code on the record.
-    /// </summary>
-    public enum ExceptionType
-    {
-        [ExceptionTypeAttr(1)] CICS,
-        [ExceptionTypeAttr(2)] NETNAME,
-        [ExceptionTypeAttr(3)] REMOTE_TERM,
-        [ExceptionTypeAttr(4)] DTB,
-        [ExceptionTypeAttr(5)] SNEX,
-        [ExceptionTypeAttr(128)] NOT_DEFINED
-    }
+    // The ExceptionType enum (EXCMNTYP codes) is in ExceptionType.2.cs.
 
     public static class ExceptionTypes
     {

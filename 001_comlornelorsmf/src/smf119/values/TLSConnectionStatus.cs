@@ -3,20 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Outcome byte with 0x00 = failure and 0xFF = success.
-    /// </summary>
-    public enum TLSConnectionStatus
-    {
-        [TLSConnectionStatusAttr(-1)] NOT_DEFINED,
-        // Failure
-        // TLS Connection failed
-        [TLSConnectionStatusAttr(0x00)] FAILURE,
-
-        // Success
-        // TLS Connection succeeded
-        [TLSConnectionStatusAttr(0xFF)] SUCCESS
-    }
+    // The TLSConnectionStatus enum is in TLSConnectionStatus.2.cs.
 
     /// <summary>
     /// Lookup between TLSConnectionStatus members and record codes. It is built once in the static

@@ -3,40 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Policy operation results coded 0x00 to 0x06.
-    /// </summary>
-    public enum TLSPolicyStatus
-    {
-        [TLSPolicyStatusAttr(-1)] NOT_DEFINED,
-        // Failure
-        // The TLS policy was not saved
-        [TLSPolicyStatusAttr(0x00)] FAILURE,
-
-        // NoPolicy
-        // No TLS policy exists for this key
-        [TLSPolicyStatusAttr(0x01)] NO_POLICY,
-
-        // Saved
-        // The TLS policy was saved successfully
-        [TLSPolicyStatusAttr(0x02)] SAVED,
-
-        // Retrieved
-        // The TLS policy was successfully retrieved
-        [TLSPolicyStatusAttr(0x03)] RETRIEVED,
-
-        // Deleted
-        // The TLS policy was successfully deleted
-        [TLSPolicyStatusAttr(0x04)] DELETED,
-
-        // ErrorWhiletTrying
-        // The TLS parameters were not applied at connection time
-        [TLSPolicyStatusAttr(0x05)] ERROR_WHILE_TRYING_TO_APPLY_TLS_PARAMETERS,
-
-        // AlreadyActive
-        // The TLS policy change was not enabled because it was already active
-        [TLSPolicyStatusAttr(0x06)] POLICY_CHANGE_ALREADY_ACTIVE
-    }
+    // The TLSPolicyStatus enum is in TLSPolicyStatus.2.cs.
 
     /// <summary>
     /// Lookup between TLSPolicyStatus members and record codes. It is filled once in the static

@@ -4,20 +4,7 @@ using System.Linq;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Only 0x00 and 0xFF are listed. Other byte values decode to NOT_DEFINED.
-    /// </summary>
-    public enum TelnetLUSelection
-    {
-        [TelnetLUSelectionAttr(-1)] NOT_DEFINED,
-        // Acquired
-        // The LU was obtained from the list of available LUs
-        [TelnetLUSelectionAttr(0x00)] ACQUIRED,
-
-        // Free
-        // The LU was obtained because the client requested it
-        [TelnetLUSelectionAttr(0xFF)] FREE
-    }
+    // The TelnetLUSelection enum is in TelnetLUSelection.2.cs.
 
     /// <summary>
     /// Lookup between TelnetLUSelection members and record codes. It is built once in the static

@@ -3,20 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Session kinds, with 0x00 = VT and 0x01 = TN3270.
-    /// </summary>
-    public enum TelnetSessionType
-    {
-        [TelnetSessionTypeAttr(-1)] NOT_DEFINED,
-        // VT
-        // This telnet session is a VT session
-        [TelnetSessionTypeAttr(0x00)] VT,
-
-        // TN3270
-        // This telnet session is a TN3270 session
-        [TelnetSessionTypeAttr(0x01)] TN3270
-    }
+    // The TelnetSessionType enum is in TelnetSessionType.2.cs.
 
     /// <summary>
     /// Lookup between TelnetSessionType members and record codes. It is filled once in the static

@@ -3,20 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Outcome byte with 0x00 = failure and 0xFF = success. Anything else is NOT_DEFINED.
-    /// </summary>
-    public enum TelnetSslStatus
-    {
-        [TelnetSslStatusAttr(-1)] NOT_DEFINED,
-        // Failure
-        // SSL Connection failed
-        [TelnetSslStatusAttr(0x00)] FAILURE,
-
-        // Success
-        // SSL Connection succeeded
-        [TelnetSslStatusAttr(0xFF)] SUCCESS
-    }
+    // The TelnetSslStatus enum is in TelnetSslStatus.2.cs.
 
     /// <summary>
     /// Lookup between TelnetSslStatus members and record codes. It is built once in the static

@@ -3,20 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Compliance flag with 0x00 = non-FIPS and 0x01 = FIPS.
-    /// </summary>
-    public enum TttlsFips140level
-    {
-        [TttlsFips140levelAttr(-1)] NOT_DEFINED,
-        // NonFips
-        // The connection is not FIPS 140 compliant
-        [TttlsFips140levelAttr(0x00)] NON_FIPS,
-
-        // Fips
-        // The connection is FIPS 140 compliant
-        [TttlsFips140levelAttr(0x01)] FIPS
-    }
+    // The TttlsFips140level enum is in TttlsFips140level.2.cs.
 
     /// <summary>
     /// Lookup between TttlsFips140level members and record codes. It is built once in the static

@@ -3,20 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Reuse flag where 0x00 means YES and 0x01 means NO. Do not read the byte as a boolean.
-    /// </summary>
-    public enum TttlsSessionReuse
-    {
-        [TttlsSessionReuseAttr(-1)] NOT_DEFINED,
-        // Yes
-        // The connection was a reused TLS session
-        [TttlsSessionReuseAttr(0x00)] YES,
-
-        // No
-        // The connection was a new TLS session
-        [TttlsSessionReuseAttr(0x01)] NO
-    }
+    // The TttlsSessionReuse enum is in TttlsSessionReuse.2.cs.
 
     /// <summary>
     /// Lookup between TttlsSessionReuse members and record codes. It is filled once in the static

@@ -3,16 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Only one protocol code, 0x00, is listed.
-    /// </summary>
-    public enum TttlsSslProtocol
-    {
-        [TttlsSslProtocolAttr(-1)] NOT_DEFINED,
-        // TTTLTv1
-        // TLS v1 protocol
-        [TttlsSslProtocolAttr(0x00)] TTTLT_V1_0
-    }
+    // The TttlsSslProtocol enum is in TttlsSslProtocol.2.cs.
 
     /// <summary>
     /// Lookup between TttlsSslProtocol members and record codes. It is built once in the static

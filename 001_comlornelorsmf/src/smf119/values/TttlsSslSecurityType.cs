@@ -3,30 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.values
 {
-    /// <summary>
-    /// Security type codes 0x00 to 0x03. The member names, not the comments above them, decide
-    /// which code each name carries.
-    /// </summary>
-    public enum TttlsSslSecurityType
-    {
-        [TttlsSslSecurityTypeAttr(-1)] NOT_DEFINED,
-        // SSLv2
-        // Uses the Secure Socket Layer (SSL) protocol v2, which indicates either FTP or Telnet die not negotiate TLS
-        [TttlsSslSecurityTypeAttr(0x00)] SSL_V2,
-
-        // SSLv3
-        // Uses the Secure Socket Layer (SSL) protocol v3, which indicates either FTP or Telnet die not negotiate TLS
-        [TttlsSslSecurityTypeAttr(0x01)] SSL_V3,
-
-        // SSLv3 and TLS
-        // Uses the Secure Socket Layer (SSL) protocol 3.0 or more recent negotiated by the SSL/TLS handshake, which indicates that either FTP or Telnet
-        // negotiated with TLS
-        [TttlsSslSecurityTypeAttr(0x02)] TLS,
-
-        // TLS
-        // Uses the Transport Layer Security (TLS) protocol negotiated by a SSL/TLS handshake
-        [TttlsSslSecurityTypeAttr(0x03)] SSL_V3_0_TLS
-    }
+    // The TttlsSslSecurityType enum is in TttlsSslSecurityType.2.cs.
 
     /// <summary>
     /// Lookup between TttlsSslSecurityType members and record codes. It is filled once in the

@@ -3,49 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.zert
 {
-    /// <summary>
-    /// Digest codes are not declared in numeric order, and two codes have alias names, so
-    /// underlying numbers and codes differ throughout.
-    /// </summary>
-    public enum CertDigestAlgorithm
-    {
-        [CertDigestAlgorithmAttr(-1)] NOT_DEFINED,
-        // No certificate is associated with the connection
-        [CertDigestAlgorithmAttr(0x09)] NO_CERTIFICATE_IS_ASSOCIATED_WITH_THE_CONNECTION,
-
-        // Message digest 2 (MD2)
-        [CertDigestAlgorithmAttr(0x01)] MESSAGE_DIGEST_2,
-
-        // Message digest 5 (MD5)
-        [CertDigestAlgorithmAttr(0x02)] MESSAGE_DIGEST_5,
-
-        // Secure Hash Algorithm (SHA-1)
-        [CertDigestAlgorithmAttr(0x03)] SECURE_HASH_ALGORITHM,
-
-        // DES
-        [CertDigestAlgorithmAttr(0x04)] DES,
-
-        // RC2
-        [CertDigestAlgorithmAttr(0x05)] RC2,
-
-        // RC4
-        [CertDigestAlgorithmAttr(0x06)] RC4,
-
-        // Triple DES is used
-        [CertDigestAlgorithmAttr(0x07)] TRIPLE_DES_IS_USED,
-
-        // TDES3X
-        [CertDigestAlgorithmAttr(0x07)] TDES3X = TRIPLE_DES_IS_USED,
-
-        // RC5 encryption
-        [CertDigestAlgorithmAttr(0x08)] RC5_ENCRYPTION,
-
-        // RC5
-        [CertDigestAlgorithmAttr(0x08)] RC5 = RC5_ENCRYPTION,
-
-        // Secure Hash Algorithm (SHA-1) with Rivest, Shamir, Adleman (RSA) signature
-        [CertDigestAlgorithmAttr(0x0A)] SECURE_HASH_ALGORITHM_WITH_RIVEST_SHAMIR_ADLEMAN_SIGNATURE
-    }
+    // The CertDigestAlgorithm enum is in CertDigestAlgorithm.2.cs.
 
     /// <summary>
     /// Lookup between CertDigestAlgorithm members and record codes. It allows alias members.

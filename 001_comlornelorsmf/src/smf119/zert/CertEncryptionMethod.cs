@@ -3,36 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.zert
 {
-    /// <summary>
-    /// Encryption method codes. Code 0x08 means no certificate and is declared first.
-    /// </summary>
-    public enum CertEncryptionMethod
-    {
-        [CertEncryptionMethodAttr(-1)] NOT_DEFINED,
-        // No certificate is associated with the connection
-        [CertEncryptionMethodAttr(0x08)] NO_CERTIFICATE_IS_ASSOCIATED_WITH_THE_CONNECTION,
-
-        // Message digest 2 (MD2)
-        [CertEncryptionMethodAttr(0x01)] MESSAGE_DIGEST_2,
-
-        // Message digest 5 (MD5)
-        [CertEncryptionMethodAttr(0x02)] MESSAGE_DIGEST_5,
-
-        // Secure Hash Algorithm (SHA-1)
-        [CertEncryptionMethodAttr(0x03)] SECURE_HASH_ALGORITHM,
-
-        // Data Encryption Standard (DES)
-        [CertEncryptionMethodAttr(0x04)] DES,
-
-        // RC2
-        [CertEncryptionMethodAttr(0x05)] RC2,
-
-        // RC4
-        [CertEncryptionMethodAttr(0x06)] RC4,
-
-        // Triple Data Encryption Standard (TDES)
-        [CertEncryptionMethodAttr(0x07)] TRIPLE_DATA_ENCRYPTION_STANDARD
-    }
+    // The CertEncryptionMethod enum is in CertEncryptionMethod.2.cs.
 
     /// <summary>
     /// Lookup between CertEncryptionMethod members and record codes. It is built once in the static

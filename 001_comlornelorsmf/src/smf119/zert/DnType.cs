@@ -3,18 +3,7 @@ using System.Collections.Generic;
 
 namespace com.lornelor.smf.smf119.zert
 {
-    /// <summary>
-    /// Only codes 0x10 and 0x11 are listed.
-    /// </summary>
-    public enum DnType
-    {
-        [DnTypeAttr(-1)] NOT_DEFINED,
-        // Peer subject names do not match
-        [DnTypeAttr(0x11)] PEER_SUBJECT_NAMES_DO_NOT_MATCH,
-
-        // None
-        [DnTypeAttr(0x10)] NONE
-    }
+    // The DnType enum is in DnType.2.cs.
 
     /// <summary>
     /// Lookup between DnType members and record codes. It is built once in the static constructor.

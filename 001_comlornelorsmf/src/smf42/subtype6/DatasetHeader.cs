@@ -123,7 +123,7 @@ namespace com.lornelor.smf.smf42.subtype6
                 {
                     // The DSORG values go through ConvertEquateValue instead of ConvertFlag
                     // because the two bits together make one value.
-                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSGSR, S42FIRST);
+                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSGSR, S42DSGSR);
                 }
                 return null;
             }
@@ -135,7 +135,7 @@ namespace com.lornelor.smf.smf42.subtype6
                 var r = s42dsfl1;
                 if (r.HasValue)
                 {
-                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSLSR, S42FIRST);
+                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSLSR, S42DSGSR);
                 }
                 return null;
             }
@@ -147,7 +147,7 @@ namespace com.lornelor.smf.smf42.subtype6
                 var r = s42dsfl1;
                 if (r.HasValue)
                 {
-                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSRLS, S42FIRST);
+                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSRLS, S42DSGSR);
                 }
                 return null;
             }
@@ -159,7 +159,7 @@ namespace com.lornelor.smf.smf42.subtype6
                 var r = s42dsfl1;
                 if (r.HasValue)
                 {
-                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSNSR, S42FIRST);
+                    return MfData.ConvertEquateValue(data, s42dsfl1.Value, S42DSNSR, S42DSGSR);
                 }
                 return null;
             }

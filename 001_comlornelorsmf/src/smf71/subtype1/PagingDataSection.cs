@@ -1,5 +1,4 @@
 using com.lornelor.common;
-using com.lornelor.common.xml;
 using System.Xml.Serialization;
 
 /* GENERATED MFDEFS CODE START */

@@ -3,6 +3,7 @@ using NodaTime;
 using System;
 using System.Numerics;
 using System.Reflection;
+using FieldInfo = com.lornelor.common.FieldInfo;
 
 namespace com.lornelor.smf.smf72.subtype5
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using com.lornelor.common;
 using com.lornelor.smf.smf80.keywords;
 using com.lornelor.smf.fenbetix;
-using com.lornelor.smf.records;
 
 namespace com.lornelor.smf.smf80.cmddata
 {

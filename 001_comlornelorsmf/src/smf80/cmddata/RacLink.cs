@@ -1,5 +1,4 @@
 using System;
-using com.lornelor.smf.records;
 using com.lornelor.common;
 
 namespace com.lornelor.smf.smf80.cmddata

@@ -1,4 +1,3 @@
-using com.lornelor.smf.records;
 using System;
 using com.lornelor.common;
 

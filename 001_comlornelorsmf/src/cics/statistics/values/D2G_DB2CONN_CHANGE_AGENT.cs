@@ -4,19 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_DB2CONN_CHANGE_AGENT
-    public enum D2gDb2connChangeAgent
-    {
-        /// <summary>
-        /// NOT_DEFINED is what value() returns for a nonzero code that no member of this enum
-        /// carries.
-        /// </summary>
-        NOT_DEFINED,
-        USER,
-        CONFIG,
-        DB2
-    }
-
     // D2G_DB2CONN_CHANGE_AGENT attribute for enum values
     internal class D2gDb2connChangeAgentAttr : Attribute
     {

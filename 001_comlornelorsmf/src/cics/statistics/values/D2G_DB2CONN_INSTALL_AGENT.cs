@@ -4,27 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_DB2CONN_INSTALL_AGENT
-    public enum D2gDb2connInstallAgent
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for any nonzero code without a matching member.
-        /// </summary>
-        NOT_DEFINED,
-        GRPLIST,
-        CSD,
-        COLDSTART,
-        AUTOINST,
-        CEDA,
-        BAS,
-        IMPORT,
-        DREXIT,
-        TEMPORARY,
-        UNKNOWN,
-        USER,
-        XMEOUT
-    }
-
     // D2G_DB2CONN_INSTALL_AGENT attribute for enum values
     internal class D2gDb2connInstallAgentAttr : Attribute
     {

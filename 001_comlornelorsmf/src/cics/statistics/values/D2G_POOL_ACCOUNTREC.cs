@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_POOL_ACCOUNTREC
-    public enum D2gPoolAccountrec
-    {
-        /// <summary>
-        /// NOT_DEFINED covers nonzero codes that no member declares.
-        /// </summary>
-        NOT_DEFINED,
-        TERMIDS,
-        UOW,
-        TASKNO
-    }
-
     // D2G_POOL_ACCOUNTREC attribute for enum values
     internal class D2gPoolAccountrecAttr : Attribute
     {

@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_POOL_AUTHTYPE
-    public enum D2gPoolAuthtype
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for unmatched nonzero codes.
-        /// </summary>
-        NOT_DEFINED,
-        USERID,
-        COMD,
-        GROUP
-    }
-
     // D2G_POOL_AUTHTYPE attribute for enum values
     internal class D2gPoolAuthtypeAttr : Attribute
     {

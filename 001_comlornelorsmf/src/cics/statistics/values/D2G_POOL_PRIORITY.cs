@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_POOL_PRIORITY
-    public enum D2gPoolPriority
-    {
-        /// <summary>
-        /// NOT_DEFINED stands for any nonzero code without a member.
-        /// </summary>
-        NOT_DEFINED,
-        EQUAL,
-        HIGH,
-        LOW
-    }
-
     // D2G_POOL_PRIORITY attribute for enum values
     internal class D2gPoolPriorityAttr : Attribute
     {

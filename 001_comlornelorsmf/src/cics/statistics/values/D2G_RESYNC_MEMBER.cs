@@ -4,17 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2G_RESYNC_MEMBER
-    public enum D2gResyncMember
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for unmatched nonzero codes.
-        /// </summary>
-        NOT_DEFINED,
-        NO,
-        YES
-    }
-
     // D2G_RESYNC_MEMBER attribute for enum values
     internal class D2gResyncMemberAttr : Attribute
     {

@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2R_ACCOUNTREC
-    public enum D2rAccountrec
-    {
-        /// <summary>
-        /// NOT_DEFINED is the result for nonzero codes with no member.
-        /// </summary>
-        NOT_DEFINED,
-        TERMIDS,
-        UOW,
-        TASKNO
-    }
-
     // D2R_ACCOUNTREC attribute for enum values
     internal class D2rAccountrecAttr : Attribute
     {

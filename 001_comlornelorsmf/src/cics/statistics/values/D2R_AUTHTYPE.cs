@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2R_AUTHTYPE
-    public enum D2rAuthtype
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for unmatched nonzero codes.
-        /// </summary>
-        NOT_DEFINED,
-        USERID,
-        COMD,
-        GROUP
-    }
-
     // D2R_AUTHTYPE attribute for enum values
     internal class D2rAuthtypeAttr : Attribute
     {

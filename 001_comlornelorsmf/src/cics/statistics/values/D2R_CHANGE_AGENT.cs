@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2R_CHANGE_AGENT
-    public enum D2rChangeAgent
-    {
-        /// <summary>
-        /// NOT_DEFINED is returned for nonzero codes that no member carries.
-        /// </summary>
-        NOT_DEFINED,
-        USER,
-        CONFIG,
-        DB2
-    }
-
     // D2R_CHANGE_AGENT attribute for enum values
     internal class D2rChangeAgentAttr : Attribute
     {

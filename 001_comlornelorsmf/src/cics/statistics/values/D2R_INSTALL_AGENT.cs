@@ -4,27 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2R_INSTALL_AGENT
-    public enum D2rInstallAgent
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for any nonzero code without a member.
-        /// </summary>
-        NOT_DEFINED,
-        GRPLIST,
-        CSD,
-        COLDSTART,
-        AUTOINST,
-        CEDA,
-        BAS,
-        IMPORT,
-        DREXIT,
-        TEMPORARY,
-        UNKNOWN,
-        USER,
-        XMEOUT
-    }
-
     // D2R_INSTALL_AGENT attribute for enum values
     internal class D2rInstallAgentAttr : Attribute
     {

@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for D2R_PRIORITY
-    public enum D2rPriority
-    {
-        /// <summary>
-        /// NOT_DEFINED covers nonzero codes with no matching member.
-        /// </summary>
-        NOT_DEFINED,
-        EQUAL,
-        HIGH,
-        LOW
-    }
-
     // D2R_PRIORITY attribute for enum values
     internal class D2rPriorityAttr : Attribute
     {

@@ -4,18 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DHD_TEMPLATE_CHANGE_AGENT
-    public enum DhdTemplateChangeAgent
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for a nonzero code that no member carries.
-        /// </summary>
-        NOT_DEFINED,
-        USER,
-        CONFIG,
-        DB2
-    }
-
     // DHD_TEMPLATE_CHANGE_AGENT attribute for enum values
     internal class DhdTemplateChangeAgentAttr : Attribute
     {

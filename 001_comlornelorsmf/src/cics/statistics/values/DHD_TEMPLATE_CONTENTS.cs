@@ -4,17 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DHD_TEMPLATE_CONTENTS
-    public enum DhdTemplateContents
-    {
-        /// <summary>
-        /// NOT_DEFINED is returned for nonzero codes without a member.
-        /// </summary>
-        NOT_DEFINED,
-        PARSED,
-        DOCTOKEN
-    }
-
     // DHD_TEMPLATE_CONTENTS attribute for enum values
     internal class DhdTemplateContentsAttr : Attribute
     {

@@ -4,27 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DHD_TEMPLATE_INSTALL_AGENT
-    public enum DhdTemplateInstallAgent
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for any nonzero code that no member declares.
-        /// </summary>
-        NOT_DEFINED,
-        GRPLIST,
-        CSD,
-        COLDSTART,
-        AUTOINST,
-        CEDA,
-        BAS,
-        IMPORT,
-        DREXIT,
-        TEMPORARY,
-        UNKNOWN,
-        USER,
-        XMEOUT
-    }
-
     // DHD_TEMPLATE_INSTALL_AGENT attribute for enum values
     internal class DhdTemplateInstallAgentAttr : Attribute
     {

@@ -4,17 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DHD_TEMPLATE_TYPE
-    public enum DhdTemplateType
-    {
-        /// <summary>
-        /// NOT_DEFINED is the result for nonzero codes with no member.
-        /// </summary>
-        NOT_DEFINED,
-        ASSEMBLER,
-        NONASSEMBLER
-    }
-
     // DHD_TEMPLATE_TYPE attribute for enum values
     internal class DhdTemplateTypeAttr : Attribute
     {

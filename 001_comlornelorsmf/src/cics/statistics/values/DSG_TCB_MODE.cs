@@ -4,27 +4,6 @@ using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DSG_TCB_MODE
-    public enum DsgTcbMode
-    {
-        /// <summary>
-        /// value() returns NOT_DEFINED for unmatched nonzero codes.
-        /// </summary>
-        NOT_DEFINED,
-        QR,
-        RO,
-        SZ,
-        H8,
-        T8,
-        OD,
-        RP,
-        FO,
-        S8,
-        SL,
-        J8,
-        J9
-    }
-
     // DSG_TCB_MODE attribute for enum values
     internal class DsgTcbModeAttr : Attribute
     {

@@ -1,28 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 
 namespace com.lornelor.smf.cics.statistics.values
 {
-    // Defined values for DSG_TCB_POOL
-    public enum DsgTcbPool
-    {
-        /// <summary>
-        /// Named values for a pool field. NOT_DEFINED is the placeholder for a code with no
-        /// matching member.
-        /// </summary>
-        NOT_DEFINED,
-        OPEN,
-        CLOSED,
-        H8POLISHED,
-        THREADSAFE_H8,
-        OPEN_T8,
-        THREADSAFE_CO,
-        SSL,
-        THREADSAFE_L8,
-        JVM,
-        THREADSAFE_J8,
-        THREADSAFE_J9
-    }
-
     // DSG_TCB_POOL attribute for enum values
     internal class DsgTcbPoolAttr : Attribute
     {
@@ -36,4 +17,64 @@ namespace com.lornelor.smf.cics.statistics.values
 
         public int value { get; private set; }
     }
+
+    public static class DsgTcbPools
+    {
+        private static Dictionary<DsgTcbPool, DsgTcbPoolAttr> attributes;
+        private static Dictionary<int, DsgTcbPool> valueMap;
+
+        /// <summary>
+        /// Fills both tables once. An exception here becomes TypeInitializationException on every
+        /// later call.
+        /// </summary>
+        static DsgTcbPools()
+        {
+            attributes = new Dictionary<DsgTcbPool, DsgTcbPoolAttr>();
+            valueMap = new Dictionary<int, DsgTcbPool>();
+            foreach(DsgTcbPool enumValue in Enum.GetValues(typeof(DsgTcbPool)))
+            {
+                MemberInfo memInfo = typeof(DsgTcbPool).GetField(Enum.GetName(typeof(DsgTcbPool), enumValue));
+                DsgTcbPoolAttr attr = (DsgTcbPoolAttr)Attribute.GetCustomAttribute(memInfo, typeof(DsgTcbPoolAttr));
+                attributes.Add(enumValue, attr);
+                // If a code is duplicated, the last member enumerated wins the reverse map.
+                valueMap[attr.value] = enumValue;
+            }
+        }
+
+        /// <summary>
+        /// Throws KeyNotFoundException for values not declared in the enum.
+        /// </summary>
+        public static int GetDataValue(this DsgTcbPool enumValue)
+        {
+            return attributes[enumValue].value;
+        }
+        /// <summary>
+        /// Null gives null, a known code gives its member, 0 gives null, and other codes give
+        /// NOT_DEFINED.
+        /// </summary>
+        public static DsgTcbPool? value(int? dataValue)
+        {
+            if (dataValue == null)
+            {
+                return null;
+            }
+
+            DsgTcbPool enumValue;
+            // This is checked before the zero test, so a member coded 0 would be returned.
+            if (valueMap.TryGetValue(dataValue.Value, out enumValue))
+            {
+                return enumValue;
+            }
+
+            // Undefined values, assume 0 is null, other values undefined
+            if (dataValue.Value == 0)
+            {
+                return null;
+            }
+
+            return DsgTcbPool.NOT_DEFINED;
+        }
+
+    }
+
 } // namespace

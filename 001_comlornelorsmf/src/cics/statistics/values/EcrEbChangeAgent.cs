@@ -1,5 +1,3 @@
-using com.lornelor.utilities.types;
-
 namespace com.lornelor.smf.cics.statistics.values
 {
     /// <summary>

@@ -18,8 +18,8 @@ namespace com.lornelor.smf.cics.statistics.values
     }
 
     /// <summary>
-    /// Converts between TqrFtype members and record codes. The tables are built once from the
-    /// attributes.
+    /// Converts between TqrFtype members and record codes.
+    /// The tables are built once from the attributes.
     /// </summary>
     public static class TqrFtypes
     {

@@ -192,18 +192,4 @@ namespace com.lornelor.smf.cics.statistics.values
 
     }
     #endregion
-
-    #region D2gDb2connChangeAgents
-    /// <summary>
-    /// Each D2gDb2connChangeAgent member carries this attribute, which holds its data code.
-    /// </summary>
-    internal class D2gDb2connChangeAgentAttr : Attribute
-    {
-        internal D2gDb2connChangeAgentAttr(Int32 value)
-        {
-            this.value = value;
-        }
-        public Int32 value { get; private set; }
-    }
-    #endregion
 }

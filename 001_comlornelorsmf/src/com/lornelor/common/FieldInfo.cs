@@ -11,14 +11,14 @@ namespace com.lornelor.common
         /// <summary>
         /// Default constructor sets the offset and length of the field.
         /// </summary>
-        /// <param name="Offset">the field's offset from the start of the byte array</param>
-        /// <param name="Length">the number of bytes that make up the field</param>
-        public FieldInfo(int Offset, int Length)
+        /// <param name="offset">the field's offset from the start of the byte array</param>
+        /// <param name="length">the number of bytes that make up the field</param>
+        public FieldInfo(int offset, int length)
         {
             // No checks: negative or out-of-range values are stored as given and only fail when
             // used to index.
-            this.offset = Offset;
-            this.length = Length;
+            this.offset = offset;
+            this.length = length;
         }
         /// <summary>
         /// the field's offset from the start of the byte array
@@ -28,5 +28,15 @@ namespace com.lornelor.common
         /// the number of bytes that make up the field
         /// </summary>
         public int length { get; set; }
+
+        // Other spellings of offset and length used by the record classes.
+        public int Offset { get { return offset; } }
+        public int startByte { get { return offset; } }
+        public int Start { get { return offset; } }
+        public int start { get { return offset; } }
+        public int startIndex { get { return offset; } }
+        public int position { get { return offset; } }
+        public int Length { get { return length; } }
+        public int bytes { get { return length; } }
     }
 }

@@ -46,6 +46,27 @@ namespace com.lornelor.common
 			data = Data ;
 		}
 
+		// Instance forms of the MfData conversions that read this section's own data.
+		public double? ConvertLongFPHex(FieldInfo field)
+		{
+			return ConvertLongFPHex(data, field) ;
+		}
+
+		public int? ConvertUnsignedBinary1(FieldInfo field)
+		{
+			return ConvertUnsignedBinary1(data, field) ;
+		}
+
+		public bool ConvertFlag(long value, long mask)
+		{
+			return ConvertFlag(data, value, mask) ;
+		}
+
+		public Duration? LongFPHex_SecondsScaled(FieldInfo field, double? scale)
+		{
+			return LongFPHex_SecondsScaled(data, field, scale) ;
+		}
+
 		public byte[] getBytes(int offset, int length)
 		{
 			return getBytes(data, offset,length) ;
@@ -58,9 +79,9 @@ namespace com.lornelor.common
 			return result ;
 		}
 
-		public static List<T> sectionsFromTriplet<T>(List<T> arg, byte[] data, Triplet triplet, Func<byte[],int,int,T> builder)
+		public static List<T> sectionsFromTriplet<T>(List<T> arg, byte[] data, com.lornelor.smf.Triplet triplet, Func<byte[],int,int,T> builder)
 		{
-			return sectionsFromTriplet<T>(arg, data, triplet.offset,triplet.length,triplet.count,builder) ;
+			return sectionsFromTriplet<T>(arg, data, triplet?.offset, triplet?.length, triplet?.count, builder) ;
 		}
 		/// <summary>
 		/// A list that is already built is returned as is, and null is returned when any of the

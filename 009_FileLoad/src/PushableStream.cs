@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+
+namespace FileLoad
+{
+    /// <summary>
+    /// Read-only stream over another stream, with bytes that can be pushed back: pushed bytes are
+    /// read again before anything more from the inner stream.
+    /// </summary>
+    public class PushableStream : Stream
+    {
+        private Stream stream;
+        private byte[] pushed = new byte[0];
+        private int pushedPos;
+
+        public PushableStream(Stream Stream)
+        {
+            stream = Stream;
+        }
+
+        /// <summary>
+        /// The bytes are read next, ahead of any bytes pushed earlier and not yet read.
+        /// </summary>
+        public void Push(byte[] Data)
+        {
+            byte[] rest = new byte[Data.Length + pushed.Length - pushedPos];
+            Array.Copy(Data, 0, rest, 0, Data.Length);
+            Array.Copy(pushed, pushedPos, rest, Data.Length, pushed.Length - pushedPos);
+            pushed = rest;
+            pushedPos = 0;
+        }
+
+        /// <summary>
+        /// Fills the buffer as far as the data allows, reading the inner stream as often as needed,
+        /// so a short count means the end of the data (a pipe may deliver a little at a time).
+        /// </summary>
+        public override int Read(byte[] buffer, int offset, int count)
+        {
+            int total = 0;
+            if (pushedPos < pushed.Length)
+            {
+                total = Math.Min(count, pushed.Length - pushedPos);
+                Array.Copy(pushed, pushedPos, buffer, offset, total);
+                pushedPos += total;
+            }
+            while (total < count)
+            {
+                int n = stream.Read(buffer, offset + total, count - total);
+                if (n == 0)
+                {
+                    break;
+                }
+                total += n;
+            }
+            return total;
+        }
+
+        public override bool CanRead { get { return true; } }
+        public override bool CanSeek { get { return false; } }
+        public override bool CanWrite { get { return false; } }
+        public override long Length { get { throw new NotSupportedException(); } }
+        public override long Position
+        {
+            get { throw new NotSupportedException(); }
+            set { throw new NotSupportedException(); }
+        }
+        public override void Flush() { }
+        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
+        public override void SetLength(long value) { throw new NotSupportedException(); }
+        public override void Write(byte[] buffer, int offset, int count) { throw new NotSupportedException(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && stream != null)
+            {
+                stream.Dispose();
+                stream = null;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
