@@ -19,9 +19,9 @@ namespace Reports
 		{
 			chart.Dock = DockStyle.Top;
 			Controls.Add(chart);
-			// Docked controls stack from the last added upwards, so the new chart goes to the back
-			// to sit below the earlier ones.
-			chart.SendToBack();
+			// Docking starts from the back of the z-order, so the new chart comes to the front to be
+			// placed last, below the earlier ones.
+			chart.BringToFront();
 		}
 
 		/// <summary>The charts from top to bottom.</summary>

@@ -43,10 +43,10 @@ public class SmfReaderTests
     }
 
     /// <summary>
-    /// A type 30 record of job JOB1/JOB00042 with identification, subsystem, completion and
-    /// processor accounting sections; CPU (TCB) time in hundredths.
+    /// A type 30 record of job JOB1/JOB00042 (or the job given) with identification, subsystem,
+    /// completion and processor accounting sections; CPU (TCB) time in hundredths.
     /// </summary>
-    static byte[] Smf30(int subtype, int step, string stepname, uint cpuHundredths, DateTime t)
+    internal static byte[] Smf30(int subtype, int step, string stepname, uint cpuHundredths, DateTime t, string job = "JOB1", string jobNumber = "JOB00042")
     {
         const int SOF = 232, SLN = 40, IOF = SOF + SLN, ILN = 250, TOF = IOF + ILN, TLN = 24, COF = TOF + TLN, CLN = 100;
         byte[] body = new byte[COF + CLN - 24];
@@ -56,12 +56,14 @@ public class SmfReaderTests
         Put(r, 48, TOF, 4); Put(r, 52, TLN, 2); Put(r, 54, 1, 2);
         Put(r, 56, COF, 4); Put(r, 60, CLN, 2); Put(r, 62, 1, 2);
         Text(r, SOF + 22, "SYSA", 8);                       // SMF30SYN
-        Text(r, IOF + 0, "JOB1", 8);                        // SMF30JBN
+        Text(r, IOF + 0, job, 8);                           // SMF30JBN
         Text(r, IOF + 8, "PGM" + step, 8);                  // SMF30PGM
         Text(r, IOF + 16, stepname, 8);                     // SMF30STM
-        Text(r, IOF + 32, "JOB00042", 8);                   // SMF30JNM
+        Text(r, IOF + 32, jobNumber, 8);                    // SMF30JNM
         Put(r, IOF + 40, step, 2);                          // SMF30STN
         Text(r, IOF + 42, "A", 1);                          // SMF30CLS
+        Put(r, IOF + 56, 3600 * 100 + 3000, 4);             // SMF30SIT initiator select 01:00:30
+        Put(r, IOF + 60, 0x0124045F, 4);                    // SMF30STD
         Put(r, IOF + 64, 3600 * 100, 4);                    // SMF30RST reader start 01:00
         Put(r, IOF + 68, 0x0124045F, 4);                    // SMF30RSD
         Put(r, COF + 4, cpuHundredths, 4);                  // SMF30CPT

@@ -19,8 +19,8 @@ namespace com.lornelor.smf
         private string toStringValue;
 
         /// <summary>
-        /// Cache shared by all instances so each distinct smfid/sysname pair maps to one object. It
-        /// is an unsynchronised Dictionary, so concurrent calls to from or Parse can race.
+        /// Cache shared by all instances so each distinct smfid/sysname pair maps to one object.
+        /// Loads run on several threads at once, so it is used under a lock.
         /// </summary>
         private static Dictionary<SystemId, SystemId> internedValues;
 
@@ -68,14 +68,17 @@ namespace com.lornelor.smf
         {
             // The freshly built candidate serves as the lookup key; if an equal one already exists
             // it is returned and the candidate is discarded.
-            if (internedValues.TryGetValue(result, out SystemId interned))
+            lock (internedValues)
             {
-                return interned;
-            }
-            else
-            {
-                internedValues[result] = result;
-                return result;
+                if (internedValues.TryGetValue(result, out SystemId interned))
+                {
+                    return interned;
+                }
+                else
+                {
+                    internedValues[result] = result;
+                    return result;
+                }
             }
         }
 

@@ -14,6 +14,9 @@ namespace FileLoad
         {
             get
             {
+                // A data set listed by its full name (z/OSMF) has no Dir.
+                if (Dir == null)
+                    return Name;
                 if (SimpleMvsDataset(Dir) && SimpleMvsDataset(Name))
                     return Dir + "." + Name;
                 else
@@ -29,6 +32,8 @@ namespace FileLoad
         {
             get
             {
+                if (Dir == null)
+                    return "'" + Name + "'";
                 if (SimpleMvsDataset(Dir) && SimpleMvsDataset(Name))
                     return "'" + Dir + "." + Name + "'";
                 else

@@ -371,12 +371,21 @@ namespace Catalog
         }
 
         /// <summary>
-        /// The datasets among selectedIds that hold data in [s, e) and are not being deleted.
+        /// The IN list of the selected datasets; no selection means every dataset.
+        /// </summary>
+        private static string Selection(List<int> ids, List<SQLiteParameter> p)
+        {
+            return ids.Count == 0 ? "SELECT [id] FROM [datasets]" : InList("id", ids, p);
+        }
+
+        /// <summary>
+        /// The datasets among selectedIds (all when none is selected) that hold data in [s, e) and
+        /// are not being deleted.
         /// </summary>
         public List<int> GetFileIDsForTime(DateTime s, DateTime e, List<int> selectedIds)
         {
             List<SQLiteParameter> p = new List<SQLiteParameter> { P("@s", s.Ticks), P("@e", e.Ticks) };
-            string ids = InList("id", selectedIds, p);
+            string ids = Selection(selectedIds, p);
             return Query("SELECT [id] FROM [datasets] WHERE [id] IN (" + ids + @") AND [deleting] = 0
                 AND [min_time] < @e AND [max_time] >= @s ORDER BY [id];", r => (int)r.GetInt64(0), p.ToArray());
         }
@@ -388,7 +397,7 @@ namespace Catalog
         public long GetTotalBytesForSubType(DateTime s, DateTime e, List<int> ids, int type, int subtype)
         {
             List<SQLiteParameter> p = new List<SQLiteParameter> { P("@s", s.Ticks), P("@e", e.Ticks), P("@type", type), P("@subtype", subtype) };
-            string list = InList("id", ids, p);
+            string list = Selection(ids, p);
             object o = Scalar(@"SELECT SUM(b.[datalength]) FROM [blocks] b INNER JOIN [files] f ON f.[id] = b.[file_id]
                 WHERE b.[dataset] IN (" + list + @") AND b.[smftype] = @type AND b.[subtype] = @subtype
                 AND f.[deleting] = 0 AND b.[datastart] < @e AND b.[dataend] >= @s;", p.ToArray());
@@ -450,7 +459,7 @@ namespace Catalog
         public List<string> GetSystemsForTime(DateTime s, DateTime e, List<int> ids)
         {
             List<SQLiteParameter> p = new List<SQLiteParameter> { P("@s", s.Ticks), P("@e", e.Ticks) };
-            string list = InList("id", ids, p);
+            string list = Selection(ids, p);
             return Query(@"SELECT DISTINCT y.[smfid] FROM [dataset_systems] y INNER JOIN [datasets] d ON d.[id] = y.[dataset]
                 WHERE d.[id] IN (" + list + @") AND d.[deleting] = 0 AND d.[min_time] < @e AND d.[max_time] >= @s ORDER BY y.[smfid];",
                 r => r.GetString(0), p.ToArray());

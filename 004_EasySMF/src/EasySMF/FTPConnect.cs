@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xceed.Ftp;
@@ -138,6 +139,10 @@ namespace EasySMF
             message.AppendText(FTPTrace.MaskPass(e.Reply.ToString()));
         }
 
+        /// <summary>
+        /// The logon runs on another thread: the dialog keeps painting, and a certificate question
+        /// that the client's handler puts to the UI thread (with Invoke) can be answered.
+        /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
             string hostName = Hostname;
@@ -154,26 +159,67 @@ namespace EasySMF
                 return;
             }
 
-            Cursor.Current = Cursors.WaitCursor;
-            try
+            AuthenticationMethod method = tls.Checked ? AuthenticationMethod.Tls : AuthenticationMethod.None;
+            string pass = password.Text;
+            SetInputEnabled(false);
+            UseWaitCursor = true;
+            Task.Factory.StartNew(() =>
             {
-                client.Connect(hostName, portNumber, tls.Checked ? AuthenticationMethod.Tls : AuthenticationMethod.None);
-                client.Login(userId, password.Text);
+                client.Connect(hostName, portNumber, method);
+                client.Login(userId, pass);
+            }).ContinueWith(t => LogonDone(t.Exception == null ? null : t.Exception.InnerException));
+        }
+
+        void SetInputEnabled(bool enabled)
+        {
+            foreach (Control c in new Control[] { host, port, tls, user, password, commands, buttonOK })
+                c.Enabled = enabled;
+        }
+
+        delegate void LogonDoneDelegate(Exception error);
+        void LogonDone(Exception error)
+        {
+            if (InvokeRequired)
+            {
+                try
+                {
+                    BeginInvoke(new LogonDoneDelegate(LogonDone), new object[] { error });
+                    return;
+                }
+                catch (InvalidOperationException)
+                {
+                    // The dialog has gone (cancelled during the logon).
+                }
             }
-            catch (Exception ex)
+            if (IsDisposed || !Visible)
             {
-                Cursor.Current = Cursors.Default;
-                message.AppendText(ex.Message + Environment.NewLine);
-                MessageBox.Show(this, ex.Message, "FTP Connect Failed");
+                if (error == null)
+                {
+                    try
+                    {
+                        client.Disconnect();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 return;
             }
-            Cursor.Current = Cursors.Default;
+
+            UseWaitCursor = false;
+            SetInputEnabled(true);
+            if (error != null)
+            {
+                message.AppendText(error.Message + Environment.NewLine);
+                MessageBox.Show(this, error.Message, "FTP Connect Failed");
+                return;
+            }
 
             RegistryKey key = Registry.CurrentUser.CreateSubKey(REGISTRY_KEY);
-            key.SetValue("FTPHost", hostName);
-            key.SetValue("FTPPort", portNumber.ToString());
+            key.SetValue("FTPHost", Hostname);
+            key.SetValue("FTPPort", port.Text.Trim());
             key.SetValue("FTPTLS", tls.Checked ? "1" : "0");
-            key.SetValue("FTPUser", userId);
+            key.SetValue("FTPUser", user.Text.Trim());
             key.SetValue("FTPCommands", string.Join(Environment.NewLine, FtpCommands));
 
             DialogResult = DialogResult.OK;

@@ -2004,13 +2004,13 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		EnsureExcelVisible();
 		try {
 			System.Runtime.InteropServices.Marshal.ReleaseComObject(xlwb);
-		} catch (NullReferenceException e){
+		} catch (Exception e) when (e is NullReferenceException || e is ArgumentException){
 			// ignore exception
 		}
 		xlwb = null;
 		try {
 			System.Runtime.InteropServices.Marshal.ReleaseComObject(xl);
-		} catch (NullReferenceException e){
+		} catch (Exception e) when (e is NullReferenceException || e is ArgumentException){
 			// ignore exception
 		}
 		xl = null;
@@ -2032,7 +2032,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 
 			try {
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(xlws);
-			} catch(NullReferenceException v) {
+			} catch(Exception v) when(v is NullReferenceException || v is ArgumentException) {
 				// ignore exception
 			}
 			xlws = null;
@@ -2065,7 +2065,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		if(xlwb != null) {
 			try {
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(xlwb);
-			} catch(NullReferenceException v) {
+			} catch(Exception v) when(v is NullReferenceException || v is ArgumentException) {
 				// ignore exception
 			}
 			xlwb = null;

@@ -50,13 +50,15 @@ namespace EasySMF
 
 			// The catalog is read again, so datasets loaded since the repository was opened are listed.
 			repos.Update();
+			// No selection means every dataset.
+			bool all = repos.Selected.Count == 0;
 			foreach(SmfDatasetInfo file in repos.Files) {
 				ListViewItem item = new ListViewItem(new string[] { file.FileID.ToString(), file.OriginShortName, file.OriginSystem,
 					file.MinTime.ToString("yyyy-MM-dd HH:mm:ss"), file.MaxTime.ToString("yyyy-MM-dd HH:mm:ss"),
 					file.RecordCount.ToString("N0"), file.Status });
 				item.Tag = file;
 				if(Selectable(file)) {
-					item.Checked = repos.IsSelected(file);
+					item.Checked = all || repos.IsSelected(file);
 				} else {
 					item.ForeColor = SystemColors.GrayText;
 				}

@@ -25,6 +25,7 @@ namespace ZosmfServer
                 return 12;
             }
             ZosmfRestServer server = new ZosmfRestServer(port, Path.GetFullPath(args[1]), args[2], args[3]);
+            server.Log = Console.Out;
             server.Start();
             Console.WriteLine("z/OSMF stand-in listening at " + server.Url + " serving " + Path.GetFullPath(args[1]));
             Thread.Sleep(Timeout.Infinite);

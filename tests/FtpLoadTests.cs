@@ -1,0 +1,232 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EasySMF;
+using Microsoft.Win32;
+using Xceed.Ftp;
+using Xunit;
+
+/// <summary>
+/// Data > Load via FTP against the z/OS FTP stand-in (stubs/ZosFtpServer) serving a folder of RDW
+/// files as data sets.
+/// </summary>
+[Collection("WinForms")]
+public class FtpLoadTests : IDisposable
+{
+    readonly string dir = Path.Combine(Path.GetTempPath(), "ftptests-" + Guid.NewGuid().ToString("N"));
+    readonly ZosFtpServer.MvsFtpServer server;
+
+    public FtpLoadTests()
+    {
+        Directory.CreateDirectory(Path.Combine(dir, "host"));
+        Directory.CreateDirectory(Path.Combine(dir, "repository"));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), Records(3, new DateTime(2024, 3, 4, 8, 0, 0)));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), Records(5, new DateTime(2024, 3, 5, 8, 0, 0)));
+        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), Records(1, new DateTime(2024, 3, 5, 8, 0, 0)));
+        server = new ZosFtpServer.MvsFtpServer(Path.Combine(dir, "host"), "secret");
+        server.Start();
+    }
+
+    public void Dispose()
+    {
+        server.Stop();
+        try { Directory.Delete(dir, true); } catch (IOException) { }
+    }
+
+    [Fact]
+    public void LoadTwoDatasetsIntoRepository()
+    {
+        // FTPSelection starts at the level it used last.
+        Registry.CurrentUser.CreateSubKey(@"Software\EasySMF").SetValue("Dsname", "USER1");
+        DataRepository.Repository repos = new DataRepository.Repository(Path.Combine(dir, "repository"), d => true);
+        FTPTrace trace = new FTPTrace();
+        bool finished = false;
+
+        Ui.RunSta(() =>
+        {
+            Type loadDataFtp = typeof(FTPTrace).Assembly.GetType("EasySMF.LoadDataFtp");
+            using (Form load = (Form)Activator.CreateInstance(loadDataFtp, repos, trace))
+            {
+                bool connecting = false, selected = false;
+                Ui.Poll(() =>
+                {
+                    FTPConnect connect = Ui.Open<FTPConnect>();
+                    if (connect != null && !connecting)
+                    {
+                        Ui.Field<TextBox>(connect, "host").Text = "127.0.0.1";
+                        Ui.Field<TextBox>(connect, "port").Text = server.Port.ToString();
+                        Ui.Field<CheckBox>(connect, "tls").Checked = false;
+                        Ui.Field<TextBox>(connect, "user").Text = "USER1";
+                        Ui.Field<TextBox>(connect, "password").Text = "secret";
+                        Ui.Field<TextBox>(connect, "commands").Text = "SITE RDW";
+                        Ui.Field<Button>(connect, "buttonOK").PerformClick();
+                        connecting = true;
+                        return false;
+                    }
+                    FTPSelection selection = Ui.Open<FTPSelection>();
+                    if (selection != null && !selected)
+                    {
+                        Reports.CustomTree datasets = Ui.Field<Reports.CustomTree>(selection, "datasetList");
+                        if (datasets.DataSource == null)
+                            return false;
+                        datasets.SelectAll();
+                        Ui.Field<Button>(selection, "buttonOK").PerformClick();
+                        selected = true;
+                        return false;
+                    }
+                    if (selected && Ui.Field<Button>(load, "btnCancel").Text == "Close")
+                    {
+                        finished = true;
+                        load.Close();
+                        return true;
+                    }
+                    return false;
+                });
+                load.ShowDialog();
+            }
+        });
+
+        Assert.True(finished, "the load did not finish");
+        repos.Update();
+        var files = repos.Files.OrderBy(f => f.RecordCount).ToList();
+        Assert.Equal(2, files.Count);
+        Assert.Equal(3, files[0].RecordCount);
+        Assert.Equal(5, files[1].RecordCount);
+
+        string log = trace.Trace;
+        Assert.Contains("USER USER1", log);
+        Assert.DoesNotContain("secret", log);
+        Assert.Contains("CWD 'USER1'", log);
+        Assert.Contains("SITE RDW", log);
+        Assert.Contains("TYPE I", log);
+        Assert.Contains("RETR 'USER1.SMF.DAILY'", log);
+        Assert.Contains("RETR 'USER1.SMF.WEEKLY'", log);
+        Assert.Contains("QUIT", log);
+    }
+
+    [Fact]
+    public void WrongPasswordShowsTheProgramsMessage()
+    {
+        string shown = null, caption = null;
+        DialogResult result = DialogResult.None;
+        AsyncFtpClient client = new AsyncFtpClient();
+        Ui.RunSta(() =>
+        {
+            using (FTPConnect dialog = new FTPConnect())
+            {
+                dialog.Client = client;
+                dialog.Shown += (s, e) =>
+                {
+                    Ui.Field<TextBox>(dialog, "host").Text = "127.0.0.1";
+                    Ui.Field<TextBox>(dialog, "port").Text = server.Port.ToString();
+                    Ui.Field<CheckBox>(dialog, "tls").Checked = false;
+                    Ui.Field<TextBox>(dialog, "user").Text = "USER1";
+                    Ui.Field<TextBox>(dialog, "password").Text = "wrong";
+                    // The logon runs in the click and the refusal's message box is modal.
+                    Ui.Poll(() =>
+                    {
+                        shown = Ui.CloseMessageBox(out caption);
+                        if (shown == null)
+                            return false;
+                        dialog.BeginInvoke((Action)dialog.Close);
+                        return true;
+                    });
+                    Ui.Field<Button>(dialog, "buttonOK").PerformClick();
+                };
+                result = dialog.ShowDialog();
+            }
+        });
+
+        Assert.Equal("FTP Connect Failed", caption);
+        Assert.Contains("530 PASS command failed", shown);
+        Assert.NotEqual(DialogResult.OK, result);
+        Assert.False(client.Connected);
+    }
+
+    [Fact]
+    public void RefusedServerCertificateLeavesTheClientUnconnected()
+    {
+        FTPTrace trace = new FTPTrace();
+        string question = null, failure = null, failureCaption = null;
+        bool connected = true;
+        Ui.RunSta(() =>
+        {
+            Type loadDataFtp = typeof(FTPTrace).Assembly.GetType("EasySMF.LoadDataFtp");
+            DataRepository.Repository repos = new DataRepository.Repository(Path.Combine(dir, "repository"), d => true);
+            using (Form load = (Form)Activator.CreateInstance(loadDataFtp, repos, trace))
+            {
+                bool connecting = false;
+                Ui.Poll(() =>
+                {
+                    FTPConnect connect = Ui.Open<FTPConnect>();
+                    if (connect != null && !connecting)
+                    {
+                        Ui.Field<TextBox>(connect, "host").Text = "127.0.0.1";
+                        Ui.Field<TextBox>(connect, "port").Text = server.Port.ToString();
+                        Ui.Field<CheckBox>(connect, "tls").Checked = true;
+                        Ui.Field<TextBox>(connect, "user").Text = "USER1";
+                        Ui.Field<TextBox>(connect, "password").Text = "secret";
+                        Ui.Field<Button>(connect, "buttonOK").PerformClick();
+                        connecting = true;
+                        return false;
+                    }
+                    // The stand-in's certificate is self-signed: LoadDataFtp asks, the box is closed
+                    // without a Yes, and FTPConnect then shows why the logon failed.
+                    string caption;
+                    string text = Ui.CloseMessageBox(out caption);
+                    if (text == null)
+                        return false;
+                    if (caption == "Invalid Certificate")
+                    {
+                        question = text;
+                        return false;
+                    }
+                    failure = text;
+                    failureCaption = caption;
+                    connected = Ui.Field<AsyncFtpClient>(load, "client").Connected;
+                    connect?.Close();
+                    return true;
+                });
+                load.ShowDialog();
+            }
+        });
+
+        Assert.True(question != null, "no certificate question; then: " + failure);
+        Assert.Contains("CN=127.0.0.1", question);
+        Assert.Equal("FTP Connect Failed", failureCaption);
+        Assert.False(connected);
+        Assert.Contains("AUTH TLS", trace.Trace);
+        Assert.DoesNotContain("USER USER1", trace.Trace);
+    }
+
+    /// <summary>
+    /// Type 30 subtype 2 records of system SYS1, one minute apart, each with its RDW.
+    /// </summary>
+    static byte[] Records(int count, DateTime first)
+    {
+        MemoryStream data = new MemoryStream();
+        for (int i = 0; i < count; i++)
+        {
+            DateTime time = first.AddMinutes(i);
+            byte[] rec = new byte[40];
+            rec[1] = (byte)rec.Length;                       // RDW: length, complete record
+            rec[4] = 0x5E;                                   // flag: subtypes used
+            rec[5] = 30;                                     // record type
+            int hundredths = (int)(time.TimeOfDay.TotalMilliseconds / 10);
+            rec[6] = (byte)(hundredths >> 24); rec[7] = (byte)(hundredths >> 16);
+            rec[8] = (byte)(hundredths >> 8); rec[9] = (byte)hundredths;
+            int year = time.Year - 1900, day = time.DayOfYear;  // packed 0cyydddF
+            rec[10] = (byte)(year / 100);
+            rec[11] = (byte)((year / 10 % 10) << 4 | year % 10);
+            rec[12] = (byte)((day / 100) << 4 | day / 10 % 10);
+            rec[13] = (byte)((day % 10) << 4 | 0xF);
+            new byte[] { 0xE2, 0xE8, 0xE2, 0xF1 }.CopyTo(rec, 14);   // SYS1
+            new byte[] { 0xD1, 0xC5, 0xE2, 0x40 }.CopyTo(rec, 18);   // JES
+            rec[23] = 2;                                     // subtype
+            rec[39] = (byte)i;
+            data.Write(rec, 0, rec.Length);
+        }
+        return data.ToArray();
+    }
+}

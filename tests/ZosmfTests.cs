@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using EasySMF;
+using FileLoad;
+using Xunit;
+
+/// <summary>
+/// Load via z/OSMF against the stand-in (stubs/ZosmfServer) serving a folder of RDW files.
+/// </summary>
+[Collection("WinForms")]
+public class ZosmfTests : IDisposable
+{
+    readonly string dir = Path.Combine(Path.GetTempPath(), "zosmftests-" + Guid.NewGuid().ToString("N"));
+    readonly ZosmfServer.ZosmfRestServer server;
+
+    public ZosmfTests()
+    {
+        Directory.CreateDirectory(Path.Combine(dir, "host"));
+        Directory.CreateDirectory(Path.Combine(dir, "repository"));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), Records(3, new DateTime(2024, 2, 14, 10, 0, 0)));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), Records(5, new DateTime(2024, 2, 15, 10, 0, 0)));
+        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), Records(1, new DateTime(2024, 2, 15, 10, 0, 0)));
+        server = new ZosmfServer.ZosmfRestServer(Ui.FreePort(), Path.Combine(dir, "host"), "USER1", "secret");
+        server.Start();
+    }
+
+    public void Dispose()
+    {
+        server.Stop();
+        try { Directory.Delete(dir, true); } catch (IOException) { }
+    }
+
+    [Fact]
+    public async Task ListAndLoadTwoDatasetsIntoRepository()
+    {
+        ZosmfClient client = new ZosmfClient(new HttpClientHandler());
+        client.SetBaseAddress(ZosmfConnect.BaseUrl(server.Url));
+        await client.Connect("USER1", "secret");
+
+        List<Zosmf.DatasetInfo> listed = await client.ListDsn("USER1");
+        Assert.Equal(new[] { "USER1.SMF.DAILY", "USER1.SMF.WEEKLY" }, listed.Select(d => d.dsname));
+
+        // as ZosmfSelection and LoadDatazOSMF hand the chosen data sets to the loader
+        DataRepository.Repository repos = new DataRepository.Repository(Path.Combine(dir, "repository"), d => true);
+        foreach (Zosmf.DatasetInfo info in listed)
+        {
+            FileLoadDetail item = new FileLoadDetail(client.BaseAddress.Host, new FileLoad.DatasetInfo { Name = info.dsname });
+            item.Input = client.DatasetStream(item.Dataset.Name);
+            Loader.LoadFromStream(repos, item, new FileLoadStatus(), null, null, null);
+            Assert.Null(item.Message);
+        }
+
+        repos.Update();
+        var files = repos.Files.OrderBy(f => f.RecordCount).ToList();
+        Assert.Equal(2, files.Count);
+        Assert.Equal(3, files[0].RecordCount);
+        Assert.Equal(5, files[1].RecordCount);
+    }
+
+    [Fact]
+    public void RefusedLogonShowsTheProgramsMessage()
+    {
+        string shown = null, caption = null;
+        DialogResult result = DialogResult.None;
+        ZosmfClient connected = null;
+        Ui.RunSta(() =>
+        {
+            using (ZosmfConnect dialog = new ZosmfConnect())
+            {
+                dialog.Shown += (s, e) =>
+                {
+                    Ui.Field<TextBox>(dialog, "host").Text = server.Url;
+                    Ui.Field<TextBox>(dialog, "user").Text = "USER1";
+                    Ui.Field<TextBox>(dialog, "password").Text = "wrong";
+                    Ui.Field<Button>(dialog, "buttonOK").PerformClick();
+                    Ui.Poll(() =>
+                    {
+                        shown = Ui.CloseMessageBox(out caption);
+                        if (shown == null)
+                            return false;
+                        dialog.BeginInvoke((Action)dialog.Close);
+                        return true;
+                    });
+                };
+                result = dialog.ShowDialog();
+                connected = dialog.Client;
+            }
+        });
+
+        Assert.Equal("z/OSMF Logon Failed", caption);
+        Assert.StartsWith("z/OSMF Login Failed", shown);
+        Assert.Contains("401 Unauthorized", shown);
+        Assert.NotEqual(DialogResult.OK, result);
+        Assert.Null(connected);
+    }
+
+    /// <summary>
+    /// Type 30 subtype 2 records of system SYS1, one minute apart, each with its RDW.
+    /// </summary>
+    static byte[] Records(int count, DateTime first)
+    {
+        MemoryStream data = new MemoryStream();
+        for (int i = 0; i < count; i++)
+        {
+            DateTime time = first.AddMinutes(i);
+            byte[] rec = new byte[40];
+            rec[1] = (byte)rec.Length;                       // RDW: length, complete record
+            rec[4] = 0x5E;                                   // flag: subtypes used
+            rec[5] = 30;                                     // record type
+            int hundredths = (int)(time.TimeOfDay.TotalMilliseconds / 10);
+            rec[6] = (byte)(hundredths >> 24); rec[7] = (byte)(hundredths >> 16);
+            rec[8] = (byte)(hundredths >> 8); rec[9] = (byte)hundredths;
+            int year = time.Year - 1900, day = time.DayOfYear;  // packed 0cyydddF
+            rec[10] = (byte)(year / 100);
+            rec[11] = (byte)((year / 10 % 10) << 4 | year % 10);
+            rec[12] = (byte)((day / 100) << 4 | day / 10 % 10);
+            rec[13] = (byte)((day % 10) << 4 | 0xF);
+            new byte[] { 0xE2, 0xE8, 0xE2, 0xF1 }.CopyTo(rec, 14);   // SYS1
+            new byte[] { 0xD1, 0xC5, 0xE2, 0x40 }.CopyTo(rec, 18);   // JES
+            rec[23] = 2;                                     // subtype
+            rec[39] = (byte)i;
+            data.Write(rec, 0, rec.Length);
+        }
+        return data.ToArray();
+    }
+}
