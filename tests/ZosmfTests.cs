@@ -22,9 +22,9 @@ public class ZosmfTests : IDisposable
     {
         Directory.CreateDirectory(Path.Combine(dir, "host"));
         Directory.CreateDirectory(Path.Combine(dir, "repository"));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), Records(3, new DateTime(2024, 2, 14, 10, 0, 0)));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), Records(5, new DateTime(2024, 2, 15, 10, 0, 0)));
-        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), Records(1, new DateTime(2024, 2, 15, 10, 0, 0)));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), RepoData.Concat(RepoData.Records(3, new DateTime(2024, 2, 14, 10, 0, 0))));
+        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), RepoData.Concat(RepoData.Records(5, new DateTime(2024, 2, 15, 10, 0, 0))));
+        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), RepoData.Concat(RepoData.Records(1, new DateTime(2024, 2, 15, 10, 0, 0))));
         server = new ZosmfServer.ZosmfRestServer(Ui.FreePort(), Path.Combine(dir, "host"), "USER1", "secret");
         server.Start();
     }
@@ -97,35 +97,5 @@ public class ZosmfTests : IDisposable
         Assert.Contains("401 Unauthorized", shown);
         Assert.NotEqual(DialogResult.OK, result);
         Assert.Null(connected);
-    }
-
-    /// <summary>
-    /// Type 30 subtype 2 records of system SYS1, one minute apart, each with its RDW.
-    /// </summary>
-    static byte[] Records(int count, DateTime first)
-    {
-        MemoryStream data = new MemoryStream();
-        for (int i = 0; i < count; i++)
-        {
-            DateTime time = first.AddMinutes(i);
-            byte[] rec = new byte[40];
-            rec[1] = (byte)rec.Length;                       // RDW: length, complete record
-            rec[4] = 0x5E;                                   // flag: subtypes used
-            rec[5] = 30;                                     // record type
-            int hundredths = (int)(time.TimeOfDay.TotalMilliseconds / 10);
-            rec[6] = (byte)(hundredths >> 24); rec[7] = (byte)(hundredths >> 16);
-            rec[8] = (byte)(hundredths >> 8); rec[9] = (byte)hundredths;
-            int year = time.Year - 1900, day = time.DayOfYear;  // packed 0cyydddF
-            rec[10] = (byte)(year / 100);
-            rec[11] = (byte)((year / 10 % 10) << 4 | year % 10);
-            rec[12] = (byte)((day / 100) << 4 | day / 10 % 10);
-            rec[13] = (byte)((day % 10) << 4 | 0xF);
-            new byte[] { 0xE2, 0xE8, 0xE2, 0xF1 }.CopyTo(rec, 14);   // SYS1
-            new byte[] { 0xD1, 0xC5, 0xE2, 0x40 }.CopyTo(rec, 18);   // JES
-            rec[23] = 2;                                     // subtype
-            rec[39] = (byte)i;
-            data.Write(rec, 0, rec.Length);
-        }
-        return data.ToArray();
     }
 }
