@@ -32,8 +32,6 @@ namespace FileLoad
         {
             get
             {
-                if (Dir == null)
-                    return "'" + Name + "'";
                 if (SimpleMvsDataset(Dir) && SimpleMvsDataset(Name))
                     return "'" + Dir + "." + Name + "'";
                 else

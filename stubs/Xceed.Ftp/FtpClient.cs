@@ -76,16 +76,6 @@ namespace Xceed.Ftp
             get { return ftp != null && loggedIn && ftp.IsConnected; }
         }
 
-        public void Connect(string hostName)
-        {
-            Connect(hostName, 21);
-        }
-
-        public void Connect(string hostName, int port)
-        {
-            Connect(hostName, port, AuthenticationMethod.None);
-        }
-
         /// <summary>
         /// Names the server; the control connection opens with Login, because FluentFTP opens it
         /// and logs in in one step.

@@ -245,11 +245,6 @@ namespace Catalog
             Execute("INSERT OR IGNORE INTO [dataset_systems] ([dataset], [smfid]) VALUES (@ds, @smfid);", P("@ds", ds), P("@smfid", smfid ?? ""));
         }
 
-        public void EndLoad(long ds, bool partial)
-        {
-            EndLoad(ds, partial, false);
-        }
-
         /// <summary>
         /// Ends the load; hasDups records that the input held duplicate records.
         /// </summary>

@@ -191,10 +191,6 @@ namespace Catalog
     /// </summary>
     public class PhysicalFile
     {
-        public PhysicalFile()
-        {
-        }
-
         public PhysicalFile(int dataset, int smfType, int subType)
         {
             Dataset = dataset;

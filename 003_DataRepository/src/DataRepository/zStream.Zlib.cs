@@ -43,7 +43,6 @@ namespace DataRepository {
 			int n = inflater.Read(array, offset, count);
 			if(n == 0)
 				eob = true;
-			strm->total_out += n;
 			return n;
 		}
 
@@ -56,11 +55,9 @@ namespace DataRepository {
 				stream.Write(zlibHeader, 0, zlibHeader.Length);
 				deflater = new DeflateStream(stream, CompressionMode.Compress, true);
 				strm->adler = 1;
-				strm->total_in = 0;
 			}
 			deflater.Write(array, offset, count);
 			strm->adler = Module1.adler32(strm->adler, array, offset, count);
-			strm->total_in += count;
 		}
 
 		/// <summary>
@@ -107,12 +104,10 @@ namespace DataRepository {
 	}
 
 	/// <summary>
-	/// State kept per zlib stream: the running Adler-32 of the data written and the byte counts.
+	/// State kept per zlib stream: the running Adler-32 of the data written.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
 	internal struct z_stream_s {
-		public long total_in;
-		public long total_out;
 		public uint adler;
 	}
 

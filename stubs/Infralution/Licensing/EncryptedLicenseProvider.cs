@@ -5,14 +5,9 @@ namespace Infralution.Licensing.Forms
 {
 	public class EncryptedLicenseProvider
 	{
-		private string licenseFile;
-
 		public EncryptedLicenseProvider(string parameters, string licenseFile)
 		{
-			this.licenseFile = licenseFile;
 		}
-
-		public string LicenseFile { get { return licenseFile; } }
 
 		/// <summary>No licence is ever valid here.</summary>
 		public EncryptedLicense GetLicense()

@@ -229,16 +229,6 @@ namespace Infralution.Controls.VirtualTree
 			set { SortColumn = value == null ? null : columns[value]; }
 		}
 
-		public ListSortDirection SortDirection
-		{
-			get { return sortDirection; }
-			set
-			{
-				sortDirection = value;
-				ResortAll();
-			}
-		}
-
 		public Style RowStyle { get { return rowStyle; } }
 		internal Style RowOddStyle { get { return rowOddStyle; } }
 		internal Style RowEvenStyle { get { return rowEvenStyle; } }
@@ -277,7 +267,6 @@ namespace Infralution.Controls.VirtualTree
 		public event GetCellDataHandler GetCellData;
 		/// <summary>Raised for every row drawn.</summary>
 		public event GetRowDataHandler GetRowData;
-		public event EventHandler SelectionChanged;
 
 		protected virtual void OnCellClick(CellWidget cell)
 		{
@@ -350,7 +339,6 @@ namespace Infralution.Controls.VirtualTree
 				rootRow.SetExpanded(true);
 			}
 			StructureChanged();
-			OnSelectionChanged();
 		}
 
 		/// <summary>The first row binding that applies to item, or null.</summary>
@@ -480,8 +468,8 @@ namespace Infralution.Controls.VirtualTree
 			SortRows(children);
 			row.children = children;
 			visibleDirty = true;
-			if (disposed && RemoveDisposedFromSelection())
-				OnSelectionChanged();
+			if (disposed)
+				RemoveDisposedFromSelection();
 		}
 
 		internal void ReleaseList(Row row)
@@ -824,19 +812,6 @@ namespace Infralution.Controls.VirtualTree
 			}
 		}
 
-		/// <summary>The row with the focus (the current row), or null.</summary>
-		public Row FocusRow
-		{
-			get { return focusRow; }
-			set
-			{
-				focusRow = value;
-				if (value != null)
-					value.EnsureVisible();
-				Invalidate();
-			}
-		}
-
 		internal bool IsSelected(Row row)
 		{
 			return selectionSet.Contains(row);
@@ -854,7 +829,6 @@ namespace Infralution.Controls.VirtualTree
 				selectionSet.Add(r);
 			}
 			Invalidate();
-			OnSelectionChanged();
 		}
 
 		public void ClearSelection()
@@ -862,7 +836,6 @@ namespace Infralution.Controls.VirtualTree
 			selection.Clear();
 			selectionSet.Clear();
 			Invalidate();
-			OnSelectionChanged();
 		}
 
 		/// <summary>Selects or deselects one row; with select and without multiple selection, only it.</summary>
@@ -885,7 +858,6 @@ namespace Infralution.Controls.VirtualTree
 				selection.Remove(row);
 			}
 			Invalidate();
-			OnSelectionChanged();
 		}
 
 		private void SelectRange(Row from, Row to)
@@ -901,12 +873,6 @@ namespace Infralution.Controls.VirtualTree
 				selection.Add(rows[i]);
 				selectionSet.Add(rows[i]);
 			}
-		}
-
-		protected virtual void OnSelectionChanged()
-		{
-			if (SelectionChanged != null)
-				SelectionChanged(this, EventArgs.Empty);
 		}
 
 		#endregion
@@ -1556,7 +1522,6 @@ namespace Infralution.Controls.VirtualTree
 			if (col != null)
 				focusColumn = col;
 			Invalidate();
-			OnSelectionChanged();
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
