@@ -7,15 +7,13 @@ namespace FileLoad
     /// Read-only stream over another stream, with bytes that can be pushed back: pushed bytes are
     /// read again before anything more from the inner stream.
     /// </summary>
-    public class PushableStream : Stream
+    public class PushableStream : ReadOnlyStream
     {
-        private Stream stream;
         private byte[] pushed = new byte[0];
         private int pushedPos;
 
-        public PushableStream(Stream Stream)
+        public PushableStream(Stream Stream) : base(Stream)
         {
-            stream = Stream;
         }
 
         /// <summary>
@@ -53,30 +51,6 @@ namespace FileLoad
                 total += n;
             }
             return total;
-        }
-
-        public override bool CanRead { get { return true; } }
-        public override bool CanSeek { get { return false; } }
-        public override bool CanWrite { get { return false; } }
-        public override long Length { get { throw new NotSupportedException(); } }
-        public override long Position
-        {
-            get { throw new NotSupportedException(); }
-            set { throw new NotSupportedException(); }
-        }
-        public override void Flush() { }
-        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-        public override void SetLength(long value) { throw new NotSupportedException(); }
-        public override void Write(byte[] buffer, int offset, int count) { throw new NotSupportedException(); }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && stream != null)
-            {
-                stream.Dispose();
-                stream = null;
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace FileLoad
     /// records and INMR06 ends the transmission. A message file sent with the data (INMTERM in its
     /// INMR02) is skipped.
     /// </summary>
-    public class XMIReader : Stream
+    public class XMIReader : ReadOnlyStream
     {
         private const int FirstSegment = 0x80;
         private const int LastSegment = 0x40;
@@ -30,7 +30,6 @@ namespace FileLoad
         // EBCDIC "INMR0"
         private static readonly byte[] inmr = { 0xC9, 0xD5, 0xD4, 0xD9, 0xF0 };
 
-        private Stream stream;
         private byte[] current = new byte[0];
         private int currentPos;
         private bool ended;
@@ -41,9 +40,8 @@ namespace FileLoad
         // null until the first data record of the file shows whether records carry an RDW
         private bool? hasRdw;
 
-        public XMIReader(Stream Stream)
+        public XMIReader(Stream Stream) : base(Stream)
         {
-            stream = Stream;
         }
 
         /// <summary>
@@ -259,30 +257,6 @@ namespace FileLoad
                 got += n;
             }
             return b;
-        }
-
-        public override bool CanRead { get { return true; } }
-        public override bool CanSeek { get { return false; } }
-        public override bool CanWrite { get { return false; } }
-        public override long Length { get { throw new NotSupportedException(); } }
-        public override long Position
-        {
-            get { throw new NotSupportedException(); }
-            set { throw new NotSupportedException(); }
-        }
-        public override void Flush() { }
-        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-        public override void SetLength(long value) { throw new NotSupportedException(); }
-        public override void Write(byte[] buffer, int offset, int count) { throw new NotSupportedException(); }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && stream != null)
-            {
-                stream.Dispose();
-                stream = null;
-            }
-            base.Dispose(disposing);
         }
     }
 }
