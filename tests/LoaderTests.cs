@@ -59,7 +59,7 @@ public class LoaderTests : IDisposable
     }
 
     [Fact]
-    public void Gzip_FileOfTwoMembersAndGzipOfBlockedOnStandardInput()
+    public void Gzip_TwoMembersFromFileAndStandardInputAndGzipOfBlockedOnStandardInput()
     {
         string repo = RepoData.NewRepository(made);
         byte[] a = RepoData.Concat(RepoData.Records(40, RepoData.T0));
@@ -67,6 +67,7 @@ public class LoaderTests : IDisposable
         string gz = Path.Combine(repo, "in.gz");
         File.WriteAllBytes(gz, RepoData.Gzip(a).Concat(RepoData.Gzip(b)).ToArray());
         Load(repo, gz, null, 100);
+        Load(repo, "-", File.ReadAllBytes(gz), 100);
 
         Load(repo, "-", RepoData.Gzip(RepoData.Blocked(RepoData.Records(500, RepoData.T0), 27998)), 500);
     }
