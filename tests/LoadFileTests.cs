@@ -41,7 +41,7 @@ public class LoadFileTests : IDisposable
         Assert.Equal(2, loadedEvents);
         repos.Update();
         Assert.Equal(new[] { rdw + " 3", gz + " 5" }, repos.Files.OrderBy(f => f.RecordCount).Select(f => f.OriginFile + " " + f.RecordCount));
-        Assert.Equal(RepoData.T0.AddDays(1).AddSeconds(4), repos.GetRecordTimeRange().Value.End);
+        Assert.Equal(RepoData.T0.AddDays(1).AddSeconds(4).AddTicks(1), repos.GetRecordTimeRange().Value.End);
     }
 
     [Fact]

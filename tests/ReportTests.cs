@@ -89,29 +89,34 @@ public class ReportTests : IDisposable
 	}
 
 	[Fact]
-	public void ExportData_GzipFileOfTheRangeLoadsBackWithSameRecordCount()
+	public void ExportData_GzipFileOfTheRangeLoadsBackWithSameRecordCount_AllWritesEveryRecord()
 	{
 		string dir = JobRepository();
 		var repo = new RepositoryX.RepositoryX(dir, x => true);
 		repo.Update();
 		repo.SelectAll();
+		var all = repo.GetRecordTimeRange().Value;
 		string file = Path.Combine(RepoData.TempDir(made), "export.smf.gz");
-		string status = null;
+		List<string> status = new List<string>();
 		GuiStartTests.RunGui(null, w => {
-			TimeRangeValue range = new TimeRangeValue { Start = Day.AddHours(10), End = Day.AddHours(11), NamedRange = Times.Custom };
-			ExportData xf = new ExportData(repo, Day, Day.AddDays(1), range);
-			xf.Show();
-			Assert.Equal(new object[] { 30, 70 }, Find<CheckedListBox>(xf, "typeList").CheckedItems.Cast<object>());
-			Find<TextBox>(xf, "fileName").Text = file;
-			Find<CheckBox>(xf, "compress").Checked = true;
-			Find<Button>(xf, "exportButton").PerformClick();
-			w.WaitFor(() => Find<Button>(xf, "exportButton").Enabled);
-			status = Find<Label>(xf, "status").Text;
-			xf.Close();
+			foreach (TimeRangeValue range in new[] {
+				new TimeRangeValue { Start = Day.AddHours(10), End = Day.AddHours(11), NamedRange = Times.Custom },
+				new TimeRangeValue { NamedRange = Times.All } }) {
+				ExportData xf = new ExportData(repo, all.Start, all.End, range);
+				xf.Show();
+				Assert.Equal(new object[] { 30, 70 }, Find<CheckedListBox>(xf, "typeList").CheckedItems.Cast<object>());
+				Find<TextBox>(xf, "fileName").Text = file;
+				Find<CheckBox>(xf, "compress").Checked = true;
+				Find<Button>(xf, "exportButton").PerformClick();
+				w.WaitFor(() => Find<Button>(xf, "exportButton").Enabled);
+				status.Add(Find<Label>(xf, "status").Text);
+				xf.Close();
+			}
 		});
 
-		// 10:00 to 11:00: JOB1's two records and the 60 type 70 records from 10:40:00 to 10:59:40
-		Assert.Equal("62 records written to export.smf.gz", status);
+		// 10:00 to 11:00: JOB1's two records and the 60 type 70 records from 10:40:00 to 10:59:40;
+		// All: every record, JOB2's job end (the newest record) too
+		Assert.Equal(new[] { "62 records written to export.smf.gz", "124 records written to export.smf.gz" }, status);
 		Assert.Equal(new byte[] { 0x1F, 0x8B }, File.ReadAllBytes(file).Take(2));
 		string back = RepoData.NewRepository(made);
 		var loaded = new RepositoryX.RepositoryX(back, x => true);
@@ -119,7 +124,7 @@ public class ReportTests : IDisposable
 		Loader.LoadFromStream(loaded, load, new FileLoadStatus(), null, null, null);
 		Assert.Null(load.Message);
 		loaded.Update();
-		Assert.Equal(62, loaded.Files.Single().RecordCount);
+		Assert.Equal(124, loaded.Files.Single().RecordCount);
 	}
 
 	/// <summary>

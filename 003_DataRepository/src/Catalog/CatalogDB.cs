@@ -461,12 +461,13 @@ namespace Catalog
         }
 
         /// <summary>
-        /// First and last record time over all datasets, or null when there is no data.
+        /// First record time over all datasets and, as End is exclusive, the time just past the last
+        /// record; null when there is no data.
         /// </summary>
         public TimeInterval? RecordsRange()
         {
             return Query("SELECT MIN([min_time]), MAX([max_time]) FROM [datasets] WHERE [deleting] = 0 AND [min_time] IS NOT NULL;",
-                r => r.IsDBNull(0) ? (TimeInterval?)null : new TimeInterval(new DateTime(r.GetInt64(0)), new DateTime(r.GetInt64(1)))).Single();
+                r => r.IsDBNull(0) ? (TimeInterval?)null : new TimeInterval(new DateTime(r.GetInt64(0)), new DateTime(r.GetInt64(1) + 1))).Single();
         }
 
         public void Analyze()
