@@ -30,7 +30,6 @@ namespace Reports
 		private JobListWorker jobListWorker;
 		private List<JobListItem> jobs;
 		private bool showingData;
-		private TreePrintDocument printDocument;
 
 		public override string ReportTitle { get { return "Job List"; } }
 		public override string ReportHeirarchy { get { return "Jobs"; } }
@@ -43,15 +42,10 @@ namespace Reports
 		public override int SelectedRows { get { return tree == null ? 0 : tree.SelectedRows.Count; } }
 		public override int DataRows { get { return jobs == null ? 0 : jobs.Count; } }
 
+		/// <summary>A new document each use: Mono's print preview leaves its controller in the document it shows.</summary>
 		public override PrintDocument ReportPrintDocument
 		{
-			get
-			{
-				if (printDocument == null)
-					printDocument = new TreePrintDocument(tree, ReportTitle);
-				printDocument.Subtitle = GetParameter(ParameterId.TimeSpan) as string;
-				return printDocument;
-			}
+			get { return new TreePrintDocument(tree, ReportTitle) { Subtitle = GetParameter(ParameterId.TimeSpan) as string }; }
 		}
 
 		public override void ReportSetup(Panel panel, RepositoryX.RepositoryX repository)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -84,6 +85,22 @@ public class ReportTests : IDisposable
 			Assert.NotSame(first, second);
 			Assert.Equal("$A$1:$F$2", second.ActiveSheet.UsedRange.Address);
 			Assert.Equal("JOB2", Cell(second.ActiveSheet, 2, 1));
+			form.Close();
+		});
+	}
+
+	[Fact]
+	public void PrintDocument_AfterPreview_PrintGetsADocumentThePreviewLeftAlone()
+	{
+		string repo = JobRepository();
+		GuiStartTests.RunGui(repo, w => {
+			Form1 form = OpenForm(w, repo);
+			JobListReport report = ShowJobList(w, form, Day, Day.AddDays(1));
+			// Mono's print preview puts its controller in the document and leaves it there. Mono's
+			// PrintDocument.Print needs an installed printer even with a PreviewPrintController, so
+			// the print's document is checked for the printer's controller instead of printed.
+			report.ReportPrintDocument.PrintController = new PreviewPrintController();
+			Assert.IsType<StandardPrintController>(report.ReportPrintDocument.PrintController);
 			form.Close();
 		});
 	}

@@ -1658,8 +1658,9 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 			using (PageSetupDialog psd = new PageSetupDialog()){
 				psd.Document = pd;
 				// On metric locales the margins are converted to tenths of a millimetre before the
-				// dialog opens, e.g. 40 hundredths of an inch becomes 102.
-				if(RegionInfo.CurrentRegion.IsMetric) {
+				// dialog opens, e.g. 40 hundredths of an inch becomes 102. Not under Mono, whose
+				// dialog converts them itself.
+				if(RegionInfo.CurrentRegion.IsMetric && Type.GetType("Mono.Runtime") == null) {
 					psd.PageSettings.Margins = PrinterUnitConvert.Convert(psd.PageSettings.Margins, PrinterUnit.Display, PrinterUnit.TenthsOfAMillimeter);
 				}
 				try {
