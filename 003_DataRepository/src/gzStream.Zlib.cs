@@ -213,15 +213,13 @@ public partial class gzStream
     /// <summary>
     /// Passes reads through and records where in the file the last one started and ended.
     /// </summary>
-    private class ReadTracker : Stream
+    private class ReadTracker : DataRepository.ReadOnlyStream
     {
-        private readonly Stream stream;
         public long LastReadStart;
         public long LastReadEnd;
 
-        public ReadTracker(Stream stream)
+        public ReadTracker(Stream stream) : base(stream)
         {
-            this.stream = stream;
         }
 
         public override int Read(byte[] buffer, int offset, int count)
@@ -231,19 +229,5 @@ public partial class gzStream
             LastReadEnd = LastReadStart + n;
             return n;
         }
-
-        public override bool CanRead { get { return true; } }
-        public override bool CanSeek { get { return false; } }
-        public override bool CanWrite { get { return false; } }
-        public override long Length { get { throw new NotSupportedException(); } }
-        public override long Position
-        {
-            get { throw new NotSupportedException(); }
-            set { throw new NotSupportedException(); }
-        }
-        public override void Flush() { }
-        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-        public override void SetLength(long value) { throw new NotSupportedException(); }
-        public override void Write(byte[] buffer, int offset, int count) { throw new NotSupportedException(); }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using DataRepository;
 
 namespace FileLoad
 {

@@ -16,7 +16,7 @@ namespace EasySMF
 	/// the repository deletes expired data automatically, that runs first, as its own item.
 	/// OnFileLoaded is raised after each item, so the main window can widen its time range.
 	/// </summary>
-	public class LoadData : DpiAwareForm
+	public abstract class LoadData : DpiAwareForm
 	{
 		public event FileLoadedHandler OnFileLoaded;
 
@@ -140,7 +140,7 @@ namespace EasySMF
 			backgroundWorker1 = new BackgroundWorker();
 			backgroundWorker1.WorkerReportsProgress = true;
 			backgroundWorker1.WorkerSupportsCancellation = true;
-			backgroundWorker1.DoWork += new DoWorkEventHandler(backgroundWorker1_DoWork);
+			backgroundWorker1.DoWork += new DoWorkEventHandler(SpecializedBackgroundLoadFile);
 			backgroundWorker1.ProgressChanged += new ProgressChangedEventHandler(backgroundWorker1_ProgressChanged);
 			backgroundWorker1.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker1_RunWorkerCompleted);
 		}
@@ -191,20 +191,10 @@ namespace EasySMF
 			backgroundWorker1.RunWorkerAsync(loadingItem);
 		}
 
-		void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
-		{
-			SpecializedBackgroundLoadFile(sender, e);
-		}
-
 		/// <summary>
-		/// Runs on the worker with the item as argument; the default loads it from its stream.
+		/// Runs on the worker with the item as argument.
 		/// </summary>
-		protected virtual void SpecializedBackgroundLoadFile(object sender, DoWorkEventArgs e)
-		{
-			FileLoadDetail item = (FileLoadDetail)e.Argument;
-			LoadFromStream(item);
-			e.Result = item;
-		}
+		protected abstract void SpecializedBackgroundLoadFile(object sender, DoWorkEventArgs e);
 
 		/// <summary>
 		/// Runs on the worker: the delete entry deletes the expired data, any other item is read

@@ -8,7 +8,7 @@ namespace SMF
     public partial class SMF70ASIDDataAreaSection
     {
         [Field(Offset = 4)]
-        public float SMF70RTT { get { return data.Length < 8 ? (float)0 : (float)HexFloat.ToDouble(data, 4, 4); } }
+        public float SMF70RTT { get { return data.Length < 8 ? (float)0 : com.lornelor.common.MfData.ConvertShortFPHex(data, 4).Value; } }
     }
 
     public partial class SMF70CryptographicAcceleratorDataSection
@@ -17,7 +17,7 @@ namespace SMF
         public uint? R7024EN { get { return data.Length < 8 ? (uint?)null : (uint)fullword.to_int(data, 4); } }
 
         [Field(Offset = 8)]
-        public double? R7024SF { get { return data.Length < 16 ? (double?)null : (double)HexFloat.ToDouble(data, 8, 8); } }
+        public double? R7024SF { get { return data.Length < 16 ? (double?)null : com.lornelor.common.MfData.ConvertLongFPHex(data, 8); } }
     }
 
     public partial class SMF70CPUControlSection

@@ -93,27 +93,5 @@ namespace Infralution.Controls.VirtualTree
 			item.tree = tree;
 			tree.ColumnsChanged();
 		}
-
-		protected override void SetItem(int index, Column item)
-		{
-			base.SetItem(index, item);
-			item.tree = tree;
-			tree.ColumnsChanged();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].tree = null;
-			base.RemoveItem(index);
-			tree.ColumnsChanged();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (Column c in this)
-				c.tree = null;
-			base.ClearItems();
-			tree.ColumnsChanged();
-		}
 	}
 }
