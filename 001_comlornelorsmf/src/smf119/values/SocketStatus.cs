@@ -34,8 +34,6 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this SocketStatus enumValue)
         {
-            // Here the codes run one below the underlying numbers. For example,
-            // READY_TO_INITIALIZE is underlying 1 and code 0.
             return attributes[enumValue].value;
         }
 
