@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Infralution.Controls.VirtualTree;
@@ -71,10 +72,7 @@ namespace Reports
 			StringBuilder sb = new StringBuilder();
 			if (ShowColumnHeaders)
 			{
-				string[] captions = new string[columns.Count];
-				for (int i = 0; i < columns.Count; i++)
-					captions[i] = columns[i].Caption;
-				sb.AppendLine(string.Join("\t", captions));
+				sb.AppendLine(string.Join("\t", columns.Select(c => c.Caption)));
 			}
 			foreach (Row row in DataRows(selectedOnly))
 			{

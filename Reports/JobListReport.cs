@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using DataCache;
 using DataRepository;
@@ -186,10 +187,7 @@ namespace Reports
 			if (tree == null)
 				return rows;
 			List<Column> columns = tree.VisibleColumns();
-			object[] captions = new object[columns.Count];
-			for (int i = 0; i < columns.Count; i++)
-				captions[i] = columns[i].Caption;
-			rows.Add(captions);
+			rows.Add(columns.Select(c => (object)c.Caption).ToArray());
 			foreach (Row row in tree.DataRows(selectedOnly))
 				rows.Add(tree.RowText(row, columns));
 			return rows;
@@ -355,10 +353,7 @@ namespace Reports
 				}
 				float scale = total > width ? width / total : 1f;
 
-				string[] captions = new string[columns.Count];
-				for (int i = 0; i < columns.Count; i++)
-					captions[i] = columns[i].Caption;
-				DrawLine(g, captions, bold, widths, scale, y, lineHeight, left, right);
+				DrawLine(g, columns.Select(c => c.Caption).ToArray(), bold, widths, scale, y, lineHeight, left, right);
 				y += lineHeight;
 				using (Pen pen = new Pen(Color.Black, Dpi / 100))
 					g.DrawLine(pen, 0, y, total * scale, y);
