@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,16 +15,13 @@ using Xunit;
 [Collection("WinForms")]
 public class FtpLoadTests : IDisposable
 {
-    readonly string dir = Path.Combine(Path.GetTempPath(), "ftptests-" + Guid.NewGuid().ToString("N"));
+    readonly List<string> made = new List<string>();
+    readonly string dir;
     readonly ZosFtpServer.MvsFtpServer server;
 
     public FtpLoadTests()
     {
-        Directory.CreateDirectory(Path.Combine(dir, "host"));
-        Directory.CreateDirectory(Path.Combine(dir, "repository"));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), RepoData.Concat(RepoData.Records(3, new DateTime(2024, 3, 4, 8, 0, 0))));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), RepoData.Concat(RepoData.Records(5, new DateTime(2024, 3, 5, 8, 0, 0))));
-        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), RepoData.Concat(RepoData.Records(1, new DateTime(2024, 3, 5, 8, 0, 0))));
+        dir = RepoData.HostFolder(made, new DateTime(2024, 3, 4, 8, 0, 0));
         server = new ZosFtpServer.MvsFtpServer(Path.Combine(dir, "host"), "secret");
         server.Start();
     }
@@ -31,7 +29,7 @@ public class FtpLoadTests : IDisposable
     public void Dispose()
     {
         server.Stop();
-        try { Directory.Delete(dir, true); } catch (IOException) { }
+        RepoData.Remove(made);
     }
 
     [Fact]
@@ -45,8 +43,7 @@ public class FtpLoadTests : IDisposable
 
         Ui.RunSta(() =>
         {
-            Type loadDataFtp = typeof(FTPTrace).Assembly.GetType("EasySMF.LoadDataFtp");
-            using (Form load = (Form)Activator.CreateInstance(loadDataFtp, repos, trace))
+            using (Form load = LoadDataFtp(repos, trace))
             {
                 bool connecting = false, selected = false;
                 Ui.Poll(() =>
@@ -54,11 +51,7 @@ public class FtpLoadTests : IDisposable
                     FTPConnect connect = Ui.Open<FTPConnect>();
                     if (connect != null && !connecting)
                     {
-                        Ui.Field<TextBox>(connect, "host").Text = "127.0.0.1";
-                        Ui.Field<TextBox>(connect, "port").Text = server.Port.ToString();
-                        Ui.Field<CheckBox>(connect, "tls").Checked = false;
-                        Ui.Field<TextBox>(connect, "user").Text = "USER1";
-                        Ui.Field<TextBox>(connect, "password").Text = "secret";
+                        FillConnect(connect, false, "secret");
                         Ui.Field<TextBox>(connect, "commands").Text = "SITE RDW";
                         Ui.Field<Button>(connect, "buttonOK").PerformClick();
                         connecting = true;
@@ -118,11 +111,7 @@ public class FtpLoadTests : IDisposable
                 dialog.Client = client;
                 dialog.Shown += (s, e) =>
                 {
-                    Ui.Field<TextBox>(dialog, "host").Text = "127.0.0.1";
-                    Ui.Field<TextBox>(dialog, "port").Text = server.Port.ToString();
-                    Ui.Field<CheckBox>(dialog, "tls").Checked = false;
-                    Ui.Field<TextBox>(dialog, "user").Text = "USER1";
-                    Ui.Field<TextBox>(dialog, "password").Text = "wrong";
+                    FillConnect(dialog, false, "wrong");
                     // The logon runs in the click and the refusal's message box is modal.
                     Ui.Poll(() =>
                     {
@@ -152,9 +141,8 @@ public class FtpLoadTests : IDisposable
         bool connected = true;
         Ui.RunSta(() =>
         {
-            Type loadDataFtp = typeof(FTPTrace).Assembly.GetType("EasySMF.LoadDataFtp");
             DataRepository.Repository repos = new DataRepository.Repository(Path.Combine(dir, "repository"), d => true);
-            using (Form load = (Form)Activator.CreateInstance(loadDataFtp, repos, trace))
+            using (Form load = LoadDataFtp(repos, trace))
             {
                 bool connecting = false;
                 Ui.Poll(() =>
@@ -162,11 +150,7 @@ public class FtpLoadTests : IDisposable
                     FTPConnect connect = Ui.Open<FTPConnect>();
                     if (connect != null && !connecting)
                     {
-                        Ui.Field<TextBox>(connect, "host").Text = "127.0.0.1";
-                        Ui.Field<TextBox>(connect, "port").Text = server.Port.ToString();
-                        Ui.Field<CheckBox>(connect, "tls").Checked = true;
-                        Ui.Field<TextBox>(connect, "user").Text = "USER1";
-                        Ui.Field<TextBox>(connect, "password").Text = "secret";
+                        FillConnect(connect, true, "secret");
                         Ui.Field<Button>(connect, "buttonOK").PerformClick();
                         connecting = true;
                         return false;
@@ -198,5 +182,21 @@ public class FtpLoadTests : IDisposable
         Assert.False(connected);
         Assert.Contains("AUTH TLS", trace.Trace);
         Assert.DoesNotContain("USER USER1", trace.Trace);
+    }
+
+    /// <summary>The program's data load window over FTP (LoadDataFtp is internal).</summary>
+    static Form LoadDataFtp(DataRepository.Repository repos, FTPTrace trace)
+    {
+        return (Form)Activator.CreateInstance(typeof(FTPTrace).Assembly.GetType("EasySMF.LoadDataFtp"), repos, trace);
+    }
+
+    /// <summary>Fills in FTPConnect for USER1 on the stand-in.</summary>
+    void FillConnect(FTPConnect connect, bool tls, string password)
+    {
+        Ui.Field<TextBox>(connect, "host").Text = "127.0.0.1";
+        Ui.Field<TextBox>(connect, "port").Text = server.Port.ToString();
+        Ui.Field<CheckBox>(connect, "tls").Checked = tls;
+        Ui.Field<TextBox>(connect, "user").Text = "USER1";
+        Ui.Field<TextBox>(connect, "password").Text = password;
     }
 }

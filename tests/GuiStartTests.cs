@@ -13,14 +13,20 @@ using Xunit;
 // folder dialogs are modal; a timer on the UI thread (DialogWatcher) answers them, records every
 // message, and picks the folder a test wants.
 [Collection("WinForms")]
-public class GuiStartTests
+public class GuiStartTests : IDisposable
 {
 	const string EasySMFKey = @"Software\EasySMF";
+	readonly List<string> made = new List<string>();
+
+	public void Dispose()
+	{
+		RepoData.Remove(made);
+	}
 
 	[Fact]
 	public void FirstStartCreatesRepositoryAndShowsMainWindowInEvaluation()
 	{
-		string dir = NewFolder();
+		string dir = RepoData.TempDir(made);
 		RunGui(null, w => {
 			w.Folder = dir;
 			Form1 form = new Form1();
@@ -34,11 +40,11 @@ public class GuiStartTests
 			Assert.True(form.Visible);
 			Assert.Equal(new[] { "&File", "&Edit", "&Data", "&Tools", "&Help" },
 				form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
-			Assert.True(Field<Control>(form, "TimeSelector").Visible);
-			Control tree = Field<Control>(form, "virtualTree1");
+			Assert.True(Ui.Field<Control>(form, "TimeSelector").Visible);
+			Control tree = Ui.Field<Control>(form, "virtualTree1");
 			Assert.True(tree.Visible);
 			Assert.NotNull(((Infralution.Controls.VirtualTree.VirtualTree)tree).DataSource);
-			Assert.StartsWith("Evaluation period expires", Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+			Assert.StartsWith("Evaluation period expires", Ui.Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
 			form.Close();
 		});
 	}
@@ -46,9 +52,9 @@ public class GuiStartTests
 	[Fact]
 	public void OpeningFolderThatIsNoRepositoryGivesMessageAndKeepsRepository()
 	{
-		string repo = NewRepository();
-		string other = NewRepository();
-		string notRepo = NewFolder();
+		string repo = RepoData.NewRepository(made);
+		string other = RepoData.NewRepository(made);
+		string notRepo = RepoData.TempDir(made);
 		RunGui(repo, w => {
 			Form1 form = new Form1();
 			form.Show();
@@ -63,8 +69,8 @@ public class GuiStartTests
 			w.Folder = other;
 			Invoke(form, "openSMFRepositoryToolStripMenuItem_Click");
 			Assert.Equal("EasySMF - " + other, form.Text);
-			Assert.Equal(repo, Field<ToolStripMenuItem>(form, "MRU1").Tag);
-			Invoke(form, "OpenMRURepository", Field<ToolStripMenuItem>(form, "MRU1"), EventArgs.Empty);
+			Assert.Equal(repo, Ui.Field<ToolStripMenuItem>(form, "MRU1").Tag);
+			Invoke(form, "OpenMRURepository", Ui.Field<ToolStripMenuItem>(form, "MRU1"), EventArgs.Empty);
 			Assert.Equal("EasySMF - " + repo, form.Text);
 			form.Close();
 		});
@@ -73,8 +79,8 @@ public class GuiStartTests
 	[Fact]
 	public void RepositoryOfLaterVersionIsNotOpened()
 	{
-		string repo = NewRepository();
-		string later = NewRepository();
+		string repo = RepoData.NewRepository(made);
+		string later = RepoData.NewRepository(made);
 		using(System.Data.SQLite.SQLiteConnection conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(later, DataRepository.Repository.CatalogName))) {
 			conn.Open();
 			using(System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand("UPDATE [settings] SET [value] = @v WHERE [name] = 'minversion';", conn)) {
@@ -98,12 +104,12 @@ public class GuiStartTests
 	[Fact]
 	public void RefusedLicenceKeyLeavesEvaluationMode()
 	{
-		string repo = NewRepository();
+		string repo = RepoData.NewRepository(made);
 		RunGui(repo, w => {
 			Form1 form = new Form1();
 			form.Show();
 			w.WaitFor(() => form.Text == "EasySMF - " + repo);
-			string status = Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text;
+			string status = Ui.Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text;
 
 			bool typed = false;
 			string refusal = null;
@@ -124,9 +130,9 @@ public class GuiStartTests
 			Invoke(form, "installLicenseToolStripMenuItem_Click");
 
 			Assert.Equal("The license key is not valid.", refusal);
-			Assert.True(Field<bool>(form, "evalmode"));
+			Assert.True(Ui.Field<bool>(form, "evalmode"));
 			Assert.Null(typeof(Form1).GetField("license", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
-			Assert.Equal(status, Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+			Assert.Equal(status, Ui.Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
 			Assert.StartsWith("Evaluation period expires", status);
 			form.Close();
 		});
@@ -135,7 +141,7 @@ public class GuiStartTests
 	[Fact]
 	public void DataCacheEmptyAndVacuumRunAfterConfirmation()
 	{
-		string repo = NewRepository();
+		string repo = RepoData.NewRepository(made);
 		RunGui(repo, w => {
 			Form1 form = new Form1();
 			form.Show();
@@ -151,7 +157,7 @@ public class GuiStartTests
 	[Fact]
 	public void SendToExcelFillsNewSheetWithReportRows()
 	{
-		string repo = NewRepository();
+		string repo = RepoData.NewRepository(made);
 		RunGui(repo, w => {
 			Form1 form = new Form1();
 			form.Show();
@@ -160,19 +166,19 @@ public class GuiStartTests
 			typeof(Form1).GetField("currentReport", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, report);
 
 			Invoke(form, "ExportExcelClick");
-			Microsoft.Office.Interop.Excel.Workbook wb = Field<Microsoft.Office.Interop.Excel.Workbook>(form, "xlwb");
+			Microsoft.Office.Interop.Excel.Workbook wb = Ui.Field<Microsoft.Office.Interop.Excel.Workbook>(form, "xlwb");
 			Microsoft.Office.Interop.Excel.Worksheet sheet = wb.ActiveSheet;
 			int sheets = wb.Worksheets.Count;
 			Assert.Equal("Jobs by system", sheet.Name);     // ':' is not allowed in a sheet name
 			Assert.Equal("Job", Cell(sheet, 1, 1));
 			Assert.Equal(7, Cell(sheet, 3, 2));
 			Assert.Equal("JOBC", Cell(sheet, 4, 1));
-			Assert.True(Field<Microsoft.Office.Interop.Excel.Application>(form, "xl").Visible);
+			Assert.True(Ui.Field<Microsoft.Office.Interop.Excel.Application>(form, "xl").Visible);
 
 			// With rows selected only those go, to a new sheet of the same workbook.
 			report.Selected = 1;
 			Invoke(form, "ExportExcelClick");
-			Assert.Same(wb, Field<Microsoft.Office.Interop.Excel.Workbook>(form, "xlwb"));
+			Assert.Same(wb, Ui.Field<Microsoft.Office.Interop.Excel.Workbook>(form, "xlwb"));
 			Assert.Equal(sheets + 1, wb.Worksheets.Count);
 			Assert.Equal("JOBA", Cell(wb.ActiveSheet, 2, 1));
 			Assert.Null(Cell(wb.ActiveSheet, 3, 1));
@@ -180,7 +186,7 @@ public class GuiStartTests
 		});
 	}
 
-	static object Cell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int column)
+	internal static object Cell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int column)
 	{
 		return ((Microsoft.Office.Interop.Excel.Range)sheet.Cells[row, column]).Value2;
 	}
@@ -209,30 +215,11 @@ public class GuiStartTests
 
 	// ---- helpers ----
 
-	static string NewFolder()
-	{
-		string dir = Path.Combine(Path.GetTempPath(), "easysmf-gui-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dir);
-		return dir;
-	}
-
-	static string NewRepository()
-	{
-		string dir = NewFolder();
-		new DataRepository.Repository(dir, x => true);
-		return dir;
-	}
-
 	static string RecentRepository()
 	{
 		using(RegistryKey key = Registry.CurrentUser.OpenSubKey(EasySMFKey + @"\Repository")) {
 			return key == null ? null : key.GetValue("0") as string;
 		}
-	}
-
-	static T Field<T>(object o, string name)
-	{
-		return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 	}
 
 	internal static void Invoke(object o, string method, params object[] args)

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Catalog;
 using EasySMF;
-using FileLoad;
 using Infralution.Controls.VirtualTree;
 using Xunit;
 
@@ -38,13 +36,13 @@ public class ManageDataTests : IDisposable
 			md.Show();
 			VirtualTree fileList = Ui.Field<VirtualTree>(md, "FileList");
 			Select(fileList, r => r is SmfDatasetInfo && ((SmfDatasetInfo)r).FileID == 1);
-			Invoke(md, "deleteToolStripMenuItem_Click");
+			GuiStartTests.Invoke(md, "deleteToolStripMenuItem_Click");
 			Assert.Equal(new object[] { 2 }, fileList.RootRow.ChildRows.Select(r => (object)((SmfDatasetInfo)r.Item).FileID));
 
 			Ui.Field<TabControl>(md, "tabControl1").SelectedIndex = 1;
 			VirtualTree recordList = Ui.Field<VirtualTree>(md, "RecordList");
 			Select(recordList, r => r is TypeStats && ((TypeStats)r).RecordType == 70);
-			Invoke(md, "deleteToolStripMenuItem_Click");
+			GuiStartTests.Invoke(md, "deleteToolStripMenuItem_Click");
 			Assert.Equal(new object[] { 30 }, recordList.RootRow.ChildRows.Select(r => (object)((TypeStats)r.Item).RecordType));
 			md.Close();
 
@@ -60,7 +58,7 @@ public class ManageDataTests : IDisposable
 					messages.Add(text);
 				return text != null;
 			});
-			Invoke(md, "deleteToolStripMenuItem_Click");
+			GuiStartTests.Invoke(md, "deleteToolStripMenuItem_Click");
 			md.Close();
 			loading.Close(false);
 		});
@@ -93,11 +91,11 @@ public class ManageDataTests : IDisposable
 			ManageData md = new ManageData(repo);
 			md.Show();
 			Ui.Poll(() => AnswerExpired(ref shown, DialogResult.Cancel));
-			Invoke(md, "showExpiredDataToolStripMenuItem_Click");
+			GuiStartTests.Invoke(md, "showExpiredDataToolStripMenuItem_Click");
 			Assert.Equal(3, Directory.GetFiles(Path.Combine(dir, "1")).Count(f => !f.EndsWith(".xml")));
 
 			Ui.Poll(() => AnswerExpired(ref deleted, DialogResult.OK));
-			Invoke(md, "deleteExpiredDataToolStripMenuItem_Click");
+			GuiStartTests.Invoke(md, "deleteExpiredDataToolStripMenuItem_Click");
 			VirtualTree fileList = Ui.Field<VirtualTree>(md, "FileList");
 			Assert.Equal(new object[] { 10L, 30L }, fileList.RootRow.ChildRows.Select(r => (object)((SmfDatasetInfo)r.Item).RecordCount));
 			md.Close();
@@ -145,21 +143,12 @@ public class ManageDataTests : IDisposable
 
 	void Load(RepositoryX.RepositoryX repo, List<byte[]> records)
 	{
-		string file = Path.Combine(RepoData.TempDir(made), "in.smf");
-		File.WriteAllBytes(file, RepoData.Concat(records));
-		FileLoadDetail load = new FileLoadDetail("TEST", file);
-		Loader.LoadFromStream(repo, load, new FileLoadStatus(), null, null, null);
-		Assert.Null(load.Message);
+		Assert.Null(RepoData.Load(repo, Path.Combine(RepoData.TempDir(made), "in.smf"), records));
 	}
 
 	static void Select(VirtualTree tree, Func<object, bool> which)
 	{
 		tree.SelectRow(tree.RootRow.ChildRows.Single(r => which(r.Item)), true);
-	}
-
-	static void Invoke(object form, string handler)
-	{
-		form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 	}
 
 	/// <summary>

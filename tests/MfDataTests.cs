@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using com.lornelor.common;
-using com.lornelor.smf.smf30;
 using NodaTime;
 using Xunit;
 
@@ -94,27 +93,5 @@ public class MfDataTests
         Assert.Null(MfData.ConvertLongFPHex(d, 0));
         Assert.Null(d.Binary4MS(new FieldInfo(2, 4)));
         Assert.Null(MfData.ConvertUnsignedBinary1(d, -1));
-    }
-
-    [Fact]
-    public void Smf30RecordHeaderAndJobName()
-    {
-        byte[] r = new byte[40 + 144];
-        void Put(int at, params int[] v) { for (int i = 0; i < v.Length; i++) r[at + i] = (byte)v[i]; }
-        Put(0, 0, r.Length, 0, 0, 0x5E, 30);                          // length, flags (subtypes), type 30
-        Put(6, 0x00, 0x39, 0xAD, 0xA0);                               // 3,780,000 hundredths = 10:30:00
-        Put(10, 0x01, 0x24, 0x04, 0x5F);                              // 2024 day 45
-        Put(14, 0xE2, 0xE8, 0xE2, 0xC1);                              // "SYSA"
-        Put(22, 0, 5);                                                // subtype 5
-        Put(24, 0, 0, 0, 40, 0, 0, 0, 0);                             // subsystem section: header ends at 40
-        Put(32, 0, 0, 0, 40, 0, 144, 0, 1);                           // identification section at 40
-        Put(40, 0xD7, 0xC1, 0xE8, 0xD9, 0xD6, 0xD3, 0xD3, 0xF1);      // "PAYROLL1"
-
-        var rec = new Smf30Record(r);
-        Assert.Equal(30, rec.recordType());
-        Assert.Equal(5, rec.subType());
-        Assert.Equal(new LocalDateTime(2024, 2, 14, 10, 30), rec.smfDateTime());
-        Assert.Equal("SYSA", rec.SystemID.SMFID);
-        Assert.Equal("PAYROLL1", rec.identificationSection().smf30jbn);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Text;
 using NodaTime;
 using Xunit;
 
@@ -37,17 +38,7 @@ public class RecordFamilyTests
         /// <summary>EBCDIC (code page 037) text, blank-padded to len.</summary>
         public Rec Ebcdic(int at, string s, int len)
         {
-            const string upper = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-            for (int i = 0; i < len; i++)
-            {
-                char c = i < s.Length ? s[i] : ' ';
-                int u = upper.IndexOf(char.ToUpperInvariant(c));
-                byte b;
-                if (c >= '0' && c <= '9') b = (byte)(0xF0 + c - '0');
-                else if (u >= 0) b = (byte)((u < 9 ? 0xC1 + u : u < 18 ? 0xD1 + u - 9 : 0xE2 + u - 18) - (char.IsLower(c) ? 0x40 : 0));
-                else b = c == '.' ? (byte)0x4B : c == '-' ? (byte)0x60 : c == ':' ? (byte)0x7A : c == '/' ? (byte)0x61 : c == '$' ? (byte)0x5B : (byte)0x40;
-                B[at + i] = b;
-            }
+            Encoding.GetEncoding(37).GetBytes(s.PadRight(len), 0, len, B, at);
             return this;
         }
 
@@ -398,6 +389,7 @@ public class RecordFamilyTests
         Assert.Equal(30, s.recordType());
         Assert.Equal(4, s.subType());
         Assert.Equal("SYSA", s.system);
+        Assert.Equal("SYSA", s.SystemID.SMFID);
         Assert.Equal(HeaderDate.At(HeaderTime), s.smfDateTime());
 
         var sub = s.subSystemSection();

@@ -74,9 +74,9 @@ public class ReportTests : IDisposable
 			Microsoft.Office.Interop.Excel.Worksheet sheet = first.ActiveSheet;
 			Assert.Equal("Job List", sheet.Name);
 			Assert.Equal("$A$1:$F$3", sheet.UsedRange.Address);
-			Assert.Equal("Job Name", Cell(sheet, 1, 1));
-			Assert.Equal("JOB1", Cell(sheet, 2, 1));
-			Assert.Equal("2024-02-14 11:32:15.25", Cell(sheet, 3, 5));
+			Assert.Equal("Job Name", GuiStartTests.Cell(sheet, 1, 1));
+			Assert.Equal("JOB1", GuiStartTests.Cell(sheet, 2, 1));
+			Assert.Equal("2024-02-14 11:32:15.25", GuiStartTests.Cell(sheet, 3, 5));
 
 			CustomTree tree = (CustomTree)Ui.Field<Panel>(form, "ReportPanel").Controls[0];
 			tree.SelectRow(tree.DataRows(false)[1], true);
@@ -84,7 +84,7 @@ public class ReportTests : IDisposable
 			Microsoft.Office.Interop.Excel.Workbook second = Ui.Field<Microsoft.Office.Interop.Excel.Workbook>(form, "xlwb");
 			Assert.NotSame(first, second);
 			Assert.Equal("$A$1:$F$2", second.ActiveSheet.UsedRange.Address);
-			Assert.Equal("JOB2", Cell(second.ActiveSheet, 2, 1));
+			Assert.Equal("JOB2", GuiStartTests.Cell(second.ActiveSheet, 2, 1));
 			form.Close();
 		});
 	}
@@ -157,9 +157,7 @@ public class ReportTests : IDisposable
 		records.AddRange(Enumerable.Range(0, 120).Select(i => RepoData.Record(70, 1, Day.AddHours(10).AddMinutes(40).AddSeconds(20 * i), "SYSA", 300)));
 		records.Add(SmfReaderTests.Smf30(4, 1, "STEP1", 250, T.AddHours(1), "JOB2", "JOB00043"));
 		records.Add(SmfReaderTests.Smf30(5, 1, "STEP1", 250, T.AddHours(1).AddMinutes(2), "JOB2", "JOB00043"));
-		string file = Path.Combine(dir, "jobs.smf");
-		File.WriteAllBytes(file, RepoData.Concat(records));
-		Loader.LoadFromStream(new RepositoryX.RepositoryX(dir, x => true), new FileLoadDetail("TEST", file), null, null, null, null);
+		RepoData.Load(new RepositoryX.RepositoryX(dir, x => true), Path.Combine(dir, "jobs.smf"), records);
 		return dir;
 	}
 
@@ -194,10 +192,5 @@ public class ReportTests : IDisposable
 	static T Find<T>(Control parent, string name) where T : Control
 	{
 		return (T)parent.Controls.Find(name, true)[0];
-	}
-
-	static object Cell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int column)
-	{
-		return ((Microsoft.Office.Interop.Excel.Range)sheet.Cells[row, column]).Value2;
 	}
 }

@@ -137,6 +137,34 @@ static class RepoData
         new Repository(d, x => true);
         return d;
     }
+
+    /// <summary>
+    /// Writes the records to file and loads it into repo; returns the load's message (null when
+    /// it went well).
+    /// </summary>
+    public static string Load(Repository repo, string file, IEnumerable<byte[]> records)
+    {
+        File.WriteAllBytes(file, Concat(records));
+        FileLoadDetail load = new FileLoadDetail("TEST", file);
+        Loader.LoadFromStream(repo, load, new FileLoadStatus(), null, null, null);
+        return load.Message;
+    }
+
+    /// <summary>
+    /// A new folder, listed in made, with an empty "repository" folder and a "host" folder of
+    /// three RDW data sets for the z/OS stand-ins: USER1.SMF.DAILY (3 records from first),
+    /// USER1.SMF.WEEKLY (5 from a day later) and SYS1.SMF.DATA (1 from a day later).
+    /// </summary>
+    public static string HostFolder(List<string> made, DateTime first)
+    {
+        string d = TempDir(made), host = Path.Combine(d, "host");
+        Directory.CreateDirectory(host);
+        Directory.CreateDirectory(Path.Combine(d, "repository"));
+        File.WriteAllBytes(Path.Combine(host, "USER1.SMF.DAILY"), Concat(Records(3, first)));
+        File.WriteAllBytes(Path.Combine(host, "USER1.SMF.WEEKLY"), Concat(Records(5, first.AddDays(1))));
+        File.WriteAllBytes(Path.Combine(host, "SYS1.SMF.DATA"), Concat(Records(1, first.AddDays(1))));
+        return d;
+    }
 }
 
 public class RepositoryTests : IDisposable
@@ -158,12 +186,8 @@ public class RepositoryTests : IDisposable
             .Concat(Enumerable.Range(0, 50).Select(i => RepoData.Record(70, 1, RepoData.T0.AddSeconds(i), "SYSA", 300))).ToList();
         records.Add(records[0]);                      // one duplicate record
         string file = Path.Combine(dir, "in.smf");
-        File.WriteAllBytes(file, RepoData.Concat(records));
-
         var repo = new RepositoryX.RepositoryX(dir, x => true);
-        FileLoadDetail load = new FileLoadDetail("TEST", file);
-        Loader.LoadFromStream(repo, load, new FileLoadStatus(), null, null, null);
-        Assert.Null(load.Message);
+        Assert.Null(RepoData.Load(repo, file, records));
 
         repo.Update();
         SmfDatasetInfo ds = Assert.Single(repo.Files);
@@ -197,9 +221,7 @@ public class RepositoryTests : IDisposable
     {
         string dir = RepoData.NewRepository(made);
         var repo = new RepositoryX.RepositoryX(dir, x => true);
-        string file = Path.Combine(dir, "in.smf");
-        File.WriteAllBytes(file, RepoData.Concat(RepoData.Records(30, RepoData.T0)));
-        Loader.LoadFromStream(repo, new FileLoadDetail("TEST", file), null, null, null, null);
+        RepoData.Load(repo, Path.Combine(dir, "in.smf"), RepoData.Records(30, RepoData.T0));
 
         // Data is years old. Every type: keep 100,000 days; type 30: 10 days, but subtype 2 keeps
         // 100,000 days; type 70: 10 days, only once loaded a day ago.

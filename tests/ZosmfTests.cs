@@ -15,16 +15,13 @@ using Xunit;
 [Collection("WinForms")]
 public class ZosmfTests : IDisposable
 {
-    readonly string dir = Path.Combine(Path.GetTempPath(), "zosmftests-" + Guid.NewGuid().ToString("N"));
+    readonly List<string> made = new List<string>();
+    readonly string dir;
     readonly ZosmfServer.ZosmfRestServer server;
 
     public ZosmfTests()
     {
-        Directory.CreateDirectory(Path.Combine(dir, "host"));
-        Directory.CreateDirectory(Path.Combine(dir, "repository"));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.DAILY"), RepoData.Concat(RepoData.Records(3, new DateTime(2024, 2, 14, 10, 0, 0))));
-        File.WriteAllBytes(Path.Combine(dir, "host", "USER1.SMF.WEEKLY"), RepoData.Concat(RepoData.Records(5, new DateTime(2024, 2, 15, 10, 0, 0))));
-        File.WriteAllBytes(Path.Combine(dir, "host", "SYS1.SMF.DATA"), RepoData.Concat(RepoData.Records(1, new DateTime(2024, 2, 15, 10, 0, 0))));
+        dir = RepoData.HostFolder(made, RepoData.T0);
         server = new ZosmfServer.ZosmfRestServer(Ui.FreePort(), Path.Combine(dir, "host"), "USER1", "secret");
         server.Start();
     }
@@ -32,7 +29,7 @@ public class ZosmfTests : IDisposable
     public void Dispose()
     {
         server.Stop();
-        try { Directory.Delete(dir, true); } catch (IOException) { }
+        RepoData.Remove(made);
     }
 
     [Fact]
