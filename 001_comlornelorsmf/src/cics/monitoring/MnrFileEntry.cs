@@ -48,13 +48,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileGetFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileGet.offset + 9); } }
+        public int? mnrFileGetFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileGet.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_GET</para>
         /// </summary>
-        public int? mnrFileGetCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileGet.offset + 9); } }
+        public int? mnrFileGetCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileGet.offset + 5); } }
 
         /// <summary>
         /// CPU time duration used to PUT updated records to this file.
@@ -75,13 +75,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFilePutFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFilePut.offset + 9); } }
+        public int? mnrFilePutFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFilePut.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_PUT</para>
         /// </summary>
-        public int? mnrFilePutCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFilePut.offset + 9); } }
+        public int? mnrFilePutCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFilePut.offset + 5); } }
 
         /// <summary>
         /// CPU time duration used to BROWSE records from this file.
@@ -102,13 +102,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileBrwseFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileBrwse.offset + 9); } }
+        public int? mnrFileBrwseFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileBrwse.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_BRWSE</para>
         /// </summary>
-        public int? mnrFileBrwseCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileBrwse.offset + 9); } }
+        public int? mnrFileBrwseCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileBrwse.offset + 5); } }
 
         /// <summary>
         /// CPU time duration used to ADD records to this file.
@@ -129,13 +129,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileAddFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileAdd.offset + 9); } }
+        public int? mnrFileAddFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileAdd.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_ADD</para>
         /// </summary>
-        public int? mnrFileAddCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileAdd.offset + 9); } }
+        public int? mnrFileAddCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileAdd.offset + 5); } }
 
         /// <summary>
         /// CPU time duration used to DELETE records to this file.
@@ -156,13 +156,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileDelFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileDel.offset + 9); } }
+        public int? mnrFileDelFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileDel.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_DEL</para>
         /// </summary>
-        public int? mnrFileDelCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileDel.offset + 9); } }
+        public int? mnrFileDelCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileDel.offset + 5); } }
 
         /// <summary>
         /// CPU time duration used for file TOTAL.
@@ -183,12 +183,12 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileTotalFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileTotal.offset + 9); } }
+        public int? mnrFileTotalFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileTotal.offset + 4); } }
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_TOTAL</para>
         /// </summary>
-        public int? mnrFileTotalCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileTotal.offset + 9); } }
+        public int? mnrFileTotalCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileTotal.offset + 5); } }
 
         /// <summary>
         /// Number of accesses to the Shared Buffer Manager for NSR control interval by this file.
@@ -215,13 +215,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileIoWt.offset + 9); } }
+        public int? mnrFileIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileIoWt.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_IO_WT</para>
         /// </summary>
-        public int? mnrFileIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileIoWt.offset + 9); } }
+        public int? mnrFileIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileIoWt.offset + 5); } }
 
         /// <summary>
         /// CPU time duration spent waiting for I/O on an RLS KSDS or RRDS.
@@ -242,12 +242,12 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrRlsFileIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrRlsFileIoWt.offset + 9); } }
+        public int? mnrRlsFileIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrRlsFileIoWt.offset + 4); } }
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_RLS_FILE_IO_WT</para>
         /// </summary>
-        public int? mnrRlsFileIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrRlsFileIoWt.offset + 9); } }
+        public int? mnrRlsFileIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrRlsFileIoWt.offset + 5); } }
 
         /// <summary>
         /// CPU time duration spent waiting for I/O for a Coupling Facility Data Table (CFDT).
@@ -268,12 +268,12 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrCfdtIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrCfdtIoWt.offset + 9); } }
+        public int? mnrCfdtIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrCfdtIoWt.offset + 4); } }
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_CFDT_IO_WT</para>
         /// </summary>
-        public int? mnrCfdtIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrCfdtIoWt.offset + 9); } }
+        public int? mnrCfdtIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrCfdtIoWt.offset + 5); } }
 
         /// <summary>
         /// CPU time duration for wait associated with exclusive control conflict.
@@ -294,12 +294,12 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileXcWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileXcWt.offset + 9); } }
+        public int? mnrFileXcWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileXcWt.offset + 4); } }
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_XC_WT</para>
         /// </summary>
-        public int? mnrFileXcWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileXcWt.offset + 9); } }
+        public int? mnrFileXcWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileXcWt.offset + 5); } }
 
         /// <summary>
         /// CPU time duration that this file validation (VSWR) TCB spends waiting.
@@ -320,13 +320,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// <summary>
         /// Flags indicating how the time value for a file was obtained.
         /// </summary>
-        public int? mnrFileVsWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileVsWt.offset + 9); } }
+        public int? mnrFileVsWtFlags { get { return MfData.ConvertUnsignedBinary1(data, Field.mnrFileVsWt.offset + 4); } }
 
         /// <summary>
         /// The number of samples taken to calculate the Time, low-order three bytes of a four-byte value.
         /// <para>Field: MNR_FILE_VS_WT</para>
         /// </summary>
-        public int? mnrFileVsWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileVsWt.offset + 9); } }
+        public int? mnrFileVsWtCount { get { return MfData.ConvertUnsignedBinary3(data, Field.mnrFileVsWt.offset + 5); } }
 
         /// <summary>
         /// Factory for one entry. A caller holding several consecutive entries would normally pass

@@ -36,14 +36,13 @@ namespace com.lornelor.smf.cics.monitoring
         /// </summary>
         public System.Nullable<Int64> mnrTsqueueGetTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 16); } }
         /// <summary>
-        /// Flags and Count start at the same offset, so the Count value includes the byte read here
-        /// as Flags.
+        /// Flags is the byte at 16 + 4 = 20 and Count the 3 bytes at 21..23.
         /// </summary>
-        public System.Nullable<int> mnrTsqueueGetFlags { get { return MfData.ConvertUnsignedBinary1(data, 25); } }
-        public System.Nullable<int> mnrTsqueueGetCount { get { return MfData.ConvertUnsignedBinary3(data, 25); } }
+        public System.Nullable<int> mnrTsqueueGetFlags { get { return MfData.ConvertUnsignedBinary1(data, 20); } }
+        public System.Nullable<int> mnrTsqueueGetCount { get { return MfData.ConvertUnsignedBinary3(data, 21); } }
         /// <summary>
         /// The time groups follow each other every 8 bytes: Get at 16, PutAux at 24, PutMain at 32
-        /// and Total at 40. In each group, Flags and Count are read at the group start plus 9.
+        /// and Total at 40. In each group, Flags is at the group start plus 4 and Count at plus 5.
         /// </summary>
         public System.Nullable<Duration> mnrTsqueuePutAuxTime { get { return MfData.Binary4_16_US(data, 24); } }
         /// <summary>
@@ -51,16 +50,16 @@ namespace com.lornelor.smf.cics.monitoring
         /// </summary>
         public System.Nullable<Double> mnrTsqueuePutAuxTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueuePutAuxTime); } }
         public System.Nullable<Int64> mnrTsqueuePutAuxTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 24); } }
-        public System.Nullable<int> mnrTsqueuePutAuxFlags { get { return MfData.ConvertUnsignedBinary1(data, 33); } }
-        public System.Nullable<int> mnrTsqueuePutAuxCount { get { return MfData.ConvertUnsignedBinary3(data, 33); } }
+        public System.Nullable<int> mnrTsqueuePutAuxFlags { get { return MfData.ConvertUnsignedBinary1(data, 28); } }
+        public System.Nullable<int> mnrTsqueuePutAuxCount { get { return MfData.ConvertUnsignedBinary3(data, 29); } }
         public System.Nullable<Duration> mnrTsqueuePutMainTime { get { return MfData.Binary4_16_US(data, 32); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrTsqueuePutMainTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueuePutMainTime); } }
         public System.Nullable<Int64> mnrTsqueuePutMainTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 32); } }
-        public System.Nullable<int> mnrTsqueuePutMainFlags { get { return MfData.ConvertUnsignedBinary1(data, 41); } }
-        public System.Nullable<int> mnrTsqueuePutMainCount { get { return MfData.ConvertUnsignedBinary3(data, 41); } }
+        public System.Nullable<int> mnrTsqueuePutMainFlags { get { return MfData.ConvertUnsignedBinary1(data, 36); } }
+        public System.Nullable<int> mnrTsqueuePutMainCount { get { return MfData.ConvertUnsignedBinary3(data, 37); } }
         /// <summary>
         /// The Total group ends at 48. Bytes 48..51 are not mapped by any property.
         /// </summary>
@@ -70,8 +69,8 @@ namespace com.lornelor.smf.cics.monitoring
         /// </summary>
         public System.Nullable<Double> mnrTsqueueTotalTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueueTotalTime); } }
         public System.Nullable<Int64> mnrTsqueueTotalTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 40); } }
-        public System.Nullable<int> mnrTsqueueTotalFlags { get { return MfData.ConvertUnsignedBinary1(data, 49); } }
-        public System.Nullable<int> mnrTsqueueTotalCount { get { return MfData.ConvertUnsignedBinary3(data, 49); } }
+        public System.Nullable<int> mnrTsqueueTotalFlags { get { return MfData.ConvertUnsignedBinary1(data, 44); } }
+        public System.Nullable<int> mnrTsqueueTotalCount { get { return MfData.ConvertUnsignedBinary3(data, 45); } }
         /// <summary>
         /// The three item-length fields sit one after another at 52, 56 and 60, each an unsigned
         /// 4-byte value. Bytes 64..71 are not mapped.
@@ -89,32 +88,32 @@ namespace com.lornelor.smf.cics.monitoring
         /// </summary>
         public System.Nullable<Double> mnrTsqueueIoWtTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueueIoWtTime); } }
         public System.Nullable<Int64> mnrTsqueueIoWtTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 72); } }
-        public System.Nullable<int> mnrTsqueueIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, 81); } }
-        public System.Nullable<int> mnrTsqueueIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, 81); } }
+        public System.Nullable<int> mnrTsqueueIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, 76); } }
+        public System.Nullable<int> mnrTsqueueIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, 77); } }
         public System.Nullable<Duration> mnrShrTsqueueIoWtTime { get { return MfData.Binary4_16_US(data, 80); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrShrTsqueueIoWtTimeSeconds { get { return MfData.ToSeconds(this.mnrShrTsqueueIoWtTime); } }
         public System.Nullable<Int64> mnrShrTsqueueIoWtTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 80); } }
-        public System.Nullable<int> mnrShrTsqueueIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, 89); } }
-        public System.Nullable<int> mnrShrTsqueueIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, 89); } }
+        public System.Nullable<int> mnrShrTsqueueIoWtFlags { get { return MfData.ConvertUnsignedBinary1(data, 84); } }
+        public System.Nullable<int> mnrShrTsqueueIoWtCount { get { return MfData.ConvertUnsignedBinary3(data, 85); } }
         public System.Nullable<Duration> mnrTsqueueGetShrTime { get { return MfData.Binary4_16_US(data, 96); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrTsqueueGetShrTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueueGetShrTime); } }
         public System.Nullable<Int64> mnrTsqueueGetShrTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 96); } }
-        public System.Nullable<int> mnrTsqueueGetShrFlags { get { return MfData.ConvertUnsignedBinary1(data, 105); } }
-        public System.Nullable<int> mnrTsqueueGetShrCount { get { return MfData.ConvertUnsignedBinary3(data, 105); } }
+        public System.Nullable<int> mnrTsqueueGetShrFlags { get { return MfData.ConvertUnsignedBinary1(data, 100); } }
+        public System.Nullable<int> mnrTsqueueGetShrCount { get { return MfData.ConvertUnsignedBinary3(data, 101); } }
         public System.Nullable<Duration> mnrTsqueuePutShrTime { get { return MfData.Binary4_16_US(data, 104); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrTsqueuePutShrTimeSeconds { get { return MfData.ToSeconds(this.mnrTsqueuePutShrTime); } }
         public System.Nullable<Int64> mnrTsqueuePutShrTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 104); } }
-        public System.Nullable<int> mnrTsqueuePutShrFlags { get { return MfData.ConvertUnsignedBinary1(data, 113); } }
-        public System.Nullable<int> mnrTsqueuePutShrCount { get { return MfData.ConvertUnsignedBinary3(data, 113); } }
+        public System.Nullable<int> mnrTsqueuePutShrFlags { get { return MfData.ConvertUnsignedBinary1(data, 108); } }
+        public System.Nullable<int> mnrTsqueuePutShrCount { get { return MfData.ConvertUnsignedBinary3(data, 109); } }
         /// <summary>
         /// The last field ends at 116 + 4 = 120, which is exactly MNR_TSQUEUE_LEN, so this is the
         /// end of the section.

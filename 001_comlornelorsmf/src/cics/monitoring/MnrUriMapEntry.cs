@@ -34,29 +34,28 @@ namespace com.lornelor.smf.cics.monitoring
         public System.Nullable<Double> mnrUrimapWebopenTimeSeconds { get { return MfData.ToSeconds(this.mnrUrimapWebopenTime); } }
         public System.Nullable<Int64> mnrUrimapWebopenTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 16); } }
         /// <summary>
-        /// Flags and Count share their start offset of group start plus 9, here 16 + 9 = 25.
+        /// Flags is the byte at 16 + 4 = 20 and Count the 3 bytes at 21..23.
         /// </summary>
-        public System.Nullable<int> mnrUrimapWebopenFlags { get { return MfData.ConvertUnsignedBinary1(data, 25); } }
-        public System.Nullable<int> mnrUrimapWebopenCount { get { return MfData.ConvertUnsignedBinary3(data, 25); } }
+        public System.Nullable<int> mnrUrimapWebopenFlags { get { return MfData.ConvertUnsignedBinary1(data, 20); } }
+        public System.Nullable<int> mnrUrimapWebopenCount { get { return MfData.ConvertUnsignedBinary3(data, 21); } }
         public System.Nullable<Duration> mnrUrimapWebrecvTime { get { return MfData.Binary4_16_US(data, 24); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrUrimapWebrecvTimeSeconds { get { return MfData.ToSeconds(this.mnrUrimapWebrecvTime); } }
         public System.Nullable<Int64> mnrUrimapWebrecvTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 24); } }
-        public System.Nullable<int> mnrUrimapWebrecvFlags { get { return MfData.ConvertUnsignedBinary1(data, 33); } }
-        public System.Nullable<int> mnrUrimapWebrecvCount { get { return MfData.ConvertUnsignedBinary3(data, 33); } }
+        public System.Nullable<int> mnrUrimapWebrecvFlags { get { return MfData.ConvertUnsignedBinary1(data, 28); } }
+        public System.Nullable<int> mnrUrimapWebrecvCount { get { return MfData.ConvertUnsignedBinary3(data, 29); } }
         public System.Nullable<Duration> mnrUrimapWebsendTime { get { return MfData.Binary4_16_US(data, 32); } }
         /// <summary>
         /// Value in seconds
         /// </summary>
         public System.Nullable<Double> mnrUrimapWebsendTimeSeconds { get { return MfData.ToSeconds(this.mnrUrimapWebsendTime); } }
         public System.Nullable<Int64> mnrUrimapWebsendTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 32); } }
-        public System.Nullable<int> mnrUrimapWebsendFlags { get { return MfData.ConvertUnsignedBinary1(data, 41); } }
-        public System.Nullable<int> mnrUrimapWebsendCount { get { return MfData.ConvertUnsignedBinary3(data, 41); } }
+        public System.Nullable<int> mnrUrimapWebsendFlags { get { return MfData.ConvertUnsignedBinary1(data, 36); } }
+        public System.Nullable<int> mnrUrimapWebsendCount { get { return MfData.ConvertUnsignedBinary3(data, 37); } }
         /// <summary>
-        /// An 8-byte EBCDIC text field at 40. Its span, 40..47, is the same span as the Websend
-        /// group's Flags and Count.
+        /// An 8-byte EBCDIC text field at 40.
         /// </summary>
         public String mnrUrimapTlsLvl { get { return MfData.ConvertEbcdic(data, 40, 8); } }
     
