@@ -27,10 +27,10 @@ namespace com.lornelor.smf.cics.monitoring
 		public System.Nullable<Double> mnrWebsvcInvkTimeSeconds { get { return MfData.ToSeconds(this.mnrWebsvcInvkTime); } }
 		public System.Nullable<Int64> mnrWebsvcInvkTimeRawValue { get { return MfData.ConvertSignedBinary8(data, 40); } }
 		/// <summary>
-		/// Flags and Count both start at 40 + 9 = 49.
+		/// Flags is the byte at 40 + 4 = 44 and Count the 3 bytes at 45..47.
 		/// </summary>
-		public System.Nullable<int> mnrWebsvcInvkFlags { get { return MfData.ConvertUnsignedBinary1(data, 49); } }
-		public System.Nullable<int> mnrWebsvcInvkCount { get { return MfData.ConvertUnsignedBinary3(data, 49); } }
+		public System.Nullable<int> mnrWebsvcInvkFlags { get { return MfData.ConvertUnsignedBinary1(data, 44); } }
+		public System.Nullable<int> mnrWebsvcInvkCount { get { return MfData.ConvertUnsignedBinary3(data, 45); } }
 	
 
         // static factory method
