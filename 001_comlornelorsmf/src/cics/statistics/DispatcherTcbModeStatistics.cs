@@ -121,7 +121,7 @@ namespace com.lornelor.smf.cics.statistics
         {
             get
             {
-                var rawValue = MfData.ConvertUnsignedBinary4(data, Field.dsgtmadq);
+                var rawValue = MfData.ConvertUnsignedBinary2(data, Field.dsgtmadq);
                 // The division is done in floating point (8.0), so the fractional part is kept.
                 return rawValue == null ? null : rawValue / 8.0;
             }
