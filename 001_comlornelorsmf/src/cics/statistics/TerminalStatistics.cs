@@ -124,8 +124,8 @@ namespace com.lornelor.smf.cics.statistics
         {
             get
             {
-                // Unlike the binary counters around it, this field is packed decimal.
-                return ConvertPacked4(data, 16);
+                // Like the counters around it, this field is a binary fullword.
+                return (int?)ConvertUnsignedBinary4(data, 16);
             }
         }
 
