@@ -61,11 +61,9 @@ namespace com.lornelor.smf.racf
 
         public override string ToString()
         {
-            // BigInteger reads the bytes little-endian and as signed. A last byte of 0x80 or above
-            // gives a negative value, and its hex form is sign-extended.
-            BigInteger i = new BigInteger(data);
-            // Pads to two hex digits per byte. For example, 3 bytes gives the format "X6".
-            return i.ToString("X" + (data.Length * 2).ToString());
+            // Shows the bytes in stored order, unsigned, with no sign extension.
+            // Gives two uppercase hex digits per byte. For example, 3 bytes gives 6 digits.
+            return BitConverter.ToString(data).Replace("-", "");
         }
 
         public static FileIdentifier create(byte[] Data, int offset, int length)
