@@ -235,7 +235,7 @@ namespace com.lornelor.smf.rmf
 		#region field conversions
 		public int? rmfmfv
 		{
-			get { return data.ConvertPacked2(Field.rmfmfv.offset); }
+			get { return data.ConvertUnsignedBinary2(Field.rmfmfv.offset); }
 		}
 		public string rmfprd
 		{
