@@ -62,7 +62,7 @@ namespace com.lornelor.smf.smf119
             map = new Dictionary<int, IPSecDHGroup>();
             foreach (IPSecDHGroup e in Enum.GetValues(typeof(IPSecDHGroup)))
             {
-                map.Add((int)e, e);
+                map[(int)e] = e;
             }
         }
 
