@@ -35,7 +35,7 @@ namespace com.lornelor.smf.smf119
             map = new Dictionary<int, IPSecEncapsulationMode>();
             foreach (IPSecEncapsulationMode e in Enum.GetValues(typeof(IPSecEncapsulationMode)))
             {
-                map.Add((int)e, e);
+                map[(int)e] = e;
             }
         }
 
