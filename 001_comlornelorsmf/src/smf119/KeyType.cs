@@ -43,7 +43,7 @@ namespace com.lornelor.smf.smf119
             map = new Dictionary<int, KeyType>();
             foreach (KeyType e in Enum.GetValues(typeof(KeyType)))
             {
-                map.Add((int)e, e);
+                map[(int)e] = e;
             }
         }
 
