@@ -44,7 +44,7 @@ namespace com.lornelor.smf.smf119
             map = new Dictionary<int, SSHAuthMethod>();
             foreach (SSHAuthMethod e in Enum.GetValues(typeof(SSHAuthMethod)))
             {
-                map.Add((int)e, e);
+                map[(int)e] = e;
             }
         }
 
