@@ -37,7 +37,7 @@ namespace com.lornelor.smf.smf119
             map = new Dictionary<int, TelnetSessionType>();
             foreach (TelnetSessionType e in Enum.GetValues(typeof(TelnetSessionType)))
             {
-                map.Add((int)e, e);
+                map[(int)e] = e;
             }
         }
 
