@@ -24,6 +24,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(IPSecAuthProto).GetField(Enum.GetName(typeof(IPSecAuthProto), value));
                 IPSecAuthProtoAttr a = (IPSecAuthProtoAttr)Attribute.GetCustomAttribute(f, typeof(IPSecAuthProtoAttr));
+                if (a == null) continue;
                 // Add throws on a repeated key, so every member of the enum must have a distinct
                 // numeric value. Two names sharing one value would stop the type from
                 // initialising.
@@ -98,6 +99,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(IPSecDHGroup).GetField(Enum.GetName(typeof(IPSecDHGroup), value));
                 IPSecDHGroupAttr a = (IPSecDHGroupAttr)Attribute.GetCustomAttribute(f, typeof(IPSecDHGroupAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -152,6 +154,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(IPSecEncapsulationMode).GetField(Enum.GetName(typeof(IPSecEncapsulationMode), value));
                 IPSecEncapsulationModeAttr a = (IPSecEncapsulationModeAttr)Attribute.GetCustomAttribute(f, typeof(IPSecEncapsulationModeAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -212,6 +215,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(IPSecPseudoRandFunc).GetField(Enum.GetName(typeof(IPSecPseudoRandFunc), value));
                 IPSecPseudoRandFuncAttr a = (IPSecPseudoRandFuncAttr)Attribute.GetCustomAttribute(f, typeof(IPSecPseudoRandFuncAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -268,6 +272,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(KeyType).GetField(Enum.GetName(typeof(KeyType), value));
                 KeyTypeAttr a = (KeyTypeAttr)Attribute.GetCustomAttribute(f, typeof(KeyTypeAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -329,6 +334,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(MessageAuthAlgorithm).GetField(Enum.GetName(typeof(MessageAuthAlgorithm), value));
                 MessageAuthAlgorithmAttr a = (MessageAuthAlgorithmAttr)Attribute.GetCustomAttribute(f, typeof(MessageAuthAlgorithmAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -387,6 +393,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(SignatureMethod).GetField(Enum.GetName(typeof(SignatureMethod), value));
                 SignatureMethodAttr a = (SignatureMethodAttr)Attribute.GetCustomAttribute(f, typeof(SignatureMethodAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -445,6 +452,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(Source).GetField(Enum.GetName(typeof(Source), value));
                 SourceAttr a = (SourceAttr)Attribute.GetCustomAttribute(f, typeof(SourceAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -500,6 +508,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(SSHAuthMethod).GetField(Enum.GetName(typeof(SSHAuthMethod), value));
                 SSHAuthMethodAttr a = (SSHAuthMethodAttr)Attribute.GetCustomAttribute(f, typeof(SSHAuthMethodAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -560,6 +569,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(SSHKexMethod).GetField(Enum.GetName(typeof(SSHKexMethod), value));
                 SSHKexMethodAttr a = (SSHKexMethodAttr)Attribute.GetCustomAttribute(f, typeof(SSHKexMethodAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -615,6 +625,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(SSHProtocolVersion).GetField(Enum.GetName(typeof(SSHProtocolVersion), value));
                 SSHProtocolVersionAttr a = (SSHProtocolVersionAttr)Attribute.GetCustomAttribute(f, typeof(SSHProtocolVersionAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -672,6 +683,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(TimeType).GetField(Enum.GetName(typeof(TimeType), value));
                 TimeTypeAttr a = (TimeTypeAttr)Attribute.GetCustomAttribute(f, typeof(TimeTypeAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -729,6 +741,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(TLSKexAlgorithm).GetField(Enum.GetName(typeof(TLSKexAlgorithm), value));
                 TLSKexAlgorithmAttr a = (TLSKexAlgorithmAttr)Attribute.GetCustomAttribute(f, typeof(TLSKexAlgorithmAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -795,6 +808,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(TLSNegotiatedkeyShare).GetField(Enum.GetName(typeof(TLSNegotiatedkeyShare), value));
                 TLSNegotiatedkeyShareAttr a = (TLSNegotiatedkeyShareAttr)Attribute.GetCustomAttribute(f, typeof(TLSNegotiatedkeyShareAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
@@ -853,6 +867,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
             {
                 var f = typeof(TLSProtocolVersion).GetField(Enum.GetName(typeof(TLSProtocolVersion), value));
                 TLSProtocolVersionAttr a = (TLSProtocolVersionAttr)Attribute.GetCustomAttribute(f, typeof(TLSProtocolVersionAttr));
+                if (a == null) continue;
                 attributes.Add(value, a);
                 valueMap[a.value] = value;
             }
