@@ -34,7 +34,7 @@ namespace com.lornelor.smf.smf42.subtype5
         {
             get
             {
-                return Binary4US(this.data, 8);
+                return Binary4US(this.data, 8) * 16L;
             }
         }
         
@@ -67,7 +67,7 @@ namespace com.lornelor.smf.smf42.subtype5
         {
             get
             {
-                return Binary4US(this.data, 12);
+                return Binary4US(this.data, 12) * 16L;
             }
         }
         
@@ -100,7 +100,7 @@ namespace com.lornelor.smf.smf42.subtype5
         {
             get
             {
-                return Binary4US(this.data, 16);
+                return Binary4US(this.data, 16) * 16L;
             }
         }
         
