@@ -23,13 +23,13 @@ namespace com.lornelor.smf.smf6
 		}
 		public string smf6cps
 		{
-		 	// Only the first byte is converted, not the full 8-byte width recorded in Field.
-		 	get { return ConvertEbcdic(data, Field.smf6cps.offset, 1); }
+		 	// The full 8-byte width recorded in Field is converted.
+		 	get { return ConvertEbcdic(data, Field.smf6cps.offset, Field.smf6cps.length); }
 		}
 		public string smf6chr
 		{
-		 	// Only 4 bytes are converted, not the full 16-byte width recorded in Field.
-		 	get { return ConvertEbcdic(data, Field.smf6chr.offset, 4); }
+		 	// The full 16-byte width recorded in Field is converted.
+		 	get { return ConvertEbcdic(data, Field.smf6chr.offset, Field.smf6chr.length); }
 		}
 		public string smf6mid
 		{
