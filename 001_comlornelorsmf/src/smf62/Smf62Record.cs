@@ -140,7 +140,7 @@ namespace com.lornelor.smf.smf62
 
         public StatisticsSection statisticsSection()
         {
-            // The offset always skips the storage-class length, even when that section is absent,
+            // The offset skips the storage-class length only when that section is present,
             // and assumes the statistics follow it.
             if(m_StatisticsSection == null)
             {
@@ -148,7 +148,7 @@ namespace com.lornelor.smf.smf62
                     Smf62Record.Field.smf62vct.offset
                     + Smf62Record.Field.smf62vct.length
                     + (smf62vct.Value * VolumeEntry.VOLUMEENTRYLENGTH)
-                    + SmsInformation.SMSINFORMATIONLENGTH;
+                    + (this.smf62sms == true ? SmsInformation.SMSINFORMATIONLENGTH : 0);
 
                 // The length is clipped to the bytes left in the record, so a short record gives a
                 // short section rather than running past the array. The encryption flag decides
