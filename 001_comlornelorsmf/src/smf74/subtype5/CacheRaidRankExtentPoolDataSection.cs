@@ -339,9 +339,9 @@ namespace com.lornelor.smf.smf74.subtype5
 		{
 			get
 			{
-				// This rank field uses ShortFpHex_MS, while the pool field at the same offset uses
-				// ShortFpHex_16_MS, so the two Duration getters can differ for identical bytes.
-				return ShortFpHex_MS(data, 52);
+				// This rank field and the pool field at the same offset both use
+				// ShortFpHex_16_MS, so the two Duration getters match for identical bytes.
+				return ShortFpHex_16_MS(data, 52);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace com.lornelor.smf.smf74.subtype5
 		{
 			get
 			{
-				// Same bytes as r7451rrt but a different conversion helper; the raw value getter
+				// Same bytes and conversion helper as r7451rrt; the raw value getter
 				// below shows the unscaled number.
 				return ShortFpHex_16_MS(data, 52);
 			}
