@@ -45,9 +45,8 @@ namespace com.lornelor.smf.smf80.relocatesection
         {
             get
             {
-                // Reads one EBCDIC character at offset 1, matching the length declared in
-                // Field.categoryName.
-                return MfData.ConvertEbcdic(data, 1, 1);
+                // Reads the EBCDIC name from offset 1 to the end of the section data.
+                return MfData.ConvertEbcdic(data, 1, data.Length - 1);
             }
         }
     }

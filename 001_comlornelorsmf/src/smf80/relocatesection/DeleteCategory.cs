@@ -23,11 +23,11 @@ namespace com.lornelor.smf.smf80.relocatesection
             get { return flags is null ? (bool?)null : MfData.ConvertFlag(data, flags.Value, PROCESSINGERROR); }
         }
         /// <summary>
-        /// Reads one EBCDIC byte at offset 1, matching the Field table entry.
+        /// Reads the EBCDIC name from offset 1 to the end of the section data.
         /// </summary>
         public string categoryName
         {
-            get { return MfData.ConvertEbcdic(data, 1, 1); }
+            get { return MfData.ConvertEbcdic(data, 1, data.Length - 1); }
         }
     }
 }
