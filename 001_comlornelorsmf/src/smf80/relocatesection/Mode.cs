@@ -9,8 +9,8 @@ namespace com.lornelor.smf.smf80.relocatesection
         /// Masks are for the low twelve bits of the four-byte mode word. Example: a mode of 0x01ED
         /// sets owner read, write and execute, group read and execute, and other read and execute.
         /// </summary>
-        public const uint SISGID = 0x0800;
-        public const uint SISUID = 0x0400;
+        public const uint SISGID = 0x0400;
+        public const uint SISUID = 0x0800;
         public const uint SISVTX = 0x0200;
 
         public const uint OWNERREAD = 0x0100;
