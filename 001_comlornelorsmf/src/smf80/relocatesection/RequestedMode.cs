@@ -13,8 +13,8 @@ namespace com.lornelor.smf.smf80.relocatesection
         /// The bit values follow the Unix mode layout: the three special bits sit above the nine
         /// permission bits, owner highest and other lowest.
         /// </summary>
-        public const uint SISGID = 0x00000800;
-        public const uint SISUID = 0x00000400;
+        public const uint SISGID = 0x00000400;
+        public const uint SISUID = 0x00000800;
         public const uint SISVTX = 0x00000200;
         public const uint OWNERREAD = 0x00000100;
         public const uint OWNERWRITE = 0x00000080;
@@ -32,7 +32,7 @@ namespace com.lornelor.smf.smf80.relocatesection
 
         /// <summary>
         /// Builds the familiar nine-character permission string, owner then group then other, then
-        /// appends the set special bits after commas. For a mode of 0x9ED the result is
+        /// appends the set special bits after commas. For a mode of 0xBED the result is
         /// "rwxr-xr-x,ISUID,ISVTX".
         /// </summary>
         public override string ToString()
@@ -49,8 +49,8 @@ namespace com.lornelor.smf.smf80.relocatesection
             s.Append(otherRead.Value ? "r" : "-");
             s.Append(otherWrite.Value ? "w" : "-");
             s.Append(otherExecute.Value ? "x" : "-");
-            // ISUID is appended before ISGID even though the ISGID bit is the higher one, so the
-            // suffix order does not match the bit order.
+            // ISUID is appended before ISGID because the ISUID bit is the higher one, so the
+            // suffix order matches the bit order.
             if (sisuid.Value)
             {
                 s.Append(",ISUID");
