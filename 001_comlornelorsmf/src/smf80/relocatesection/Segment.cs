@@ -46,8 +46,8 @@ namespace com.lornelor.smf.smf80.relocatesection
         }
 
         /// <summary>
-        /// Offset 9 is read as a one-byte length here, while the two text properties below also
-        /// read that same byte as text.
+        /// Offset 9 is read as a one-byte length here; the subkeyword text of that length follows
+        /// at offset 10, while subKeywordValue below still reads that same byte as text.
         /// </summary>
         public int? subkeywLen
         {
@@ -61,7 +61,11 @@ namespace com.lornelor.smf.smf80.relocatesection
         {
             get
             {
-                return MfData.ConvertEbcdic(data, 9, 1);
+                if (subkeywLen == null)
+                {
+                    return null;
+                }
+                return MfData.ConvertEbcdic(data, 10, (int)subkeywLen);
             }
         }
 
