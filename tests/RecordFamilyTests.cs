@@ -721,7 +721,7 @@ public class RecordFamilyTests
         // subtype 1 (SET TIME): product section at 36 (12), data section at 48 (16)
         var r = new Rec(64).Header(90).U2(18, 1).U4(20, 36).U2(24, 12).U2(26, 1).U4(28, 48).U2(32, 16).U2(34, 1)
             .U2(36, 1).U2(38, 0x0205).Ebcdic(40, "MVS", 8)
-            .U4(48, 0x10293015).Date(52, 2024, 45).U4(56, 0x11000000).Date(60, 2024, 46);
+            .Time(48, 10, 29, 30, 15).Date(52, 2024, 45).Time(56, 11, 0, 0).Date(60, 2024, 46);
         var s = com.lornelor.smf.smf90.Smf90Record.create(r.B, 0, r.B.Length);
         Assert.Equal(48, s.smf90dof);
         Assert.Equal(16, s.smf90dln);
@@ -729,7 +729,7 @@ public class RecordFamilyTests
         Assert.Equal(0x0205, p.smf90rvn);
         Assert.Equal("MVS     ", p.smf90pnm);
         var t = com.lornelor.smf.smf90.SetDateTimeSection.create(r.B, s.smf90dof.Value, s.smf90dln.Value);
-        Assert.Equal(new LocalTime(10, 29, 30, 150), t.smf90otm);    // packed hhmmssth
+        Assert.Equal(new LocalTime(10, 29, 30, 150), t.smf90otm);    // binary hundredths of a second
         Assert.Equal(HeaderDate, t.smf90odt);
         Assert.Equal(new LocalTime(11, 0), t.smf90ntm);
         Assert.Equal(new LocalDate(2024, 2, 15), t.smf90ndt);

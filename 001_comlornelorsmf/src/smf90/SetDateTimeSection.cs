@@ -30,9 +30,9 @@ namespace com.lornelor.smf.smf90
 		// SMF90OTM - OLD TIME OF DAY - Time of Day before change (TOD) 
 		public NodaTime.LocalTime? smf90otm
 		{
-			// Times here use the hhmmssth decoder, not the one-hundredths-of-a-second decoder used
-			// by the reset section.
-			get { return MfData.Binary4hhmmssth(data, 0); }
+			// Times here are binary hundredths of a second since midnight, the same as
+			// the reset section.
+			get { return MfData.Binary4x100STime(data, 0); }
 		}
 		public uint? smf90otmRawValue
 		{
@@ -54,7 +54,7 @@ namespace com.lornelor.smf.smf90
 		public NodaTime.LocalTime? smf90ntm
 		{
 			// The new values repeat the same layout 8 bytes later: time at 8, date at 12.
-			get { return MfData.Binary4hhmmssth(data, 8); }
+			get { return MfData.Binary4x100STime(data, 8); }
 		}
 		public uint? smf90ntmRawValue
 		{
