@@ -29,7 +29,7 @@ namespace com.lornelor.smf.smf90
         /// </summary>
         public byte[] smf90sys => MfData.ConvertData(data, Field.smf90sys.offset, Field.smf90sys.length);
 
-        public string smf90exn => MfData.ConvertEbcdic(data, Field.smf90exn.offset, 8);
+        public string smf90exn => MfData.ConvertEbcdic(data, Field.smf90exn.offset, Field.smf90exn.length);
 
         public byte[] smf90sye => MfData.ConvertData(data, Field.smf90sye.offset, Field.smf90sye.length);
 
