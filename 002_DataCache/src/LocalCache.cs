@@ -478,6 +478,10 @@ namespace DataCache
 
                 }
             }
+            lock (lockObject)
+            {
+                currentData = dataSize();
+            }
         }
 
         /// <summary>
