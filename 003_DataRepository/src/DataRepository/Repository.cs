@@ -571,7 +571,7 @@ namespace DataRepository
         public void SaveFileInfo(DatasetSaveInfo file)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(DatasetSaveInfo));
-            System.IO.Stream writer = InfoFile(file.FileID).OpenWrite();
+            System.IO.Stream writer = InfoFile(file.FileID).Open(FileMode.Create, FileAccess.Write);
             serializer.Serialize(writer, file);
             writer.Close();
             db.SetSaved(file.FileID);
