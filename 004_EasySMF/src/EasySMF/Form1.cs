@@ -461,7 +461,9 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 				menuitems.Add(item);
 			} else {
 				// A report without a hierarchy closes the open category and goes at the top level.
-				menu.Add(r2);
+				if (r2 != null){
+					menu.Add(r2);
+				}
 				r2 = null;
 				ReportMenuItem item = new ReportMenuItem(r, menu);
 				menu.Add(item);
@@ -2318,6 +2320,7 @@ public partial class Form1 : DpiAwareForm, ProvidesDebugInfo {
 		}
 		if(a != null) {
 			m_lastActiveForm = a;
+			m_lastActiveForm.Closed -= new EventHandler(m_lastActiveForm_Closed);
 			m_lastActiveForm.Closed += new EventHandler(m_lastActiveForm_Closed);
 		}
 	}
