@@ -124,7 +124,14 @@ namespace EasySMF
         {
             try
             {
-                List<Zosmf.DatasetInfo> datasetInfos = await Client.ListDsn(currentDirectory);
+                string listedDirectory = currentDirectory;
+                List<Zosmf.DatasetInfo> datasetInfos = await Client.ListDsn(listedDirectory);
+
+                // the pattern changed while the listing was awaited
+                if (!listedDirectory.Equals(currentDirectory))
+                {
+                    return;
+                }
 
                 // create a empty sortable list with all the entries
                 SortableList<DatasetInfo> data = new SortableList<DatasetInfo>();
