@@ -746,7 +746,7 @@ namespace XLinq
         /// <summary>
         /// Folds one more value into a running LCM. A null side means nothing has been folded in
         /// yet, so the other side is returned as it is; this lets every caller start from null.
-        /// Example: LCM(4, 6): neither divides the other, GCD is 2, so the result is 4 * 6 / 2 =
+        /// Example: LCM(4, 6): neither divides the other, GCD is 2, so the result is 4 / 2 * 6 =
         /// 12.
         /// </summary>
         public static UInt64? LCM(UInt64? a, UInt64? b)
@@ -773,9 +773,9 @@ namespace XLinq
             if (b.Value % a.Value == 0)
                 return b;
 
-            // The GCD always divides the product exactly, so the integer division leaves no
-            // remainder. Example: 8 and 12 give 96 / 4 = 24.
-            return a.Value * b.Value / Enumerable.GCD(a.Value, b.Value);
+            // The GCD always divides a exactly, so dividing first leaves no remainder and keeps the
+            // intermediate value small. Example: 8 and 12 give 8 / 4 * 12 = 24.
+            return a.Value / Enumerable.GCD(a.Value, b.Value) * b.Value;
         }
 
         /// <summary>
@@ -2750,9 +2750,9 @@ namespace XLinq
             double weightSum = 0;
             foreach (var record in records.Where(n => value(n).HasValue && weight(n).HasValue))
             {
-                // The product is taken in uint under checked, so it throws OverflowException when
-                // it exceeds uint.MaxValue, even though the total is kept in double.
-                weightedValueSum += checked(value(record).Value * weight(record).Value);
+                // The product is taken in ulong under checked, which holds any product of two uint
+                // values, and the total is kept in double.
+                weightedValueSum += checked((ulong)value(record).Value * weight(record).Value);
                 weightSum += weight(record).Value;
             }
 
