@@ -127,6 +127,13 @@ namespace RepositoryX
 
             db.ExitTransaction();
 
+            // Files and Types are read again, and datasets deleted as a whole leave the selection.
+            Update();
+            foreach (var file in deletable.Where(file => !Files.Any(x => x.FileID == file.Dataset)))
+            {
+                selected.Remove(file.Dataset);
+            }
+
         }
 
 
