@@ -33,10 +33,9 @@ namespace SMF
                 // returns null.
                 if (_SMF30RDR == null && data.Length >= 17 && data[16] != 0x00)
                 {
-                    // Reads eight bytes from offset 16 although the guard only proves 17 bytes
-                    // exist, so a buffer of 17 to 23 bytes makes GetString throw rather than
-                    // return null.
-                    string RDR = System.Text.Encoding.GetEncoding(ASCIIorEBCDIC).GetString(data, 16, 8).Trim();
+                    // Reads the single byte at offset 16, which the guard proves exists; the next
+                    // field starts at offset 17.
+                    string RDR = System.Text.Encoding.GetEncoding(ASCIIorEBCDIC).GetString(data, 16, 1).Trim();
                     _SMF30RDR = RDR;
                     return RDR;
                 }
@@ -54,12 +53,10 @@ namespace SMF
         {
             get
             {
-                // Same caching rule as SMF30RDR, but starting at offset 17, so this eight-byte
-                // field overlaps the last seven bytes of SMF30RDR.
+                // Same caching rule as SMF30RDR, for the single byte at offset 17.
                 if (_SMF30RDT == null && data.Length >= 18 && data[17] != 0x00)
                 {
-                    // The guard proves only 18 bytes, while this read needs 25.
-                    string RDT = System.Text.Encoding.GetEncoding(ASCIIorEBCDIC).GetString(data, 17, 8).Trim();
+                    string RDT = System.Text.Encoding.GetEncoding(ASCIIorEBCDIC).GetString(data, 17, 1).Trim();
                     _SMF30RDT = RDT;
                     return RDT;
                 }
