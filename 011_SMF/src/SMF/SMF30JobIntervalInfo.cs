@@ -38,10 +38,10 @@ namespace SMF
         }
 
         /// <summary>
-        /// MidInterval uses the same hour format as IntervalLength, so the export shows only its
-        /// time of day.
+        /// MidInterval uses a clock hour format rather than the elapsed format of IntervalLength,
+        /// so the export shows only its time of day.
         /// </summary>
-        [ExcelFormat("[h]:mm:ss.00")]
+        [ExcelFormat("hh:mm:ss.00")]
         public DateTime MidInterval
         {
             get
