@@ -503,9 +503,10 @@ namespace SMF
                      && Header.SMF30AON.Value > 0)
                 {
                     // p counts header-declared entries while i tracks the byte position from
-                    // SMF30AOF. An entry whose length byte is zero or negative still uses one of
-                    // the SMF30AON slots but does not advance i, so the following passes reread
-                    // the same byte until p reaches the count.
+                    // SMF30AOF. An entry whose length byte is zero uses one of the SMF30AON slots
+                    // and advances i past its length byte. A negative length byte still uses a
+                    // slot but does not advance i, so the following passes reread the same byte
+                    // until p reaches the count.
                     for (int i = 0, p = 0; p < Header.SMF30AON.Value; p++)
                     {                        
                         // Accounting entries are variable length: each starts with a one-byte
@@ -527,6 +528,10 @@ namespace SMF
                             // 7-byte entry at relative offset 0, the next entry starts at relative
                             // offset 8.
                             i = i + length + 1;
+                        }
+                        else if (length == 0)
+                        {
+                            i = i + 1;
                         }
                     }
                 }
