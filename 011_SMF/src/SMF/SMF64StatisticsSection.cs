@@ -657,7 +657,7 @@ namespace SMF
         byte[] data = this.data;
         // These compressed-size fields are read only when the header marks the dataset as
         // compressed. Otherwise the bytes at 196..227 are not taken as sizes and null is returned.
-        if (data.Length >= 204 && this.SMF64DTY_compressed.Value == 1)
+        if (data.Length >= 204 && this.SMF64DTY_compressed == 1)
         {
           // The eight bytes are read as one doubleword starting at 196, which is why the length
           // check needs 204 bytes.
@@ -673,7 +673,7 @@ namespace SMF
       get
       {
         byte[] data = this.data;
-        if (data.Length >= 212 && this.SMF64DTY_compressed.Value == 1)
+        if (data.Length >= 212 && this.SMF64DTY_compressed == 1)
         {
           return new ulong?(doubleword.to_int64(data, 204));
         }
@@ -687,7 +687,7 @@ namespace SMF
       get
       {
         byte[] data = this.data;
-        if (data.Length >= 220 && this.SMF64DTY_compressed.Value == 1)
+        if (data.Length >= 220 && this.SMF64DTY_compressed == 1)
         {
           return new ulong?(doubleword.to_int64(data, 212));
         }
@@ -701,7 +701,7 @@ namespace SMF
       get
       {
         byte[] data = this.data;
-        if (data.Length >= 228 && this.SMF64DTY_compressed.Value == 1)
+        if (data.Length >= 228 && this.SMF64DTY_compressed == 1)
         {
           return new ulong?(doubleword.to_int64(data, 220));
         }
