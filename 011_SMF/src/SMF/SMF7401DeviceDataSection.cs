@@ -556,13 +556,11 @@ namespace SMF
         {
             get { return data.Length >= 125 ? (byte) ((data[124] & 0x10) >> 4) : (byte) 0; }
         }
-        [Field(123.50390625f)]
+        [Field(123.97265625f)]
         [TypeConverter(typeof(CustomBitConverter))]
         public byte SMF74DTS_device_shared
         {
-            // This reads the same bit 7 of byte 124 as SMF74DTS_valid_node_descriptor_id, and the
-            // two share the same Field position.
-            get { return data.Length >= 125 ? (byte) (data[124] >> 7) : (byte) 0; }
+            get { return data.Length >= 125 ? (byte) ((data[124] & 0x08) >> 3) : (byte) 0; }
         }
 
         // Device control parameters string
