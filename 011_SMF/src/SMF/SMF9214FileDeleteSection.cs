@@ -118,13 +118,13 @@ namespace SMF
 				{
 					dataType = SMF92DNL;
 
-					// At least 64 bytes are always required and read, even for a shorter declared
-					// length. For example, length 10 needs 72 + 64 = 136 bytes, and length 200
-					// needs 272.
-					if (data.Length >= Math.Max((int)dataType, 64) + 72 && data[72] != 0)
+					// Only the declared length is read, up to the 64-byte field. For example,
+					// length 10 needs 72 + 10 = 82 bytes, and length 200 is limited to 64 and
+					// needs 136.
+					if (data.Length >= Math.Min((int)dataType, 64) + 72 && data[72] != 0)
 					{
 						dataType = SMF92DNL;
-						string retval = vechar.ToString(data, 72, Math.Max((int)dataType, 64));
+						string retval = vechar.ToString(data, 72, Math.Min((int)dataType, 64));
 						_SMF92DFN = retval;
 					}
 				}
@@ -145,15 +145,15 @@ namespace SMF
 				// Cache the value
 				uint? dataType;
 				// Same pattern as FileName, using the relative-name length and offset 140. For
-				// example, length 10 needs 204 bytes.
+				// example, length 10 needs 150 bytes.
 				if (SMF92DNLR != null && _SMF92DFNR == null)
 				{
 					dataType = SMF92DNLR;
 
-					if (data.Length >= Math.Max((int)dataType, 64) + 140 && data[140] != 0)
+					if (data.Length >= (int)dataType + 140 && data[140] != 0)
 					{
 						dataType = SMF92DNLR;
-						string retval = vechar.ToString(data, 140, Math.Max((int)dataType, 64));
+						string retval = vechar.ToString(data, 140, (int)dataType);
 						_SMF92DFNR = retval;
 					}
 				}
