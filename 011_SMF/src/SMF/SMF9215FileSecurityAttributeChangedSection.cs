@@ -404,13 +404,12 @@ namespace SMF
 				{
 					dataType = SMF92APNL;
 
-					// At least 1024 bytes are always required and read after offset 144, whatever
-					// the declared length. For example, length 20 still needs 1168 bytes, while
-					// length 2000 needs 2144.
-					if (data.Length >= Math.Max((int)dataType, 1024) + 144 && data[144] != 0)
+					// The declared length is required and read after offset 144. For example,
+					// length 20 needs 164 bytes, while length 2000 needs 2144.
+					if (data.Length >= (int)dataType + 144 && data[144] != 0)
 					{
 						dataType = SMF92APNL;
-						string retval = vechar.ToString(data, 144, Math.Max((int)dataType, 1024));
+						string retval = vechar.ToString(data, 144, (int)dataType);
 						_SMF92APN = retval;
 					}
 				}
