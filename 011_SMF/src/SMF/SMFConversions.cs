@@ -117,14 +117,14 @@ namespace SMF
         }
 
         /// <summary>
-        /// The sum is taken in Int32 and then reinterpreted as UInt32. For example, 5 + (-7) gives
-        /// 4294967294, not -2.
+        /// The sum is taken in Int64, so a negative sum stays signed. For example, 5 + (-7) gives
+        /// -2.
         /// </summary>
         public static Nullable<System.Int64> AddNullable(Nullable<System.UInt32> V1, Nullable<System.Int32> V2)
         {
             Nullable<System.Int64> result = null;
             if (V1.HasValue && V2.HasValue)
-                result = (System.UInt32)((System.Int32)V1.Value + (System.Int32)V2.Value);
+                result = (System.Int64)V1.Value + (System.Int64)V2.Value;
             else if (V1.HasValue)
                 result = (System.UInt32)V1.Value;
             else if (V2.HasValue)
