@@ -692,8 +692,8 @@ namespace SMF
                 if (_GMTDateTime == DateTime.MinValue)
                 {
                     // Needs SMFRMFLGO to be present, because the cast requires a value. A negative
-                    // offset moves the time earlier.
-                    _GMTDateTime = RMFStartDateTime.AddTicks((long)SMFRMFLGO_Ticks);
+                    // offset moves the time later.
+                    _GMTDateTime = RMFStartDateTime.AddTicks(-(long)SMFRMFLGO_Ticks);
                 }
                 return _GMTDateTime;
             }
