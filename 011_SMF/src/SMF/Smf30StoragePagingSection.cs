@@ -395,7 +395,7 @@ namespace SMF
 				if (mes != null)
 				{
 					if (SMF30MES == (byte)0x00)
-						return "Memlimit from JCL";
+						return String.Empty;
 					if (SMF30MES == (byte)0x01)
 						return "Memlimit set by SMF";
 					if (SMF30MES == (byte)0x02)
