@@ -717,10 +717,10 @@ namespace TimeRangeSelector
         {
             var diff = EndTime - StartTime;
             // Each side is widened by the current length, which triples the span: 10:00-12:00
-            // becomes 08:00-14:00. The ends are clamped to 50 years either side of today, and the
-            // result is always Custom. A zero-length range keeps its bounds.
-            this.SetRange(new DateTime(Math.Max(StartTime.Ticks + -1 * diff.Ticks, DateTime.Today.AddYears(-50).Ticks)),
-                          new DateTime(Math.Min(EndTime.Ticks + diff.Ticks, DateTime.Today.AddYears(50).Ticks)), false);
+            // becomes 08:00-14:00. Widening stops at 50 years either side of today, an end never
+            // moves inward, and the result is always Custom. A zero-length range keeps its bounds.
+            this.SetRange(new DateTime(Math.Min(StartTime.Ticks, Math.Max(StartTime.Ticks + -1 * diff.Ticks, DateTime.Today.AddYears(-50).Ticks))),
+                          new DateTime(Math.Max(EndTime.Ticks, Math.Min(EndTime.Ticks + diff.Ticks, DateTime.Today.AddYears(50).Ticks))), false);
         }
 
         private void FromDate_CloseUp(object sender, EventArgs e)
