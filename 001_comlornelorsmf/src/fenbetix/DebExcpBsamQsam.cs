@@ -70,7 +70,7 @@ namespace com.lornelor.smf.fenbetix
             // apart from false.
             get
             {
-                int? volsq = debvolsq;
+                int? volsq = MfData.ConvertUnsignedBinary2(data, Field.debvolsq.offset);
                 if (volsq == null)
                     return null;
                 else
