@@ -1,3 +1,4 @@
+using com.lornelor.smf.cics.monitoring;
 using com.lornelor.smf.cics.statistics;
 using com.lornelor.smf.cics.statistics.values;
 using Xunit;
@@ -50,5 +51,52 @@ public class CicsValuesTests
         Assert.Equal(SorIPFamily.UNKNOWN, s.sorIpFamily);
         Assert.Equal(SorChangeAgent.DREPAPI, s.sorChangeAgent);
         Assert.Equal(SorInstallAgent.NOT_DEFINED, s.sorInstallAgent);
+    }
+
+    [Fact]
+    public void MonitoringClockFlagsAndCountFollowTheFourByteTimer()
+    {
+        // 8-byte clock: 4-byte timer, flags byte, 3-byte count (CicsClock: flags at length-4)
+        byte[] f = new byte[MnrFileEntry.MNR_FILE_LEN];
+        f[8 + 3] = 0x10;                  // MNR_FILE_GET timer at 8
+        f[8 + 4] = 0x80;                  // its flags
+        f[8 + 7] = 5;                     // its count
+        var file = MnrFileEntry.create(f, 0, f.Length);
+        Assert.Equal(0x80, file.mnrFileGetFlags);
+        Assert.Equal(5, file.mnrFileGetCount);
+        Assert.Equal(0, file.mnrFilePutFlags);
+
+        byte[] w = new byte[48];          // one web service entry, clock at 40..47
+        w[44] = 0x80;
+        w[47] = 3;
+        var ws = MnrWebSvcEntry.create(w, 0, w.Length);
+        Assert.Equal(0x80, ws.mnrWebsvcInvkFlags);
+        Assert.Equal(3, ws.mnrWebsvcInvkCount);
+
+        byte[] q = new byte[MnrTsqEntry.MNR_TSQUEUE_LEN];
+        q[16 + 4] = 0x80;                 // MNR_TSQUEUE_GET flags
+        q[16 + 7] = 2;                    // its count
+        var tsq = MnrTsqEntry.create(q, 0, q.Length);
+        Assert.Equal(0x80, tsq.mnrTsqueueGetFlags);
+        Assert.Equal(2, tsq.mnrTsqueueGetCount);
+
+        byte[] u = new byte[48];          // URIMAP entry, Websend clock at 32..39
+        u[32 + 4] = 0x80;
+        u[32 + 7] = 4;
+        var uri = MnrUriMapEntry.create(u, 0, u.Length);
+        Assert.Equal(0x80, uri.mnrUrimapWebsendFlags);
+        Assert.Equal(4, uri.mnrUrimapWebsendCount);
+    }
+
+    [Fact]
+    public void StatisticsFieldsDecodeWithTheirLayoutWidth()
+    {
+        byte[] d = new byte[DispatcherTcbModeStatistics.DSGMDLEN];
+        d[105] = 20;                      // DSGTMADQ, 2 bytes at 104, in eighths
+        Assert.Equal(2.5, DispatcherTcbModeStatistics.create(d, 0, d.Length).dsgtmadq);
+
+        byte[] t = new byte[TerminalStatistics.A06CLEN];
+        t[18] = 0x01;                     // A06LENP, binary fullword at 16: 256
+        Assert.Equal(256, TerminalStatistics.create(t, 0, t.Length).a06lenp);
     }
 }

@@ -904,4 +904,106 @@ public class RecordFamilyTests
         Assert.Equal(1500u, xm.xmrac);
         Assert.Equal(300.0, xm.xmritovSeconds);                     // minutes
     }
+
+    [Fact]
+    public void Smf14DebFormatSuccessFlag()
+    {
+        // DEB BSAM/QSAM data: DEBVOLBT 0x80 (DEBEXFUL, format succeeded), DEBVLSEQ 3
+        var r = new Rec(32).U2(0, 0x8003);
+        var d = com.lornelor.smf.fenbetix.DebExcpBsamQsam.create(r.B, 0, r.B.Length);
+        Assert.Equal(3, d.debvolsq);                                // the top bit is not part of the count
+        Assert.True(d.debexful);
+    }
+
+    [Fact]
+    public void RacfFileIdentifierShowsBytesInStoredOrder()
+    {
+        var fid = com.lornelor.smf.racf.FileIdentifier.create(new byte[] { 0x01, 0x02, 0x83 }, 0, 3);
+        Assert.Equal("010283", fid.ToString());
+    }
+
+    [Fact]
+    public void Smf42HighResponseTimeEntryIn16MicrosecondUnits()
+    {
+        var r = new Rec(32).Ebcdic(0, "GRSJOB", 8).U4(8, 1000).U4(12, 250).U4(16, 750);
+        var e = com.lornelor.smf.smf42.subtype5.HighResponseTimeEntry.create(r.B, 0, r.B.Length);
+        Assert.Equal(0.016, e.s42vsxrtSeconds);                     // 1000 x 16 microseconds
+        Assert.Equal(0.004, e.s42vsxstSeconds);
+        Assert.Equal(0.012, e.s42vsxidSeconds);
+        Assert.Equal(1000u, e.s42vsxrtRawValue);
+    }
+
+    [Fact]
+    public void Smf6NonImpactPrintingSectionNames()
+    {
+        var r = new Rec(36).Ebcdic(2, "MODNAME1", 8).Ebcdic(10, "GT10GT12GT15GT20", 16);
+        var s = com.lornelor.smf.smf6.NonImpactPrintingSection.create(r.B, 0, r.B.Length);
+        Assert.Equal("MODNAME1", s.smf6cps);
+        Assert.Equal("GT10GT12GT15GT20", s.smf6chr);
+    }
+
+    [Fact]
+    public void Smf62StatisticsWithoutSmsSection()
+    {
+        // SMS flag off: two volume entries at 142, statistics directly at 162
+        var r = new Rec(264).Header(62).Ebcdic(18, "OPENJOB", 8).U4(42, 0).Ebcdic(96, "USER1.KSDS", 44)
+            .U2(140, 2).Ebcdic(142, "VOL001", 6).Ebcdic(152, "VOL002", 6)
+            .Time(162, 10, 0, 0).Date(166, 2024, 45);
+        var s = com.lornelor.smf.smf62.Smf62Record.Create(r.B);
+        Assert.False(s.smf62sms);
+        Assert.Null(s.smsInformation());
+        Assert.Equal(new LocalTime(10, 0), s.statisticsSection().smf62tim);
+        Assert.Equal(HeaderDate, s.statisticsSection().smf62dt);
+    }
+
+    [Fact]
+    public void Smf74RaidRankTrackFormatWaitIn16MillisecondUnits()
+    {
+        // short hex float 1.0 (0x41100000) at 52: rank and pool views of the same bytes agree
+        var r = new Rec(120).U4(52, 0x41100000);
+        var s = com.lornelor.smf.smf74.subtype5.CacheRaidRankExtentPoolDataSection.create(r.B, 0, r.B.Length);
+        Assert.Equal(0.016, s.r7451rrtSeconds);
+        Assert.Equal(s.r7452prtSeconds, s.r7451rrtSeconds);
+    }
+
+    [Fact]
+    public void Smf90SubsystemRecordSectionExitNames()
+    {
+        var r = new Rec(424).Ebcdic(0, "STC", 4).Ebcdic(48, "IEFU83  IEFU84  IEFACTRT", 120);
+        var s = com.lornelor.smf.smf90.SmfSubsystemRecordSection.create(r.B, 0, r.B.Length);
+        Assert.Equal("IEFU83  IEFU84  IEFACTRT", s.smf90exn.TrimEnd());
+        Assert.Equal(120, s.smf90exn.Length);
+    }
+
+    [Fact]
+    public void Smf80RelocateSectionsDecodeNamesAndModeBits()
+    {
+        // short relocate sections: type 41 (add category) and type 40 (delete category),
+        // each a flag byte and an 8-character name
+        var r = new Rec(22).U1(0, 41).U1(1, 9).U1(2, 0x80).Ebcdic(3, "SECRET01", 8)
+            .U1(11, 40).U1(12, 9).U1(13, 0).Ebcdic(14, "SECRET02", 8);
+        var add = new com.lornelor.smf.smf80.relocatesection.AddCategory(r.B, 0, false);
+        Assert.True(add.processingError);
+        Assert.Equal("SECRET01", add.categoryName);
+        var del = new com.lornelor.smf.smf80.relocatesection.DeleteCategory(r.B, 11, false);
+        Assert.Equal("SECRET02", del.categoryName);
+
+        // mode 0x9ED: S_ISUID (04000 = 0x800) and rwxr-xr-x
+        // extended relocate section type 296 (requested mode): 2-byte type, 2-byte length, mode word
+        var e = new Rec(8).U2(0, 296).U2(2, 4).U4(4, 0x9ED);
+        var m = new com.lornelor.smf.smf80.relocatesection.RequestedMode(e.B, 0, true);
+        Assert.True(m.sisuid);
+        Assert.False(m.sisgid);
+        Assert.Equal("rwxr-xr-x,ISUID", m.ToString());
+        var mode = com.lornelor.smf.smf80.relocatesection.Mode.create(e.B, 4, 4);
+        Assert.True(mode.sisuid);
+        Assert.False(mode.sisgid);
+
+        // short relocate section type 44: flags, segment name, subkeyword length 4 and "ACCT"
+        var seg = new Rec(16).U1(0, 44).U1(1, 14).U1(2, 0).Ebcdic(3, "TSO", 8).U1(11, 4).Ebcdic(12, "ACCT", 4);
+        var s = new com.lornelor.smf.smf80.relocatesection.Segment(seg.B, 0, false);
+        Assert.Equal("TSO     ", s.segmentName);
+        Assert.Equal(4, s.subkeywLen);
+        Assert.Equal("ACCT", s.subKeyword);
+    }
 }

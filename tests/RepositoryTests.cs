@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml.Serialization;
 using Catalog;
 using DataCache;
 using DataRepository;
@@ -240,5 +241,41 @@ public class RepositoryTests : IDisposable
         Assert.False(File.Exists(Path.Combine(dir, "1", "030005")));
         Assert.True(File.Exists(Path.Combine(dir, "1", "030002")));
         Assert.Equal(new[] { "30/2", "70/1" }, repo.GetTypesAndSubtypes().Select(x => x.Key + "/" + x.Value));
+    }
+
+    [Fact]
+    public void SaveFileInfo_ReplacesLongerInfoFileLeftInTheDatasetFolder()
+    {
+        string dir = RepoData.NewRepository(made);
+        // a dataset folder 1 left from an earlier catalog of this folder, with a longer info file
+        Directory.CreateDirectory(Path.Combine(dir, "1"));
+        string info = Path.Combine(dir, "1", "DatasetInfo.xml");
+        File.WriteAllText(info, "<?xml version=\"1.0\"?>\n<DatasetSaveInfo>" + new string(' ', 10000) + "</DatasetSaveInfo>\n");
+        var repo = new RepositoryX.RepositoryX(dir, x => true);
+        string file = Path.Combine(RepoData.TempDir(made), "in.smf");
+        Assert.Null(RepoData.Load(repo, file, RepoData.Records(30, RepoData.T0)));
+
+        using (var s = File.OpenRead(info))
+        {
+            var saved = (DatasetSaveInfo)new XmlSerializer(typeof(DatasetSaveInfo)).Deserialize(s);
+            Assert.Equal(1, saved.FileID);
+            Assert.Equal(file, saved.OriginFile);
+        }
+    }
+
+    [Fact]
+    public void RunAutoDelete_DeletedDatasetLeavesFilesTypesAndSelection()
+    {
+        string dir = RepoData.NewRepository(made);
+        var repo = new RepositoryX.RepositoryX(dir, x => true);
+        RepoData.Load(repo, Path.Combine(RepoData.TempDir(made), "in.smf"), RepoData.Records(30, RepoData.T0));
+        RepoData.Load(repo, Path.Combine(RepoData.TempDir(made), "in.smf"), RepoData.Records(30, DateTime.Now.AddHours(-1)));
+        repo.SelectAll();
+        Assert.Equal(2, repo.Types.Single(t => t.RecordType == 30).FileCount);
+        repo.UpdateRetentionList(new List<DataRetention> { new DataRetention { SmfType = -1, SubType = -1, DataAge = 30, SinceLoaded = 0 } });
+        repo.RunAutoDelete();
+        Assert.Equal(new[] { 2 }, repo.Files.Select(f => f.FileID));
+        Assert.Equal(new[] { 2 }, repo.Selected.Select(f => f.FileID));
+        Assert.Equal(1, repo.Types.Single(t => t.RecordType == 30).FileCount);
     }
 }

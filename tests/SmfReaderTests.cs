@@ -204,4 +204,86 @@ public class SmfReaderTests
         Assert.Equal(new[] { "STEP1", "STEP2" }, only.Steps.Select(s => s.IdentificationSection.SMF30STM));
         Assert.Equal(new[] { 1.5, 2.5 }, only.Steps.Select(s => s.SMF30CPT_TimeSpan.TotalSeconds));
     }
+
+    [Fact]
+    public void Smf30AccountingKeepsEntriesAfterAnEmptyOne()
+    {
+        // accounting fields A, (empty), C after the processor accounting section
+        byte[] r = Smf30(4, 1, "STEP1", 150, When);
+        int aof = r.Length;
+        Array.Resize(ref r, aof + 5);
+        Put(r, 64, aof, 4); Put(r, 70, 3, 2);               // SMF30AOF, SMF30AON
+        Put(r, aof, 1, 1); Text(r, aof + 1, "A", 1);
+        Put(r, aof + 2, 0, 1);
+        Put(r, aof + 3, 1, 1); Text(r, aof + 4, "C", 1);
+
+        var rec = new SMF30Record(r);
+        Assert.Equal(new[] { "A", "C" }, rec.AccountingSection.Select(a => a.SMF30ACT));
+        Assert.Equal("A,C", rec.AccountingInfo);
+    }
+
+    [Fact]
+    public void Smf30IoActivityReaderClassAndTypeAreOneByteEach()
+    {
+        byte[] io = new byte[24];
+        Text(io, 16, "AB", 2);                              // SMF30RDR, SMF30RDT
+        Put(io, 18, 10000, 4);                              // SMF30TCN
+        var s = new SMF30IOActivitySection(io, null, null, null, null);
+        Assert.Equal("A", s.SMF30RDR);
+        Assert.Equal("B", s.SMF30RDT);
+        Assert.Equal("A", new SMF30IOActivitySection(io.Take(20).ToArray(), null, null, null, null).SMF30RDR);
+    }
+
+    [Fact]
+    public void Smf30MemlimitSourceZeroIsNotJcl()
+    {
+        byte[] storage = new byte[178];
+        storage[176] = 0x00;                                // SMF30MES
+        Assert.Equal("", new SMF30StoragePagingSection(storage, null, null, null, null).MemlimitInfo);
+        storage[176] = 0x02;
+        Assert.Equal("Memlimit from JCL", new SMF30StoragePagingSection(storage, null, null, null, null).MemlimitInfo);
+    }
+
+    [Fact]
+    public void RmfGmtTimeIsLocalStartMinusOffset()
+    {
+        // product section: interval start at local midnight (SMFRMFIST 0) of 2024.045, local = GMT + 1 h
+        byte[] p = new byte[104];
+        Put(p, 14, 0x0124045F, 4);                          // SMFRMFDAT
+        Put(p, 60, 3600L * 4096 * 1000000, 8);              // SMFRMFLGO
+        var s = new SMFRMFProductSection(p);
+        Assert.Equal(new DateTime(2024, 2, 14), s.RMFStartDateTime);
+        Assert.Equal(new DateTime(2024, 2, 13, 23, 0, 0), s.RMFGMTDateTime);
+    }
+
+    [Fact]
+    public void Smf74DeviceSharedFlagIsItsOwnBit()
+    {
+        byte[] d = new byte[125];
+        d[124] = 0x18;                                      // SMF74SHV and SMF74SHR: shared, and that is valid
+        var s = new SMF7401DeviceDataSection(d, null, null, null);
+        Assert.Equal(1, s.SMF74DTS_SHR_valid);
+        Assert.Equal(1, s.SMF74DTS_device_shared);
+        Assert.Equal(0, s.SMF74DTS_valid_node_descriptor_id);
+        d[124] = 0x80;                                      // a node descriptor, not shared
+        Assert.Equal(0, new SMF7401DeviceDataSection(d, null, null, null).SMF74DTS_device_shared);
+    }
+
+    [Fact]
+    public void Smf92ShortPathNamesReadTheirDeclaredLength()
+    {
+        // subtype 15 section cut after a 12-byte program name; subtype 14 section of the full 204 bytes
+        byte[] a = new byte[156];
+        Put(a, 140, 12, 4); Text(a, 144, "/u/prog/util", 12);  // SMF92APNL, SMF92APN
+        Assert.Equal("/u/prog/util", new SMF9215FileSecurityAttributeChangedSection(a, null, null, null).ProgramName);
+
+        byte[] d = new byte[204];
+        Put(d, 68, 5, 4); Text(d, 72, "a.txt", 5);          // SMF92DNL, SMF92DFN
+        Text(d, 77, "XYZ", 3);                              // bytes past the declared length
+        Put(d, 136, 5, 4); Text(d, 140, "b.txt", 5);        // SMF92DNLR, SMF92DFNR
+        Text(d, 145, "XYZ", 3);
+        var del = new SMF9214FileDeleteSection(d, null, null, null);
+        Assert.Equal("a.txt", del.FileName);
+        Assert.Equal("b.txt", del.FileNameRelative);
+    }
 }

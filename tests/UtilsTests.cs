@@ -73,4 +73,28 @@ public class UtilsTests
             Assert.Equal(T(12), tr.Value.End);
         }
     }
+
+    [Fact]
+    public void XLinqLcmAndUintWeightedAverageOfLargeValues()
+    {
+        // 6e9 * 4e9 passes 2^64, the LCM 12e9 fits
+        Assert.Equal(12000000000UL, XLinq.Enumerable.LCM(6000000000UL, 4000000000UL));
+
+        uint[] values = { 100000, 200000 };
+        // 100000 * 100000 and 200000 * 100000 pass uint.MaxValue
+        Assert.Equal(150000.0, XLinq.Enumerable.WeightedAverage(values, v => (uint?)v, v => (uint?)100000));
+    }
+
+    [Fact]
+    public void TimeRangeZoomOutOfARangeOlderThanFiftyYearsWidensOnlyTheEnd()
+    {
+        using (var tr = new TimeRange())
+        {
+            tr.Value = new TimeRangeValue { Start = new DateTime(1960, 1, 1), End = new DateTime(1960, 1, 11), NamedRange = Times.Custom };
+            typeof(TimeRange).GetMethod("ZoomOutClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(tr, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new DateTime(1960, 1, 1), tr.StartTime);
+            Assert.Equal(new DateTime(1960, 1, 21), tr.EndTime);
+        }
+    }
 }
