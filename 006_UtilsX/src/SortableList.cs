@@ -166,8 +166,7 @@ namespace UtilsX {
   public class SortableListHelper
   {
     public static SortableList<T> Create<T>(IEnumerable<T> collection) {
-      var actual = new SortableList<T>(collection);
-      return actual;
+      return new SortableList<T>(collection);
     }
   }
 }

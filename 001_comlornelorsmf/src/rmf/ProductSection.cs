@@ -464,8 +464,7 @@ namespace com.lornelor.smf.rmf
 		/// </summary>
 		public static ProductSection create(byte[] Data, int offset, int length)
 		{
-			ProductSection p = new ProductSection(Data, offset, length);
-			return p;
+			return new ProductSection(Data, offset, length);
 		}
 	}
 }

@@ -257,8 +257,7 @@ namespace com.lornelor.smf.security
 		/// </summary>
 		public static Token create(byte[] Data, int offset, int length)
 		{
-			Token t = new Token(Data, offset, length);
-			return t;
+			return new Token(Data, offset, length);
 		}
 
 	}

@@ -86,8 +86,7 @@ namespace com.lornelor.smf.smf119
         /// </summary>
         public static Smf119Record Create(byte[] data)
         {
-            Smf119Record z = new Smf119Record(data);
-            return z;
+            return new Smf119Record(data);
         }
 
         public SelfDefiningSection selfDefiningSection

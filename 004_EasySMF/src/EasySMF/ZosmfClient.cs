@@ -109,8 +109,7 @@ namespace EasySMF
             {
                 // Error response is in a different format.  fall through.
             }
-            string msg = fullMessage.ToString();
-            return msg;
+            return fullMessage.ToString();
         }
 
         public async Task<List<DatasetInfo>> ListDsn(string pattern)

@@ -34,8 +34,7 @@ namespace SMF
         {
             get
             {
-                RecordDescriptor rtn = new RecordDescriptor(data);
-                return rtn;
+                return new RecordDescriptor(data);
             }
         }
 

@@ -157,7 +157,7 @@ namespace SMF
 
                     if (SMF0TZ != null)
                     {
-                        _tics = (long)SMF0TZ * (long)10485760;
+                        _tics = (long)SMF0TZ * 10485760;
                     }
 
                     _timeSpan = new TimeSpan((long)_tics);

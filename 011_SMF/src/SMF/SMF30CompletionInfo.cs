@@ -103,8 +103,7 @@ namespace SMF
 			{
 				// The elapsed time is the record's DateTime minus the initiator select time. If
 				// the select time is later, the result is negative.
-				TimeSpan rv =  new TimeSpan(DateTime.Ticks - InitiatorSelectTime.Ticks);
-				return rv;
+				return new TimeSpan(DateTime.Ticks - InitiatorSelectTime.Ticks);
 			}
 		}
 

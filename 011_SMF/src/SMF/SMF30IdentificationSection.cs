@@ -738,7 +738,7 @@ namespace SMF
                 byte[] data = this.data;
                 if (data.Length >= 156)
                 {
-                    return new ulong?((ulong)doubleword.to_int64(data, 0x94));
+                    return new ulong?(doubleword.to_int64(data, 0x94));
                 }
 
                 ulong? missing;
@@ -757,11 +757,11 @@ namespace SMF
                 // The length check and the read are repeated in each member, not taken from the
                 // SMF30ISS property. Keep the offset 0x94 and the length 156 in step across all
                 // three members.
-                ulong? stamp = data.Length >= 156 ? (ulong?)((ulong)doubleword.to_int64(data, 0x94)) : null;
+                ulong? stamp = data.Length >= 156 ? (ulong?)doubleword.to_int64(data, 0x94) : null;
                 if (stamp != null)
                 {
                     data = this.data;
-                    ulong? clock = (data.Length >= 156) ? (ulong?)((ulong)doubleword.to_int64(data, 0x94)) : null;
+                    ulong? clock = (data.Length >= 156) ? (ulong?)doubleword.to_int64(data, 0x94) : null;
                     ulong? clockValue = clock;
                     // The converter turns the raw 8-byte clock value into DateTime ticks.
                     ticks = new ulong?(StckConverter.ToTimeTicks(clockValue.Value));
@@ -782,7 +782,7 @@ namespace SMF
                 // a real time.
                 DateTime time = DateTime.MinValue;
                 byte[] data = this.data;
-                ulong? stamp = data.Length >= 156 ? (ulong?)((ulong)doubleword.to_int64(data, 0x94)) : null;
+                ulong? stamp = data.Length >= 156 ? (ulong?)doubleword.to_int64(data, 0x94) : null;
                 if (stamp != null)
                 {
                     ulong? ticks = this.SMF30ISS_Ticks;
@@ -806,7 +806,7 @@ namespace SMF
                 // The field is 8 bytes at offset 156 (0x9c), so the record must hold 164 bytes.
                 if (data.Length >= 164)
                 {
-                    return new ulong?((ulong)doubleword.to_int64(data, 0x9c));
+                    return new ulong?(doubleword.to_int64(data, 0x9c));
                 }
 
                 ulong? missing;
@@ -824,11 +824,11 @@ namespace SMF
                 byte[] data = this.data;
                 // The offset 0x9c and the length 164 must match those used by SMF30IET and
                 // SMF30IET_Time.
-                ulong? stamp = data.Length >= 164 ? (ulong?)((ulong)doubleword.to_int64(data, 0x9c)) : null;
+                ulong? stamp = data.Length >= 164 ? (ulong?)doubleword.to_int64(data, 0x9c) : null;
                 if (stamp != null)
                 {
                     data = this.data;
-                    ulong? clock = (data.Length >= 164) ? (ulong?)((ulong)doubleword.to_int64(data, 0x9c)) : null;
+                    ulong? clock = (data.Length >= 164) ? (ulong?)doubleword.to_int64(data, 0x9c) : null;
                     ulong? clockValue = clock;
                     ticks = new ulong?(StckConverter.ToTimeTicks(clockValue.Value));
                 }
@@ -847,7 +847,7 @@ namespace SMF
                 // DateTime.MinValue marks a record that is too short to hold the stamp.
                 DateTime time = DateTime.MinValue;
                 byte[] data = this.data;
-                ulong? stamp = data.Length >= 164 ? (ulong?)((ulong)doubleword.to_int64(data, 0x9c)) : null;
+                ulong? stamp = data.Length >= 164 ? (ulong?)doubleword.to_int64(data, 0x9c) : null;
                 if (stamp != null)
                 {
                     ulong? ticks = this.SMF30IET_Ticks;

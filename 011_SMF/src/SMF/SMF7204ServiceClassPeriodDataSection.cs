@@ -37,8 +37,7 @@ namespace SMF
                 {
                     // Read as a signed doubleword in store-clock format; the raw value is kept so
                     // the tick and seconds views can be derived from it.
-                    var field = signed_doubleword.to_int64(data, 8);
-                    return field;
+                    return signed_doubleword.to_int64(data, 8);
                 }
                 return null;
             }
@@ -133,8 +132,7 @@ namespace SMF
             {
                 if (data.Length >= (24 + 1))
                 {
-                    var field = data[24];
-                    return field;
+                    return data[24];
                 }
                 return null;
             }
@@ -150,8 +148,7 @@ namespace SMF
             {
                 if (data.Length >= 136 + 8)
                 {
-                    var field = doubleword.to_int64(data, 136);
-                    return field;
+                    return doubleword.to_int64(data, 136);
                 }
                 return null;
             }
@@ -162,8 +159,7 @@ namespace SMF
             {
                 if (data.Length >= 144 + 8)
                 {
-                    var field = doubleword.to_int64(data, 144);
-                    return field;
+                    return doubleword.to_int64(data, 144);
                 }
                 return null;
             }
@@ -174,8 +170,7 @@ namespace SMF
             {
                 if (data.Length >= 152 + 8)
                 {
-                    var field = doubleword.to_int64(data, 152);
-                    return field;
+                    return doubleword.to_int64(data, 152);
                 }
                 return null;
             }
@@ -186,8 +181,7 @@ namespace SMF
             {
                 if (data.Length >= 160 + 8)
                 {
-                    var field = doubleword.to_int64(data, 160);
-                    return field;
+                    return doubleword.to_int64(data, 160);
                 }
                 return null;
             }
@@ -198,8 +192,7 @@ namespace SMF
             {
                 if (data.Length >= 168 + 8)
                 {
-                    var field = doubleword.to_int64(data, 168);
-                    return field;
+                    return doubleword.to_int64(data, 168);
                 }
                 return null;
             }
@@ -210,8 +203,7 @@ namespace SMF
             {
                 if (data.Length >= 176 + 8)
                 {
-                    var field = doubleword.to_int64(data, 176);
-                    return field;
+                    return doubleword.to_int64(data, 176);
                 }
                 return null;
             }
@@ -222,8 +214,7 @@ namespace SMF
             {
                 if (data.Length >= 184 + 8)
                 {
-                    var field = doubleword.to_int64(data, 184);
-                    return field;
+                    return doubleword.to_int64(data, 184);
                 }
                 return null;
             }
@@ -234,8 +225,7 @@ namespace SMF
             {
                 if (data.Length >= 192 + 8)
                 {
-                    var field = doubleword.to_int64(data, 192);
-                    return field;
+                    return doubleword.to_int64(data, 192);
                 }
                 return null;
             }
@@ -246,8 +236,7 @@ namespace SMF
             {
                 if (data.Length >= 200 + 8)
                 {
-                    var field = doubleword.to_int64(data, 200);
-                    return field;
+                    return doubleword.to_int64(data, 200);
                 }
                 return null;
             }
@@ -258,8 +247,7 @@ namespace SMF
             {
                 if (data.Length >= 208 + 8)
                 {
-                    var field = doubleword.to_int64(data, 208);
-                    return field;
+                    return doubleword.to_int64(data, 208);
                 }
                 return null;
             }
@@ -270,8 +258,7 @@ namespace SMF
             {
                 if (data.Length >= 216 + 8)
                 {
-                    var field = doubleword.to_int64(data, 216);
-                    return field;
+                    return doubleword.to_int64(data, 216);
                 }
                 return null;
             }
@@ -282,8 +269,7 @@ namespace SMF
             {
                 if (data.Length >= 224 + 8)
                 {
-                    var field = doubleword.to_int64(data, 224);
-                    return field;
+                    return doubleword.to_int64(data, 224);
                 }
                 return null;
             }
@@ -294,8 +280,7 @@ namespace SMF
             {
                 if (data.Length >= 232 + 8)
                 {
-                    var field = doubleword.to_int64(data, 232);
-                    return field;
+                    return doubleword.to_int64(data, 232);
                 }
                 return null;
             }
@@ -306,8 +291,7 @@ namespace SMF
             {
                 if (data.Length >= 240 + 8)
                 {
-                    var field = doubleword.to_int64(data, 240);
-                    return field;
+                    return doubleword.to_int64(data, 240);
                 }
                 return null;
             }
@@ -318,8 +302,7 @@ namespace SMF
             {
                 if (data.Length >= 248 + 8)
                 {
-                    var field = doubleword.to_int64(data, 248);
-                    return field;
+                    return doubleword.to_int64(data, 248);
                 }
                 return null;
             }
@@ -330,8 +313,7 @@ namespace SMF
             {
                 if (data.Length >= 256 + 8)
                 {
-                    var field = doubleword.to_int64(data, 256);
-                    return field;
+                    return doubleword.to_int64(data, 256);
                 }
                 return null;
             }

@@ -23,28 +23,28 @@ namespace com.lornelor.smf.smf70.subtype1
         /// callers can tell "not present" from "bit clear". The masks run 128 down to 1 and must
         /// stay in step with the SMF70DIF..SMF70SUF constants at the bottom of the class.
         /// </summary>
-        public bool? smf70dif => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)128);
-        public bool? smf70npc => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)0x40L);
-        public bool? smf70tsc => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)0x20L);
-        public bool? smf70phy => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)0x10L);
-        public bool? smf70dge => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)8L);
-        public bool? smf70vmg => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)4L);
-        public bool? smf70son => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)2L);
-        public bool? smf70suf => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, (long)1L);
+        public bool? smf70dif => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 0x80L);
+        public bool? smf70npc => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 0x40L);
+        public bool? smf70tsc => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 0x20L);
+        public bool? smf70phy => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 0x10L);
+        public bool? smf70dge => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 8L);
+        public bool? smf70vmg => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 4L);
+        public bool? smf70son => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 2L);
+        public bool? smf70suf => smf70inb == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70inb, 1L);
         public int? smf70stf => MfData.ConvertUnsignedBinary1(data, 5);
 
         /// <summary>
         /// Same pattern as the flags above, for the byte at offset 5. The masks must stay in step
         /// with SMF70STS..SMF70GAV.
         /// </summary>
-        public bool? smf70sts => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)128);
-        public bool? smf70adc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)0x40L);
-        public bool? smf70wuc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)0x20L);
-        public bool? smf70rcu => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)0x10L);
-        public bool? smf70hwv => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)8L);
-        public bool? smf70ptc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)4L);
-        public bool? smf70plc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)2L);
-        public bool? smf70gav => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, (long)1L);
+        public bool? smf70sts => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 0x80L);
+        public bool? smf70adc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 0x40L);
+        public bool? smf70wuc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 0x20L);
+        public bool? smf70rcu => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 0x10L);
+        public bool? smf70hwv => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 8L);
+        public bool? smf70ptc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 4L);
+        public bool? smf70plc => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 2L);
+        public bool? smf70gav => smf70stf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70stf, 1L);
 
         /// <summary>
         /// The two bytes at offset 6 are offered three ways: as a Duration, as seconds, and as the
@@ -88,12 +88,12 @@ namespace com.lornelor.smf.smf70.subtype1
         /// Only the top six bits of this byte are exposed (128 down to 4). The masks must stay in
         /// step with SMF70HHS..SMF70HOP.
         /// </summary>
-        public bool? smf70hhs => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)128);
-        public bool? smf70hha => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)0x40L);
-        public bool? smf70hhc => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)0x20L);
-        public bool? smf70hif => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)0x10L);
-        public bool? smf70ham => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)8L);
-        public bool? smf70hop => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, (long)4L);
+        public bool? smf70hhs => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 0x80L);
+        public bool? smf70hha => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 0x40L);
+        public bool? smf70hhc => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 0x20L);
+        public bool? smf70hif => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 0x10L);
+        public bool? smf70ham => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 8L);
+        public bool? smf70hop => smf70hhf == null ? (bool?)null : MfData.ConvertFlag(data, (long)this.smf70hhf, 4L);
         public int? smf70cr => MfData.ConvertUnsignedBinary1(data, 95);
         public uint? smf70pmi => MfData.ConvertUnsignedBinary4(data, 96);
         public uint? smf70pmu => MfData.ConvertUnsignedBinary4(data, 100);
