@@ -121,10 +121,10 @@ namespace com.lornelor.smf.fenbetix
         /// present" apart from "bit off". The byte value, not an offset, is what goes to
         /// ConvertFlag together with the mask.
         /// </summary>
-        public System.Nullable<bool> debpgfx { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, 128); } } //DEBPGFX
-        public System.Nullable<bool> debsiox { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, 64); } } //DEBSIOX
-        public System.Nullable<bool> debiovr { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, 32); } } //DEBIOVR
-        public System.Nullable<bool> debfix { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, 16); } } //DEBFIX
+        public System.Nullable<bool> debpgfx { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, DEBPGFX); } } //DEBPGFX
+        public System.Nullable<bool> debsiox { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, DEBSIOX); } } //DEBSIOX
+        public System.Nullable<bool> debiovr { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, DEBIOVR); } } //DEBIOVR
+        public System.Nullable<bool> debfix { get { return this.debsioab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debsioab.Value, DEBFIX); } } //DEBFIX
         public System.Nullable<int> debsioad { get{ return MfData.ConvertUnsignedBinary3(this.data, 5); } } //XL3
 
         public System.Nullable<uint> debpcia { get{ return MfData.ConvertUnsignedBinary4(this.data, 8); } } //A4
@@ -133,7 +133,7 @@ namespace com.lornelor.smf.fenbetix
 
         public System.Nullable<uint> debcea { get{ return MfData.ConvertUnsignedBinary4(this.data, 12); } } //A4
         public System.Nullable<int> debceab { get{ return MfData.ConvertUnsignedBinary1(this.data, 12); } } //X1
-        public System.Nullable<bool> debesmvr { get { return this.debceab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debceab.Value, 128); } } //DEBESMVR
+        public System.Nullable<bool> debesmvr { get { return this.debceab == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debceab.Value, DEBESMVR); } } //DEBESMVR
         public System.Nullable<int> debcead { get{ return MfData.ConvertUnsignedBinary3(this.data, 13); } } //XL3
 
         public System.Nullable<uint> debxcea { get{ return MfData.ConvertUnsignedBinary4(this.data, 16); } } //A4
@@ -164,27 +164,27 @@ namespace com.lornelor.smf.fenbetix
         /// An equate tests the whole byte for one value, not a single bit. Because of that,
         /// debamnon is true only when the byte is exactly 0, and debamism (0x80) is false for 0x81.
         /// </summary>
-        public System.Nullable<bool> debamnon { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 0); } } //Value 0x0 DEBAMNON
-        public System.Nullable<bool> debamvsm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 1); } } //Value 0x1 DEBAMVSM
-        public System.Nullable<bool> debamxcp { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 2); } } //Value 0x2 DEBAMXCP
-        public System.Nullable<bool> debamtcm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 4); } } //Value 0x4 DEBAMTCM
-        public System.Nullable<bool> debamgam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 8); } } //Value 0x8 DEBAMGAM
-        public System.Nullable<bool> debamtam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 16); } } //Value 0x10 DEBAMTAM
+        public System.Nullable<bool> debamnon { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMNON); } } //Value 0x0 DEBAMNON
+        public System.Nullable<bool> debamvsm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMVSM); } } //Value 0x1 DEBAMVSM
+        public System.Nullable<bool> debamxcp { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMXCP); } } //Value 0x2 DEBAMXCP
+        public System.Nullable<bool> debamtcm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMTCM); } } //Value 0x4 DEBAMTCM
+        public System.Nullable<bool> debamgam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMGAM); } } //Value 0x8 DEBAMGAM
+        public System.Nullable<bool> debamtam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMTAM); } } //Value 0x10 DEBAMTAM
         /// <summary>
         /// Two names share the value 0x20, so debambpm and debamsam are always true together.
         /// </summary>
-        public System.Nullable<bool> debambpm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 32); } } //Value 0x20 DEBAMBPM
-        public System.Nullable<bool> debamsam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 32); } } //Value 0x20 DEBAMSAM
-        public System.Nullable<bool> debambdm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 64); } } //Value 0x40 DEBAMBDM
-        public System.Nullable<bool> debamism { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 128); } } //Value 0x80 DEBAMISM
+        public System.Nullable<bool> debambpm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMBPM); } } //Value 0x20 DEBAMBPM
+        public System.Nullable<bool> debamsam { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMSAM); } } //Value 0x20 DEBAMSAM
+        public System.Nullable<bool> debambdm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMBDM); } } //Value 0x40 DEBAMBDM
+        public System.Nullable<bool> debamism { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMISM); } } //Value 0x80 DEBAMISM
 
         /// <summary>
         /// Values 0x81, 0x82 and 0x84 have the high bit set together with a low bit. An exact match
         /// keeps them apart from debamism.
         /// </summary>
-        public System.Nullable<bool> debamsub { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 129); } } //Value 0x81 DEBAMSUB
-        public System.Nullable<bool> debamvtm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 130); } } //Value 0x82 DEBAMVTM
-        public System.Nullable<bool> debamtap { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, 132); } } //Value 0x84 DEBAMTAP
+        public System.Nullable<bool> debamsub { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMSUB); } } //Value 0x81 DEBAMSUB
+        public System.Nullable<bool> debamvtm { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMVTM); } } //Value 0x82 DEBAMVTM
+        public System.Nullable<bool> debamtap { get { return this.debamtyp == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamtyp.Value, DEBAMTAP); } } //Value 0x84 DEBAMTAP
 
         public System.Nullable<int> debtblof { get{ return MfData.ConvertUnsignedBinary2(this.data, 34); } } //XL2
 
@@ -198,8 +198,8 @@ namespace com.lornelor.smf.fenbetix
         /// <summary>
         /// debvamid tests for 15 and debtamid for 0. Any other value of byte 36 makes both false.
         /// </summary>
-        public System.Nullable<bool> debtamid { get { return this.debamid == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamid.Value, 0); } } //Value 0x0 DEBTAMID
-        public System.Nullable<bool> debvamid { get { return this.debamid == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamid.Value, 15); } } //Value 0xF DEBVAMID
+        public System.Nullable<bool> debtamid { get { return this.debamid == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamid.Value, DEBTAMID); } } //Value 0x0 DEBTAMID
+        public System.Nullable<bool> debvamid { get { return this.debamid == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debamid.Value, DEBVAMID); } } //Value 0xF DEBVAMID
 
         public System.Nullable<int> debnmsub { get{ return MfData.ConvertUnsignedBinary1(this.data, 36); } } //XL1
         public System.Nullable<int> debtcbb { get{ return MfData.ConvertUnsignedBinary3(this.data, 37); } } //XL3
@@ -216,19 +216,19 @@ namespace com.lornelor.smf.fenbetix
         /// keeps bits 0x20 to 0x01 from affecting the result. A byte of 0xE0 gives debdsnew true
         /// and debeof true. A byte whose top bits are 00 makes all three false.
         /// </summary>
-        public System.Nullable<bool> debdsold { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, 64, 192); } } //Value 0x40 DEBDSOLD
-        public System.Nullable<bool> debdsmod { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, 128, 192); } } //Value 0x80 DEBDSMOD
-        public System.Nullable<bool> debdsnew { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, 192, 192); } } //Value 0xC0 DEBDSNEW
+        public System.Nullable<bool> debdsold { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, DEBDSOLD, 192); } } //Value 0x40 DEBDSOLD
+        public System.Nullable<bool> debdsmod { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, DEBDSMOD, 192); } } //Value 0x80 DEBDSMOD
+        public System.Nullable<bool> debdsnew { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.deboflgs.Value, DEBDSNEW, 192); } } //Value 0xC0 DEBDSNEW
         /// <summary>
         /// Single-bit flags share byte 44 with the two-bit disposition field and are tested one at
         /// a time.
         /// </summary>
-        public System.Nullable<bool> debeof { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 32); } } //DEBEOF
-        public System.Nullable<bool> debrlse { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 16); } } //DEBRLSE
-        public System.Nullable<bool> debdcb { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 8); } } //DEBDCB
-        public System.Nullable<bool> debsplit { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 4); } } //DEBSPLIT
-        public System.Nullable<bool> deblabel { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 2); } } //DEBLABEL
-        public System.Nullable<bool> debrerr { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, 1); } } //DEBRERR
+        public System.Nullable<bool> debeof { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBEOF); } } //DEBEOF
+        public System.Nullable<bool> debrlse { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBRLSE); } } //DEBRLSE
+        public System.Nullable<bool> debdcb { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBDCB); } } //DEBDCB
+        public System.Nullable<bool> debsplit { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBSPLIT); } } //DEBSPLIT
+        public System.Nullable<bool> deblabel { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBLABEL); } } //DEBLABEL
+        public System.Nullable<bool> debrerr { get { return this.deboflgs == null ? (bool?)null : MfData.ConvertFlag(this.data, this.deboflgs.Value, DEBRERR); } } //DEBRERR
 
         public System.Nullable<int> debirbb { get{ return MfData.ConvertUnsignedBinary3(this.data, 45); } } //XL3
 
@@ -238,61 +238,61 @@ namespace com.lornelor.smf.fenbetix
         /// low nibble under 0x0F. Reading one part leaves the others alone. For 0x93, debabend,
         /// debrered and debinout are all true.
         /// </summary>
-        public System.Nullable<bool> debabend { get { return this.debopatb == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debopatb.Value, 128); } } //DEBABEND
+        public System.Nullable<bool> debabend { get { return this.debopatb == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debopatb.Value, DEBABEND); } } //DEBABEND
 
         /// <summary>
         /// Only 0x10 and 0x30 are decoded from the 0x30 field. A value of 0x20 under that mask sets
         /// neither property.
         /// </summary>
-        public System.Nullable<bool> debrered { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 16, 48); } } //Value 0x10 DEBRERED
-        public System.Nullable<bool> debleave { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 48, 48); } } //Value 0x30 DEBLEAVE
+        public System.Nullable<bool> debrered { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBRERED, 48); } } //Value 0x10 DEBRERED
+        public System.Nullable<bool> debleave { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBLEAVE, 48); } } //Value 0x30 DEBLEAVE
 
         /// <summary>
         /// These use the 0x0F mask, so the high bits are ignored. debinput is true whenever the low
         /// nibble is 0, including a byte of 0x80.
         /// </summary>
-        public System.Nullable<bool> debinput { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 0, 15); } } //Value 0x0 DEBINPUT
-        public System.Nullable<bool> deboutpt { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 15, 15); } } //Value 0xF DEBOUTPT
-        public System.Nullable<bool> debxtend { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 14, 15); } } //Value 0xE DEBXTEND
-        public System.Nullable<bool> debinout { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 3, 15); } } //Value 0x3 DEBINOUT
-        public System.Nullable<bool> deboutin { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 7, 15); } } //Value 0x7 DEBOUTIN
-        public System.Nullable<bool> debotinx { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 6, 15); } } //Value 0x6 DEBOTINX
-        public System.Nullable<bool> debrdbck { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 1, 15); } } //Value 0x1 DEBRDBCK
-        public System.Nullable<bool> debupdat { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, 4, 15); } } //Value 0x4 DEBUPDAT
+        public System.Nullable<bool> debinput { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBINPUT, 15); } } //Value 0x0 DEBINPUT
+        public System.Nullable<bool> deboutpt { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBOUTPT, 15); } } //Value 0xF DEBOUTPT
+        public System.Nullable<bool> debxtend { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBXTEND, 15); } } //Value 0xE DEBXTEND
+        public System.Nullable<bool> debinout { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBINOUT, 15); } } //Value 0x3 DEBINOUT
+        public System.Nullable<bool> deboutin { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBOUTIN, 15); } } //Value 0x7 DEBOUTIN
+        public System.Nullable<bool> debotinx { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBOTINX, 15); } } //Value 0x6 DEBOTINX
+        public System.Nullable<bool> debrdbck { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBRDBCK, 15); } } //Value 0x1 DEBRDBCK
+        public System.Nullable<bool> debupdat { get { return this.debopatb == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debopatb.Value, DEBUPDAT, 15); } } //Value 0x4 DEBUPDAT
 
         public System.Nullable<int> debqscnt { get{ return MfData.ConvertUnsignedBinary1(this.data, 49); } } //XL1
 
         public System.Nullable<int> debflgs1 { get{ return MfData.ConvertUnsignedBinary1(this.data, 50); } } //XL1
-        public System.Nullable<bool> debpwckd { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 128); } } //DEBPWCKD
-        public System.Nullable<bool> debeofdf { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 64); } } //DEBEOFDF
-        public System.Nullable<bool> debrsioa { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 32); } } //DEBRSIOA
-        public System.Nullable<bool> debexcpa { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 16); } } //DEBEXCPA
-        public System.Nullable<bool> debcindi { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 8); } } //DEBCINDI
+        public System.Nullable<bool> debpwckd { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBPWCKD); } } //DEBPWCKD
+        public System.Nullable<bool> debeofdf { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBEOFDF); } } //DEBEOFDF
+        public System.Nullable<bool> debrsioa { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBRSIOA); } } //DEBRSIOA
+        public System.Nullable<bool> debexcpa { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBEXCPA); } } //DEBEXCPA
+        public System.Nullable<bool> debcindi { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBCINDI); } } //DEBCINDI
 
         /// <summary>
         /// The remaining bits of debflgs1 are decoded the same way as the flags above them.
         /// </summary>
-        public System.Nullable<bool> debf1cev { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 4); } }
-        public System.Nullable<bool> debapfin { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 2); } }
-        public System.Nullable<bool> debxtnin { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, 1); } }
+        public System.Nullable<bool> debf1cev { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBF1CEV); } }
+        public System.Nullable<bool> debapfin { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBAPFIN); } }
+        public System.Nullable<bool> debxtnin { get { return this.debflgs1 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs1.Value, DEBXTNIN); } }
 
     public System.Nullable<int> debflgs2 { get{ return MfData.ConvertUnsignedBinary1(this.data, 51); } } //XL1
-    public System.Nullable<bool> debiopav { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 128); } } //DEBIOPAV
+    public System.Nullable<bool> debiopav { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBIOPAV); } } //DEBIOPAV
 
     /// <summary>
     /// debvrls and debdscmp both test 0x08 of byte 51, so they always agree. The same byte carries
     /// two meanings.
     /// </summary>
-    public System.Nullable<bool> debvcr { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 64); } }
-    public System.Nullable<bool> debvnri { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 32); } }
-    public System.Nullable<bool> debvcre { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 16); } }
-    public System.Nullable<bool> debvrls { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 8); } }
+    public System.Nullable<bool> debvcr { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBVCR); } }
+    public System.Nullable<bool> debvnri { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBVNRI); } }
+    public System.Nullable<bool> debvcre { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBVCRE); } }
+    public System.Nullable<bool> debvrls { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBVRLS); } }
 
-    public System.Nullable<bool> debdscmp { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 8); } }
-    public System.Nullable<bool> debdsncp { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 4); } }
+    public System.Nullable<bool> debdscmp { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBDSCMP); } }
+    public System.Nullable<bool> debdsncp { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBDSNCP); } }
 
-    public System.Nullable<bool> deb31ucb { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 2); } }
-    public System.Nullable<bool> debtvs { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, 1); } }
+    public System.Nullable<bool> deb31ucb { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEB31UCB); } }
+    public System.Nullable<bool> debtvs { get { return this.debflgs2 == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debflgs2.Value, DEBTVS); } }
 
     public System.Nullable<uint> debusrpg { get{ return MfData.ConvertUnsignedBinary4(this.data, 52); } } //A4
     /// <summary>
@@ -331,54 +331,54 @@ namespace com.lornelor.smf.fenbetix
     /// </summary>
     public System.Nullable<int> debsdvm { get{ return MfData.ConvertUnsignedBinary1(this.data, 68); } } //XL1
 
-    public System.Nullable<bool> debmtdn4 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 211); } }
+    public System.Nullable<bool> debmtdn4 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTDN4); } }
 
     /// <summary>
     /// 0xC3 is shared by debmtdn3 and debmstwi, 0xC2 by debm6250 and debm4trk, 0x42 by debm1600 and
     /// debm1trk, 0x08 by debmcomp and debcmpac, and 0x02 by debm3424 and debm9348. Each pair always
     /// gives the same answer.
     /// </summary>
-    public System.Nullable<bool> debmtdn3 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 195); } }
+    public System.Nullable<bool> debmtdn3 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTDN3); } }
 
-    public System.Nullable<bool> debmtdn2 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 203); } }
+    public System.Nullable<bool> debmtdn2 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTDN2); } }
 
-    public System.Nullable<bool> debm7dn0 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 3); } }
+    public System.Nullable<bool> debm7dn0 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM7DN0); } }
 
-    public System.Nullable<bool> debm7dn1 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 67); } }
+    public System.Nullable<bool> debm7dn1 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM7DN1); } }
 
     /// <summary>
     /// debm7dn2 and debm2trk both test 0x82, so they also match each other.
     /// </summary>
-    public System.Nullable<bool> debm7dn2 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 131); } }
+    public System.Nullable<bool> debm7dn2 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM7DN2); } }
 
-    public System.Nullable<bool> debmstwi { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 195); } }
+    public System.Nullable<bool> debmstwi { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMSTWI); } }
 
-    public System.Nullable<bool> debmtrf0 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 128); } }
+    public System.Nullable<bool> debmtrf0 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTRF0); } }
 
-    public System.Nullable<bool> debmtrf1 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 64); } }
+    public System.Nullable<bool> debmtrf1 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTRF1); } }
 
-    public System.Nullable<bool> debmtwi { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 32); } }
+    public System.Nullable<bool> debmtwi { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMTWI); } }
 
-    public System.Nullable<bool> debminhs { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 16); } }
+    public System.Nullable<bool> debminhs { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMINHS); } }
 
-    public System.Nullable<bool> debmcomp { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 8); } }
-    public System.Nullable<bool> debcmpac { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 8); } }
+    public System.Nullable<bool> debmcomp { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMCOMP); } }
+    public System.Nullable<bool> debcmpac { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBCMPAC); } }
 
-    public System.Nullable<bool> debm3424 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 2); } }
+    public System.Nullable<bool> debm3424 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM3424); } }
 
-    public System.Nullable<bool> debm9348 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 2); } }
+    public System.Nullable<bool> debm9348 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM9348); } }
 
-    public System.Nullable<bool> debminhe { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 1); } }
+    public System.Nullable<bool> debminhe { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBMINHE); } }
 
-    public System.Nullable<bool> debm6250 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 194); } }
+    public System.Nullable<bool> debm6250 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM6250); } }
 
-    public System.Nullable<bool> debm1600 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 66); } }
+    public System.Nullable<bool> debm1600 { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM1600); } }
 
-    public System.Nullable<bool> debm4trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 194); } }
+    public System.Nullable<bool> debm4trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM4TRK); } }
 
-    public System.Nullable<bool> debm2trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 130); } }
+    public System.Nullable<bool> debm2trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM2TRK); } }
 
-    public System.Nullable<bool> debm1trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, 66); } }
+    public System.Nullable<bool> debm1trk { get { return this.debsdvm == null ? (bool?)null : MfData.ConvertEquateValue(this.data, this.debsdvm.Value, DEBM1TRK); } }
 
     public System.Nullable<int> debsucbb { get{ return MfData.ConvertUnsignedBinary3(this.data, 69); } } //XL3
     /// <summary>
@@ -414,13 +414,13 @@ namespace com.lornelor.smf.fenbetix
     /// debeamfg is byte 75, the last byte of debrdcb, so these flags change whenever that word
     /// changes.
     /// </summary>
-    public System.Nullable<bool> debmulti { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, 128); } }
+    public System.Nullable<bool> debmulti { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, DEBMULTI); } }
 
-    public System.Nullable<bool> debdsopn { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, 64); } }
+    public System.Nullable<bool> debdsopn { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, DEBDSOPN); } }
 
-    public System.Nullable<bool> debvamsg { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, 32); } }
+    public System.Nullable<bool> debvamsg { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, DEBVAMSG); } }
 
-    public System.Nullable<bool> debsecvl { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, 16); } }
+    public System.Nullable<bool> debsecvl { get { return this.debeamfg == null ? (bool?)null : MfData.ConvertFlag(this.data, this.debeamfg.Value, DEBSECVL); } }
 
     /// <summary>
     /// This eight-byte read covers 76 to 83 and goes into a ulong so the top bit does not make it

@@ -215,17 +215,15 @@ namespace com.lornelor.smf.smf74
 		public int? smf74flg { get { return ConvertUnsignedBinary1(data, 4); } }
 
 		/// <summary>
-		/// Each flag is null when the flag byte itself reads as null. The masks are written as
-		/// literals that repeat the SMF74 flag constants instead of using them, so changing a
-		/// constant leaves these getters unchanged. Mask 0x20 has neither a constant nor a getter.
+		/// Each flag is null when the flag byte itself reads as null. Mask 0x20 has neither a constant nor a getter.
 		/// </summary>
-		public bool? smf74rrf { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x80); } }
-		public bool? smf74sut { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x40); } }
-		public bool? smf74v4 { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x10); } }
-		public bool? smf74esa { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x08); } }
-		public bool? smf74vxa { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x04); } }
-		public bool? smf74os { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x02); } }
-		public bool? smf74bfy { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,0x01); } }
+		public bool? smf74rrf { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74RRF); } }
+		public bool? smf74sut { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74SUT); } }
+		public bool? smf74v4 { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74V4); } }
+		public bool? smf74esa { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74ESA); } }
+		public bool? smf74vxa { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74VXA); } }
+		public bool? smf74os { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74OS); } }
+		public bool? smf74bfy { get { return smf74flg == null ? (bool?)null : ConvertFlag(data, smf74flg.Value,SMF74BFY); } }
 
 		public int? smf74rty { get { return ConvertUnsignedBinary1(data, 5); } }
 		/// <summary>

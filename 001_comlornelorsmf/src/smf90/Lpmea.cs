@@ -82,17 +82,17 @@ namespace com.lornelor.smf.smf90
         /// The flag byte itself is passed as the value to test, so an unreadable byte yields null
         /// rather than false.
         /// </summary>
-        public bool? lpmeaFixed { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), 0x80); } } }
-        public bool? lpmeaPageProtPage { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), 0x40); } } }
-        public bool? lpmeaStorageOwnerSystem { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), 0x20); } } }
+        public bool? lpmeaFixed { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), LPMEAFIXED); } } }
+        public bool? lpmeaPageProtPage { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), LPMEAPAGEPROTPAGE); } } }
+        public bool? lpmeaStorageOwnerSystem { get { if (lpmeaInputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags0), LPMEASTORAGEOWNERSYSTEM); } } }
         public int? lpmeaInputFlags1 { get { return MfData.ConvertUnsignedBinary1(data, 9); } }
-        public bool? lpmeaSvc { get { if (lpmeaInputFlags1 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags1), 0x80); } } }
-        public bool? lpmeaESvc { get { if (lpmeaInputFlags1 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags1), 0x40); } } }
+        public bool? lpmeaSvc { get { if (lpmeaInputFlags1 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags1), LPMEASVC); } } }
+        public bool? lpmeaESvc { get { if (lpmeaInputFlags1 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaInputFlags1), LPMEAESVC); } } }
         public int? lpmeaOutputFlags0 { get { return MfData.ConvertUnsignedBinary1(data, 10); } }
-        public bool? lpmeaSuccess { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), 0x80); } } }
-        public bool? lpmeaModprob { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), 0x40); } } }
-        public bool? lpmeaModprobAbendInfo { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), 0x20); } } }
-        public bool? lpmeaModprobReturnCodeInfo { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), 0x10); } } }
+        public bool? lpmeaSuccess { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), LPMEASUCCESS); } } }
+        public bool? lpmeaModprob { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), LPMEAMODPROB); } } }
+        public bool? lpmeaModprobAbendInfo { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), LPMEAMODPROBABENDINFO); } } }
+        public bool? lpmeaModprobReturnCodeInfo { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), LPMEAMODPROBRETURNCODEINFO); } } }
         public bool? lpmeaMode64 { get { if (lpmeaOutputFlags0 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaOutputFlags0), 0x01); } } }
         /// <summary>
         /// This is null unless the problem bit is set, so every lpmeaModprob... equate test below
@@ -124,7 +124,7 @@ namespace com.lornelor.smf.smf90
         /// <summary>
         /// Bit 31 is the low bit of the last entry-point byte, read on its own from offset 23.
         /// </summary>
-        public bool? lpmeaEntryPointAddrBit31 { get { if (lpmeaEntryPointAddrByte3 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaEntryPointAddrByte3), 0x01); } } }
+        public bool? lpmeaEntryPointAddrBit31 { get { if (lpmeaEntryPointAddrByte3 is null) { return null; } else { return MfData.ConvertFlag(data, (long)(lpmeaEntryPointAddrByte3), LPMEAENTRYPOINTADDRBIT31); } } }
         public uint? lpmeaLoadPointAddr { get { if ((bool?)(lpmeaSuccess) != true) { return null; } else { return MfData.ConvertUnsignedBinary4(data, 24); } } }
         public uint? lpmeaModLen { get { if ((bool?)(lpmeaSuccess) != true) { return null; } else { return MfData.ConvertUnsignedBinary4(data, 28); } } }
         public uint? lpmeaLoadPointAddr2 { get { if ((bool?)(lpmeaSuccess) != true) { return null; } else { return MfData.ConvertUnsignedBinary4(data, 32); } } }

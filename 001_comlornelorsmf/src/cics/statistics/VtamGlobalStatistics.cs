@@ -48,7 +48,7 @@ namespace com.lornelor.smf.cics.statistics
         /// Null whenever a03bmvl is null. Otherwise the byte at offset 56 is handed to
         /// ConvertEquateValue together with the A03VON value, 1.
         /// </summary>
-        public bool? a03von { get { return a03bmvl == null ? (bool?)null : com.lornelor.common.MfData.ConvertEquateValue(this.data, a03bmvl.Value, 1); } } // VTAM in use by CICS.  
+        public bool? a03von { get { return a03bmvl == null ? (bool?)null : com.lornelor.common.MfData.ConvertEquateValue(this.data, a03bmvl.Value, A03VON); } } // VTAM in use by CICS.  
         /// <summary>
         /// Bytes 57 to 59 are skipped, so this counter sits on a four-byte boundary.
         /// </summary>

@@ -11,7 +11,7 @@ namespace com.lornelor.smf.smf42.subtype9
         public const uint SMF4209A_LEN = 108;
 
         /// <summary>
-        /// These masks are the same literals that the s42b37, s42d37 and s42e37 getters test
+        /// The s42b37, s42d37 and s42e37 getters test these masks
         /// against the flag byte at offset 29.
         /// </summary>
         public const uint S42B37 = 0x80;     /* IEC390I SB37 ABEND          */
@@ -45,9 +45,9 @@ namespace com.lornelor.smf.smf42.subtype9
         /// Each flag returns null when the flag byte itself is null; otherwise the mask is tested
         /// against that byte value.
         /// </summary>
-        public bool? s42b37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), 0x80); } } }     /* IEC390I SB37 ABEND          */
-        public bool? s42d37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), 0x40); } } }     /* IEC390I SD37 ABEND          */
-        public bool? s42e37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), 0x20); } } }     /* IEC390I SE37 ABEND          */
+        public bool? s42b37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), S42B37); } } }     /* IEC390I SB37 ABEND          */
+        public bool? s42d37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), S42D37); } } }     /* IEC390I SD37 ABEND          */
+        public bool? s42e37 { get { if (s42flags == null) { return null; } else { return ConvertFlag(data, (long)(s42flags), S42E37); } } }     /* IEC390I SE37 ABEND          */
         /// <summary>
         /// Bytes 30-33 lie between the flag byte and this field and are not read.
         /// </summary>

@@ -101,14 +101,14 @@ namespace com.lornelor.smf.smf70.subtype1
 		/// Each flag is null when the flag byte itself cannot be read, so a short section gives
 		/// null rather than false.
 		/// </summary>
-		public bool? smf70pdv { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x80) : (bool?)null; } }
-		public bool? smf70nvc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x40) : (bool?)null; } }
-		public bool? smf70ndc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x20) : (bool?)null; } }
-		public bool? smf70nsc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x10) : (bool?)null; } }
-		public bool? smf70wlm { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x08) : (bool?)null; } }
-		public bool? smf70wtf { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x04) : (bool?)null; } }
-		public bool? smf70msc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x02) : (bool?)null; } }
-		public bool? smf70msf { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, 0x01) : (bool?)null; } }
+		public bool? smf70pdv { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70PDV) : (bool?)null; } }
+		public bool? smf70nvc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70NVC) : (bool?)null; } }
+		public bool? smf70ndc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70NDC) : (bool?)null; } }
+		public bool? smf70nsc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70NSC) : (bool?)null; } }
+		public bool? smf70wlm { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70WLM) : (bool?)null; } }
+		public bool? smf70wtf { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70WTF) : (bool?)null; } }
+		public bool? smf70msc { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70MSC) : (bool?)null; } }
+		public bool? smf70msf { get { return smf70pfg.HasValue ? ConvertFlag(data, smf70pfg.Value, SMF70MSF) : (bool?)null; } }
 		public int? smf70bdn { get { return ConvertUnsignedBinary2(data, 10); } }
 		public uint? smf70bds { get { return ConvertUnsignedBinary4(data, 12); } }
 		public uint? smf70bda { get { return ConvertUnsignedBinary4(data, 16); } }
@@ -126,10 +126,10 @@ namespace com.lornelor.smf.smf70.subtype1
 		/// The mask is applied to the two-byte value, for example 0x9000 yields true for smf70uvf
 		/// and smf70uiw and false for the other two.
 		/// </summary>
-		public bool? smf70uvf { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, 0x8000) : (bool?)null; } }
-		public bool? smf70grp { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, 0x4000) : (bool?)null; } }
-		public bool? smf70pwf { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, 0x2000) : (bool?)null; } }
-		public bool? smf70uiw { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, 0x1000) : (bool?)null; } }
+		public bool? smf70uvf { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, SMF70UVF) : (bool?)null; } }
+		public bool? smf70grp { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, SMF70GRP) : (bool?)null; } }
+		public bool? smf70pwf { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, SMF70PWF) : (bool?)null; } }
+		public bool? smf70uiw { get { return smf70pfl.HasValue ? ConvertFlag(data, smf70pfl.Value, SMF70UIW) : (bool?)null; } }
 
 		//[SMF70_LPD_EXTATTR]
 		public int? smf70upi { get { return ConvertUnsignedBinary1(data, 58); } }

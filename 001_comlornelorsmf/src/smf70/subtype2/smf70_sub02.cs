@@ -54,12 +54,12 @@ namespace com.lornelor.smf.smf70.subtype2
 		public int? r7024ax { get { return ConvertUnsignedBinary1(data, 0); } }
 		public int? r7024ct { get { return ConvertUnsignedBinary1(data, 1); } }
 		public int? r7024msk { get { return ConvertUnsignedBinary1(data, 2); } }
-		public bool? r7021km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x80) : (bool?)null; } }
-		public bool? r7022km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x40) : (bool?)null; } }
-		public bool? r7021kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x20) : (bool?)null; } }
-		public bool? r7022kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x10) : (bool?)null; } }
-		public bool? r7023km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x08) : (bool?)null; } }
-		public bool? r7023kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, 0x04) : (bool?)null; } }
+		public bool? r7021km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7021KM) : (bool?)null; } }
+		public bool? r7022km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7022KM) : (bool?)null; } }
+		public bool? r7021kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7021KC) : (bool?)null; } }
+		public bool? r7022kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7022KC) : (bool?)null; } }
+		public bool? r7023km { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7023KM) : (bool?)null; } }
+		public bool? r7023kc { get { return r7024msk.HasValue ? ConvertFlag(data, r7024msk.Value, R7023KC) : (bool?)null; } }
 		public int? r7024mt { get { return ConvertUnsignedBinary1(data, 3); } }
 		public uint? r7024en { get { return ConvertUnsignedBinary4(data, 4); } }
 		/// <summary>

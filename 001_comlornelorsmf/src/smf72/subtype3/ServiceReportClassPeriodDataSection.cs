@@ -31,14 +31,10 @@ namespace com.lornelor.smf.smf72.subtype3
         /// mask. When this byte cannot be read they return null without testing any bit.
         /// </summary>
         public int? r723crs1 { get { return ConvertUnsignedBinary1(data, Field.r723crs1.offset); } }     // Reserved     +006       X        Binary
-        /// <summary>
-        /// The mask here must stay equal to R723CRPH below. The getter repeats the literal instead
-        /// of using the constant, so a change to one must be copied to the other.
-        /// </summary>
-        public bool? r723crph { get { if (r723crs1 == null) return null; return ConvertFlag(data, r723crs1.Value, (0x80)); } }     // Enclave Data Section is present for this interval     BX      Binary
+        public bool? r723crph { get { if (r723crs1 == null) return null; return ConvertFlag(data, r723crs1.Value, R723CRPH); } }     // Enclave Data Section is present for this interval     BX      Binary
         public const uint R723CRPH = 0x80;
 
-        public bool? r723ccimp { get { if (r723crs1 == null) return null; return ConvertFlag(data, r723crs1.Value, (0x40)); } }     // Last update included in this interval     BX      Binary
+        public bool? r723ccimp { get { if (r723crs1 == null) return null; return ConvertFlag(data, r723crs1.Value, R723CCIMP); } }     // Last update included in this interval     BX      Binary
         public const uint R723CCIMP = 0x40;
 
 
@@ -49,16 +45,16 @@ namespace com.lornelor.smf.smf72.subtype3
         /// </summary>
         public int? r723cadf { get { return ConvertUnsignedBinary1(data, Field.r723cadf.offset); } }     // Adjusted service level period flags     +007       X       Binary
 
-        public bool? r723crca { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, (0x80)); } }     // The period is the cycle time adjustment     B.......       Binary
+        public bool? r723crca { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, R723CRCA); } }     // The period is the cycle time adjustment     B.......       Binary
         public const uint R723CRCA = 0x80;
 
         /// <summary>
         /// The description of this bit sits on the constant line below instead of on the getter.
         /// </summary>
-        public bool? r723crta { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, (0x40)); } }
+        public bool? r723crta { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, R723CRTA); } }
         public const uint R723CRTA = 0x40;     // The period is the target time adjustment     .B......       Binary
 
-        public bool? r723ceda { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, (0x20)); } }     // The SMF type 30 SMFEADP flag is on.     ..B.....       Binary
+        public bool? r723ceda { get { if (r723cadf == null) return null; return ConvertFlag(data, r723cadf.Value, R723CEDA); } }     // The SMF type 30 SMFEADP flag is on.     ..B.....       Binary
         public const uint R723CEDA = 0x20;
 
 
@@ -80,16 +76,16 @@ namespace com.lornelor.smf.smf72.subtype3
         /// </summary>
         public int? r723crtf { get { return ConvertUnsignedBinary1(data, Field.r723crtf.offset); } }     // Time measurement unit flags     +009 1001       X       Binary
 
-        public bool? r723cmil { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, (0x80)); } }     // Microsecond time measurement unit     B.......       Binary
+        public bool? r723cmil { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, R723CMIL); } }     // Microsecond time measurement unit     B.......       Binary
         public const uint R723CMIL = 0x80;
 
-        public bool? r723csec { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, (0x40)); } }     // Second time measurement unit     .B......       Binary
+        public bool? r723csec { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, R723CSEC); } }     // Second time measurement unit     .B......       Binary
         public const uint R723CSEC = 0x40;
 
-        public bool? r723cmin { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, (0x20)); } }     // Minute time measurement unit     ..B.....       Binary
+        public bool? r723cmin { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, R723CMIN); } }     // Minute time measurement unit     ..B.....       Binary
         public const uint R723CMIN = 0x20;
 
-        public bool? r723chou { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, (0x10)); } }     // Hour time measurement unit     ...B....       Binary
+        public bool? r723chou { get { if (r723crtf == null) return null; return ConvertFlag(data, r723crtf.Value, R723CHOU); } }     // Hour time measurement unit     ...B....       Binary
         public const uint R723CHOU = 0x10;
 
 
@@ -99,19 +95,19 @@ namespace com.lornelor.smf.smf72.subtype3
         /// </summary>
         public int? r723crgf { get { return ConvertUnsignedBinary1(data, Field.r723crgf.offset); } }     // Resource measurement unit flags      +00A        X       Binary
 
-        public bool? r723cprc { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, (0x80)); } }     // Processor time measurement unit     B.......       Binary
+        public bool? r723cprc { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, R723CPRC); } }     // Processor time measurement unit     B.......       Binary
         public const uint R723CPRC = 0x80;
 
-        public bool? r723cavg { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, (0x40)); } }     // Service unit time measurement unit     .B......       Binary
+        public bool? r723cavg { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, R723CAVG); } }     // Service unit time measurement unit     .B......       Binary
         public const uint R723CAVG = 0x40;
 
-        public bool? r723cvel { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, (0x20)); } }     // Service unit rate time measurement unit     ..B.....       Binary
+        public bool? r723cvel { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, R723CVEL); } }     // Service unit rate time measurement unit     ..B.....       Binary
         public const uint R723CVEL = 0x20;
 
-        public bool? r723cdsc { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, (0x10)); } }     // Delay sample count     ...B....       Binary
+        public bool? r723cdsc { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, R723CDSC); } }     // Delay sample count     ...B....       Binary
         public const uint R723CDSC = 0x10;
 
-        public bool? r723cstm { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, (0x08)); } }     // WLM Sampling time measurement unit     ....B...       Binary
+        public bool? r723cstm { get { if (r723crgf == null) return null; return ConvertFlag(data, r723crgf.Value, R723CSTM); } }     // WLM Sampling time measurement unit     ....B...       Binary
         public const uint R723CSTM = 0x08;
 
 

@@ -60,24 +60,20 @@ namespace com.lornelor.smf.smf74.subtype7 {
         public int? r747padr { get { return ConvertUnsignedBinary1(data, Field.r747padr.offset); } }
         public int? r747ptfl { get { return ConvertUnsignedBinary1(data, Field.r747ptfl.offset); } }
 
-        /// <summary>
-        /// The getters pass literal masks equal to the R747P constants above. Changing a constant
-        /// does not change these getters.
-        /// </summary>
-        public bool? r747pscu { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, 0x80); } }
-        public bool? r747pmcu { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, 0x40); } }
-        public bool? r747pchp { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, 0x20); } }
-        public bool? r747psw { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, 0x10); } }
+        public bool? r747pscu { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, R747PSCU); } }
+        public bool? r747pmcu { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, R747PMCU); } }
+        public bool? r747pchp { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, R747PCHP); } }
+        public bool? r747psw { get { return r747ptfl==null ? (bool?)null : ConvertFlag(data, r747ptfl.Value, R747PSW); } }
 
         public int? r747psfl { get { return ConvertUnsignedBinary1(data, Field.r747psfl.offset); } }
-        public bool? r747ptnu { get { return r747psfl==null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x80); } }
-        public bool? r747pinu { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x40); } }
-        public bool? r747posy { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x20); } }
-        public bool? r747pins { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x10); } }
-        public bool? r747pvar { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x08); } }
-        public bool? r747prem { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x04); } }
-        public bool? r747pact { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x02); } }
-        public bool? r747pnmd { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, 0x01); } }
+        public bool? r747ptnu { get { return r747psfl==null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PTNU); } }
+        public bool? r747pinu { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PINU); } }
+        public bool? r747posy { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747POSY); } }
+        public bool? r747pins { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PINS); } }
+        public bool? r747pvar { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PVAR); } }
+        public bool? r747prem { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PREM); } }
+        public bool? r747pact { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PACT); } }
+        public bool? r747pnmd { get { return r747psfl == null ? (bool?)null : ConvertFlag(data, r747psfl.Value, R747PNMD); } }
 
         public int? r747pcu { get { return ConvertUnsignedBinary2(data, Field.r747pcu.offset); } }
         public int? r747pcp { get { return ConvertUnsignedBinary1(data, Field.r747pcp.offset); } }
@@ -92,11 +88,11 @@ namespace com.lornelor.smf.smf74.subtype7 {
         /// These port-flag bits use only 0x80 to 0x08 of the byte at offset 10. The low three bits
         /// have no accessor.
         /// </summary>
-        public bool? r747ppir { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, 0x80); } }
-        public bool? r747pnti { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, 0x40); } }
-        public bool? r747plf { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, 0x20); } }
-        public bool? r747poff { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, 0x10); } }
-        public bool? r747pscr { get { return r747ppfl == null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, 0x08); } }
+        public bool? r747ppir { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, R747PPIR); } }
+        public bool? r747pnti { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, R747PNTI); } }
+        public bool? r747plf { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, R747PLF); } }
+        public bool? r747poff { get { return r747ppfl==null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, R747POFF); } }
+        public bool? r747pscr { get { return r747ppfl == null ? (bool?)null : ConvertFlag(data, r747ppfl.Value, R747PSCR); } }
 
         /// <summary>
         /// The same 8 bytes at 0x10 are exposed three ways: as a Duration from LongFpHex_2_5_US, as

@@ -14,8 +14,7 @@ namespace com.lornelor.smf.smf78.subtype2
     public class VirtualStoragePrivateAreaDataSection : SmfData
     {
         /// <summary>
-        /// Mask for bit 0x8000 of the two-byte flag field at offset 36. The r782actv property
-        /// repeats this literal, so keep the two in step.
+        /// Mask for bit 0x8000 of the two-byte flag field at offset 36, tested by r782actv.
         /// </summary>
         public const UInt32 R782ACTV = 0x8000;
         public const UInt32 R782TERM = 0x4000;
@@ -89,11 +88,11 @@ namespace com.lornelor.smf.smf78.subtype2
         /// Null when the flag field itself gives no value, so a missing field is not reported as
         /// false. Each flag tests one bit of the 16-bit value, from 0x8000 down to 0x0800.
         /// </summary>
-        public Nullable<Boolean> r782actv { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, 0x8000); } }
-        public Nullable<Boolean> r782term { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, 0x4000); } }
-        public Nullable<Boolean> r782glch { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, 0x2000); } }
-        public Nullable<Boolean> r782invl { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, 0x1000); } }
-        public Nullable<Boolean> r782shra { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, 0x0800); } }
+        public Nullable<Boolean> r782actv { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, R782ACTV); } }
+        public Nullable<Boolean> r782term { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, R782TERM); } }
+        public Nullable<Boolean> r782glch { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, R782GLCH); } }
+        public Nullable<Boolean> r782invl { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, R782INVL); } }
+        public Nullable<Boolean> r782shra { get { return r782flgs == null ? new Nullable<bool>() : MfData.ConvertFlag(data, r782flgs.Value, R782SHRA); } }
         /// <summary>
         /// Exposed as read from the record, with no meaning given to it.
         /// </summary>

@@ -45,14 +45,10 @@ namespace com.lornelor.smf.smf80.relocatesection
         public bool? ownerExecute { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, Mode.OWNEREXECUTE);} }
         public bool? groupRead { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, Mode.GROUPREAD);} }
         public bool? groupWrite { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, Mode.GROUPWRITE);} }
-        /// <summary>
-        /// The literal masks here equal GROUPEXECUTE and the OTHER constants, so changing a
-        /// constant does not change these four properties.
-        /// </summary>
-        public bool? groupExecute { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, 0x08);} }
-        public bool? otherRead { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, 0x04);} }
-        public bool? otherWrite { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, 0x02);} }
-        public bool? otherExecute { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, 0x01);} }
+        public bool? groupExecute { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, GROUPEXECUTE);} }
+        public bool? otherRead { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, OTHERREAD);} }
+        public bool? otherWrite { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, OTHERWRITE);} }
+        public bool? otherExecute { get { return mode == null ? (bool?)null : MfData.ConvertFlag(data, (uint)mode, OTHEREXECUTE);} }
 
         public static Mode create(byte[] Data, int offset, int length)
         {
