@@ -2,16 +2,17 @@ using System;
 using System.Linq;
 using System.Text;
 
-// The one EBCDIC decoder of this assembly. Every "translate + intern" class family (z, z1, z2, w,
-// lang, cobol, StringDecoders, StringHolders, StringInterner, SMFProcedures, CommonFunctions,
+// The one EBCDIC decoder of this assembly. Every "translate + intern" class family
+// (SingleByteTranslator, TwoByteTranslator, Int32Translator, Int64Translator, CachedText,
+// CachedStringReader, StringDecoders, StringHolders, StringInterner, SMFProcedures, CommonFunctions,
 // SMFFunctions*, and the text classes at the end of SMF30IdentificationSection) is another version
 // of it: each family decodes a field of one fixed length, and all of them translate through
-// vechar.Translate and the code page table in es.
+// vechar.Translate and the code page table in EbcdicCodePage.
 
 /// <summary>
 /// EBCDIC code page 037 to Unicode, indexed by the byte value: MfData's table.
 /// </summary>
-internal static class es
+internal static class EbcdicCodePage
 {
     public static char[] code_page = com.lornelor.common.MfData.ConvertEbcdic(Enumerable.Range(0, 256).Select(i => (byte)i).ToArray(), 0, 256).ToCharArray();
 }
@@ -29,7 +30,7 @@ internal partial class vechar
         StringBuilder builder = new StringBuilder(end);
         for (int i = 0; i < end; i++)
         {
-            builder.Append(es.code_page[data[i]]);
+            builder.Append(EbcdicCodePage.code_page[data[i]]);
         }
         return builder.ToString();
     }
@@ -56,7 +57,7 @@ internal partial class vechar
         StringBuilder builder = new StringBuilder(length);
         for (int i = 0; i < length; i++)
         {
-            builder.Append(es.code_page[data[i]]);
+            builder.Append(EbcdicCodePage.code_page[data[i]]);
         }
         return builder.ToString();
     }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Eviction of the weakly referencing caches of k.cs and SMFRecord.cs.
+// Eviction of the weakly referencing caches of IntKeyCache.cs and SMFRecord.cs.
 
 internal static class CacheEviction
 {

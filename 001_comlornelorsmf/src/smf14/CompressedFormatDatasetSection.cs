@@ -94,7 +94,7 @@ namespace com.lornelor.smf.smf14
         }
         public int value { get; private set; }
     }
-    // The CompressionType enum (SMF14CMPTYPE codes) is in AsidMvs.cs.
+    // The CompressionType enum (SMF14CMPTYPE codes) is in CompressionType.cs.
     public static class CompressionTypes
     {
         private static Dictionary<CompressionType, CompressionTypeAttr> attributes;

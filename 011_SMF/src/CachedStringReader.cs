@@ -44,7 +44,7 @@ internal class StringReaderBase
 		byte* numPtr = data;
 		while (numPtr[0] > 0x3f)
 		{
-			builder.Append(es.code_page[numPtr[0]]);
+			builder.Append(EbcdicCodePage.code_page[numPtr[0]]);
 			numPtr += 1;
 		}
 		return builder.ToString();
@@ -57,7 +57,7 @@ internal class StringReaderBase
 		int num = length - 1;
 		while (num >= 0)
 		{
-			builder.Append(es.code_page[numPtr[0]]);
+			builder.Append(EbcdicCodePage.code_page[numPtr[0]]);
 			numPtr += 1;
 			num--;
 		}
