@@ -1,85 +1,25 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 
 namespace com.lornelor.smf.cics.monitoring
 {
     /// <summary>
-    /// Carries the numeric code each ExceptionType member stands for in the record data.
+    /// Each member's raw code is its attribute argument, not its ordinal. Reordering members
+    /// changes ordinals but not codes.
     /// </summary>
-    [AttributeUsage(AttributeTargets.All)]
-    internal class ExceptionTypeAttr : Attribute
+    public enum ExceptionType // dfhmndp EXC
     {
-        internal ExceptionTypeAttr(int value)
-        {
-            this.value = value;
-        }
-
-        public int value { get; private set; }
-    }
-
-    // The ExceptionType enum (EXCMNTYP codes) is in ExceptionType.2.cs.
-
-    public static class ExceptionTypes
-    {
-        private static Dictionary<ExceptionType, ExceptionTypeAttr> attributes;
-        private static Dictionary<int, ExceptionType> valueMap;
-        /// <summary>
-        /// Builds both lookup tables once from the attributes. Every member must carry
-        /// ExceptionTypeAttr, or the null attribute throws when its value is read.
-        /// </summary>
-        static ExceptionTypes()
-        {
-            attributes = new Dictionary<ExceptionType, ExceptionTypeAttr>();
-            valueMap = new Dictionary<int, ExceptionType>();
-
-            foreach (ExceptionType value in Enum.GetValues(typeof(ExceptionType)))
-            {
-                System.Reflection.MemberInfo info = typeof(ExceptionType)
-                    .GetField(Enum.GetName(typeof(ExceptionType), value));
-                ExceptionTypeAttr attribute = (ExceptionTypeAttr)Attribute.GetCustomAttribute(info,
-                    typeof(ExceptionTypeAttr));
-                attributes.Add(value, attribute);
-                // Indexer rather than Add, so a duplicated code silently maps to the last member
-                // declared.
-                valueMap[attribute.value] = value;
-            }
-        }
-
-        public static int GetDataValue(this ExceptionType enumValue)
-        {
-            return attributes[enumValue].value;
-        }
+        [ExceptionTypeAttr(1)]
+        EXCMNWT,
+        [ExceptionTypeAttr(2)]
+        EXCMNBWT,
+        [ExceptionTypeAttr(3)]
+        EXCMNSWT,
+        [ExceptionTypeAttr(4)]
+        EXCMNPOL,
 
         /// <summary>
-        /// Null in, null out. A known code gives its member, 0 means no exception data and gives
-        /// null, and any other code gives NOT_DEFINED.
+        /// -16 is a sentinel that no listed code uses.
         /// </summary>
-        public static ExceptionType? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            else
-            {
-                if (valueMap.TryGetValue((int)dataValue, out ExceptionType enumValue))
-                {
-                    return enumValue;
-                }
-                else
-                {
-                    if (dataValue == 0)
-                    {
-                        return null; // No exception data
-                    }
-                    else
-                    {
-                        return ExceptionType.NOT_DEFINED;
-                    }
-                }
-            }
-        }
+        [ExceptionTypeAttr(-16)]
+        NOT_DEFINED
     }
-
 }

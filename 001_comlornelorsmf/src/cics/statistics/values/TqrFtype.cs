@@ -1,63 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-
 namespace com.lornelor.smf.cics.statistics.values
 {
     /// <summary>
-    /// Attaches the record code to one TqrFtype member. The member gets it with [TqrFtypeAttr(n)].
+    /// The kind of facility named by the 4-byte name that follows the field.
     /// </summary>
-    internal class TqrFtypeAttr : Attribute
+    public enum TqrFtype // TQRFTYPE
     {
-        internal TqrFtypeAttr(int value)
-        {
-            this.value = value;
-        }
+        [TqrFtypeAttr(1)]
+        TERMINAL,
+        [TqrFtypeAttr(2)]
+        FILE,
+        [TqrFtypeAttr(3)]
+        SYSTEM,
 
-        public int value { get; private set; }
-    }
-
-    /// <summary>
-    /// Converts between TqrFtype members and record codes.
-    /// The tables are built once from the attributes.
-    /// </summary>
-    public static class TqrFtypes
-    {
-        private static Dictionary<TqrFtype, TqrFtypeAttr> attributes = new Dictionary<TqrFtype, TqrFtypeAttr>();
-        private static Dictionary<int, TqrFtype> valueMap = new Dictionary<int, TqrFtype>();
-        static TqrFtypes()
-        {
-            foreach (TqrFtype value in Enum.GetValues(typeof(TqrFtype)))
-            {
-                MemberInfo info = typeof(TqrFtype).GetField(Enum.GetName(typeof(TqrFtype), value));
-                // Every member needs this attribute, or attr is null and the next lines throw.
-                TqrFtypeAttr attr = (TqrFtypeAttr)Attribute.GetCustomAttribute(info, typeof(TqrFtypeAttr));
-
-                attributes.Add(value, attr);
-                valueMap[attr.value] = value;
-            }
-        }
-
-        public static int GetDataValue(this TqrFtype enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
-        public static TqrFtype? value(int? dataValue)
-        {
-            if (dataValue == null)
-                return null;
-
-            TqrFtype value;
-            // Only a code carried by some member's attribute matches here.
-            if (valueMap.TryGetValue((int)dataValue, out value))
-                return value;
-
-            // An unknown zero means no value. An unknown nonzero code means NOT_DEFINED.
-            if (dataValue == 0)
-                return null;
-            else
-                return TqrFtype.NOT_DEFINED;
-        }
+        /// <summary>
+        /// -16 is the sentinel.
+        /// </summary>
+        [TqrFtypeAttr(-16)]
+        NOT_DEFINED
     }
 }
