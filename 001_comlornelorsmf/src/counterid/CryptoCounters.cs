@@ -1,83 +1,194 @@
 namespace com.lornelor.smf.counterid
 {
-	using System;
-	using System.Collections.Generic;
-	using System.Linq;
-	using System.Reflection;
-
-	/// <summary>
-	/// Marks each enum member with the raw numeric code that appears in the record data.
-	/// </summary>
-	[System.AttributeUsage(AttributeTargets.Field)]
-	internal class CryptoCountersAttr : Attribute
-	{
-		internal CryptoCountersAttr(int value)
-		{
-			this.value = value;
-		}
-		public int value { get; private set; }
-	}
-
-	/// <summary>
-	/// Hardware Accelerator (Crypto) counter ID's
-	/// </summary>
-	public static class CryptoCounterss
-	{
-		private static Dictionary<CryptoCounters, CryptoCountersAttr> attributes;
-		private static Dictionary<int, CryptoCounters> valueMap;
-
-		/// <summary>
-		/// Builds both lookup maps from the attributes. A member without the attribute makes the
-		/// cast yield null and the build fails, so every member must carry one.
-		/// </summary>
-		static CryptoCounterss()
-		{
-			attributes = new Dictionary<CryptoCounters, CryptoCountersAttr>();
-			valueMap = new Dictionary<int, CryptoCounters>();
-			foreach(CryptoCounters e in Enum.GetValues(typeof(CryptoCounters)))
-			{
-				MemberInfo info = typeof(CryptoCounters).GetField(Enum.GetName(typeof(CryptoCounters), e));
-				CryptoCountersAttr attribute = (CryptoCountersAttr)Attribute.GetCustomAttribute(info, typeof(CryptoCountersAttr));
-				attributes.Add(e, attribute);
-				// Indexer assignment rather than Add, so if two members share a code the later one
-				// wins the reverse lookup instead of throwing.
-				valueMap[attribute.value] = e;
-			}
-		}
-
-		/// <summary>
-		/// Get the value of a CryptoCounters enum
-		/// </summary>
-		/// <param name="enumValue">A CryptoCounters value</param>
-		/// <returns>Corresponding data value</returns>
-		public static int GetDataValue(this CryptoCounters enumValue)
-		{
-			return attributes[enumValue].value;
-		}
-
-		/// <summary>
-		/// Get the CryptoCounters value from a data value
-		/// </summary>
-		/// <param name="dataValue">Value of the data</param>
-		/// <returns>Enum corresponding to the data, or null</returns>
-		public static CryptoCounters? value(int? dataValue)
-		{
-
-			if(!dataValue.HasValue )
-			{
-				return null;
-			}
-			CryptoCounters value;
-			if(valueMap.TryGetValue(dataValue.Value, out value))
-			{
-				return value;
-			}
-			// Some enums can legitimately be notdefined
-			if(dataValue.Value == 0 )
-			{
-				return null;
-			}
-			return CryptoCounters.NOT_DEFINED;
-		}
-	}
+    // Counter id descriptions from SMF Type 113 Subtype 1 in z/OS MVS System Management Facilities (SMF) manual
+    public enum CryptoCounters
+    {
+        /// <summary>
+        /// No ordinals are given, so each member's ordinal is its position, starting at 0.
+        /// Inserting or reordering a member shifts every later ordinal. Any stored ordinal would
+        /// then point at a different counter, while the attribute code stays fixed.
+        /// </summary>
+        [CryptoCountersAttr(1)] KM_DEA,
+        [CryptoCountersAttr(2)] KM_TDEA_128,
+        [CryptoCountersAttr(3)] KM_TDEA_192,
+        [CryptoCountersAttr(4)] KM_Encrypted_DEA,
+        [CryptoCountersAttr(5)] KM_Encrypted_TDEA_128,
+        [CryptoCountersAttr(6)] KM_Encrypted_TDEA_192,
+        [CryptoCountersAttr(7)] KM_AES_128,
+        [CryptoCountersAttr(8)] KM_AES_192,
+        [CryptoCountersAttr(9)] KM_AES_256,
+        [CryptoCountersAttr(10)] KM_Encrypted_AES_128,
+        [CryptoCountersAttr(11)] KM_Encrypted_AES_192,
+        [CryptoCountersAttr(12)] KM_Encrypted_AES_256,
+        [CryptoCountersAttr(13)] KM_XTS_AES_128,
+        [CryptoCountersAttr(14)] KM_XTS_AES_256,
+        [CryptoCountersAttr(15)] KM_XTS_Encrypted_AES_128,
+        [CryptoCountersAttr(16)] KM_XTS_Encrypted_AES_256,
+        [CryptoCountersAttr(17)] KMC_DEA,
+        [CryptoCountersAttr(18)] KMC_TDEA_128,
+        [CryptoCountersAttr(19)] KMC_TDEA_192,
+        [CryptoCountersAttr(20)] KMC_Encrypted_DEA,
+        [CryptoCountersAttr(21)] KMC_Encrypted_TDEA_128,
+        [CryptoCountersAttr(22)] KMC_Encrypted_TDEA_192,
+        [CryptoCountersAttr(23)] KMC_AES_128,
+        [CryptoCountersAttr(24)] KMC_AES_192,
+        [CryptoCountersAttr(25)] KMC_AES_256,
+        [CryptoCountersAttr(26)] KMC_Encrypted_AES_128,
+        [CryptoCountersAttr(27)] KMC_Encrypted_AES_192,
+        [CryptoCountersAttr(28)] KMC_Encrypted_AES_256,
+        [CryptoCountersAttr(29)] KMC_PRNG,
+        [CryptoCountersAttr(30)] KMA_GCM_AES_128,
+        [CryptoCountersAttr(31)] KMA_GCM_AES_192,
+        [CryptoCountersAttr(32)] KMA_GCM_AES_256,
+        [CryptoCountersAttr(33)] KMA_GCM_Enc_AES_128,
+        [CryptoCountersAttr(34)] KMA_GCM_Enc_AES_192,
+        [CryptoCountersAttr(35)] KMA_GCM_Enc_AES_256,
+        [CryptoCountersAttr(36)] KMF_DEA,
+        [CryptoCountersAttr(37)] KMF_TDEA_128,
+        [CryptoCountersAttr(38)] KMF_TDEA_192,
+        [CryptoCountersAttr(39)] KMF_Encrypted_DEA,
+        [CryptoCountersAttr(40)] KMF_Encrypted_TDEA_128,
+        [CryptoCountersAttr(41)] KMF_Encrypted_TDEA_192,
+        [CryptoCountersAttr(42)] KMF_AES_128,
+        [CryptoCountersAttr(43)] KMF_AES_192,
+        [CryptoCountersAttr(44)] KMF_AES_256,
+        [CryptoCountersAttr(45)] KMF_Encrypted_AES_128,
+        [CryptoCountersAttr(46)] KMF_Encrypted_AES_192,
+        [CryptoCountersAttr(47)] KMF_Encrypted_AES_256,
+        [CryptoCountersAttr(48)] KMCTR_DEA,
+        [CryptoCountersAttr(49)] KMCTR_TDEA_128,
+        [CryptoCountersAttr(50)] KMCTR_TDEA_192,
+        [CryptoCountersAttr(51)] KMCTR_Encrypted_DEA,
+        [CryptoCountersAttr(52)] KMCTR_Encrypted_TDEA_128,
+        [CryptoCountersAttr(53)] KMCTR_Encrypted_TDEA_192,
+        [CryptoCountersAttr(54)] KMCTR_AES_128,
+        [CryptoCountersAttr(55)] KMCTR_AES_192,
+        [CryptoCountersAttr(56)] KMCTR_AES_256,
+        [CryptoCountersAttr(57)] KMCTR_Encrypted_AES_128,
+        [CryptoCountersAttr(58)] KMCTR_Encrypted_AES_192,
+        [CryptoCountersAttr(59)] KMCTR_Encrypted_AES_256,
+        [CryptoCountersAttr(60)] KMO_DEA,
+        [CryptoCountersAttr(61)] KMO_TDEA_128,
+        [CryptoCountersAttr(62)] KMO_TDEA_192,
+        [CryptoCountersAttr(63)] KMO_Encrypted_DEA,
+        [CryptoCountersAttr(64)] KMO_Encrypted_TDEA_128,
+        [CryptoCountersAttr(65)] KMO_Encrypted_TDEA_192,
+        [CryptoCountersAttr(66)] KMO_AES_128,
+        [CryptoCountersAttr(67)] KMO_AES_192,
+        [CryptoCountersAttr(68)] KMO_AES_256,
+        [CryptoCountersAttr(69)] KMO_Encrypted_AES_128,
+        [CryptoCountersAttr(70)] KMO_Encrypted_AES_192,
+        [CryptoCountersAttr(71)] KMO_Encrypted_AES_256,
+        [CryptoCountersAttr(72)] KIMD_SHA_1,
+        [CryptoCountersAttr(73)] KIMD_SHA_256,
+        [CryptoCountersAttr(74)] KIMD_SHA_512,
+        [CryptoCountersAttr(75)] KIMD_SHA3_224,
+        [CryptoCountersAttr(76)] KIMD_SHA3_256,
+        [CryptoCountersAttr(77)] KIMD_SHA3_384,
+        [CryptoCountersAttr(78)] KIMD_SHA3_512,
+        [CryptoCountersAttr(79)] KIMD_SHAKE_128,
+        [CryptoCountersAttr(80)] KIMD_SHAKE_256,
+        [CryptoCountersAttr(81)] KIMD_GHASH,
+        [CryptoCountersAttr(82)] KLMD_SHA_1,
+        [CryptoCountersAttr(83)] KLMD_SHA_256,
+        [CryptoCountersAttr(84)] KLMD_SHA_512,
+        [CryptoCountersAttr(85)] KLMD_SHA3_224,
+        [CryptoCountersAttr(86)] KLMD_SHA3_256,
+        [CryptoCountersAttr(87)] KLMD_SHA3_384,
+        [CryptoCountersAttr(88)] KLMD_SHA3_512,
+        [CryptoCountersAttr(89)] KLMD_SHAKE_128,
+        [CryptoCountersAttr(90)] KLMD_SHAKE_256,
+        [CryptoCountersAttr(91)] KMAC_DEA,
+        [CryptoCountersAttr(92)] KMAC_TDEA_128,
+        [CryptoCountersAttr(93)] KMAC_TDEA_192,
+        [CryptoCountersAttr(94)] KMAC_Encrypted_DEA,
+        [CryptoCountersAttr(95)] KMAC_Encrypted_TDEA_128,
+        [CryptoCountersAttr(96)] KMAC_Encrypted_TDEA_192,
+        [CryptoCountersAttr(97)] KMAC_AES_128,
+        [CryptoCountersAttr(98)] KMAC_AES_192,
+        [CryptoCountersAttr(99)] KMAC_AES_256,
+        [CryptoCountersAttr(100)] KMAC_Encrypted_AES_128,
+        [CryptoCountersAttr(101)] KMAC_Encrypted_AES_192,
+        [CryptoCountersAttr(102)] KMAC_Encrypted_AES_256,
+        [CryptoCountersAttr(103)] PCC_CLB_CMAC_Using_DEA,
+        [CryptoCountersAttr(104)] PCC_CLB_CMAC_TDEA_128,
+        [CryptoCountersAttr(105)] PCC_CLB_CMAC_TDEA_192,
+        [CryptoCountersAttr(106)] PCC_CLB_CMAC_E_DEA,
+        [CryptoCountersAttr(107)] PCC_CLB_CMAC_E_TDEA_128,
+        [CryptoCountersAttr(108)] PCC_CLB_CMAC_E_TDEA_192,
+        [CryptoCountersAttr(109)] PCC_CLB_CMAC_AES_128,
+        [CryptoCountersAttr(110)] PCC_CLB_CMAC_AES_192,
+        [CryptoCountersAttr(111)] PCC_CLB_CMAC_AES_256,
+        [CryptoCountersAttr(112)] PCC_CLB_CMAC_E_AES_128,
+        [CryptoCountersAttr(113)] PCC_CLB_CMAC_E_AES_192,
+        /// <summary>
+        /// The trailing A is part of the member name and does not change the counter id 114.
+        /// </summary>
+        [CryptoCountersAttr(114)] PCC_CLB_CMAC_E_AES_256A,
+        [CryptoCountersAttr(115)] PCC_C_XTS_Parm_AES_128,
+        [CryptoCountersAttr(116)] PCC_C_XTS_Parm_AES_256,
+        [CryptoCountersAttr(117)] PCC_C_XTS_EParm_AES_128,
+        [CryptoCountersAttr(118)] PCC_C_XTS_EParm_AES_256,
+        [CryptoCountersAttr(119)] PCC_Scalar_Mult_P256,
+        [CryptoCountersAttr(120)] PCC_Scalar_Mult_P384,
+        [CryptoCountersAttr(121)] PCC_Scalar_Mult_P521,
+        [CryptoCountersAttr(122)] PCC_Scalar_Mult_Ed25519,
+        [CryptoCountersAttr(123)] PCC_Scalar_Mult_Ed448,
+        [CryptoCountersAttr(124)] PCC_Scalar_Mult_X25519,
+        [CryptoCountersAttr(125)] PCC_Scalar_Mult_X448,
+        [CryptoCountersAttr(126)] PRNO_SHA_512_DRNG,
+        [CryptoCountersAttr(127)] PRNO_TRNG_QRTC_Ratio,
+        [CryptoCountersAttr(128)] PRNO_TRNG,
+        [CryptoCountersAttr(129)] KDSA_ECDSA_Verify_P256,
+        [CryptoCountersAttr(130)] KDSA_ECDSA_Verify_P384,
+        [CryptoCountersAttr(131)] KDSA_ECDSA_Verify_P521,
+        [CryptoCountersAttr(132)] KDSA_ECDSA_Sign_P256,
+        [CryptoCountersAttr(133)] KDSA_ECDSA_Sign_P384,
+        [CryptoCountersAttr(134)] KDSA_ECDSA_Sign_P521,
+        [CryptoCountersAttr(135)] KDSA_Enc_ECDSA_Sign_P256,
+        [CryptoCountersAttr(136)] KDSA_Enc_ECDSA_Sign_P384,
+        [CryptoCountersAttr(137)] KDSA_Enc_ECDSA_Sign_P521,
+        [CryptoCountersAttr(138)] KDSA_EdDSA_Ver_Ed25519,
+        [CryptoCountersAttr(139)] KDSA_EdDSA_Ver_Ed448,
+        [CryptoCountersAttr(140)] KDSA_EdDSA_Sign_Ed25519,
+        [CryptoCountersAttr(141)] KDSA_EdDSA_Sign_Ed448,
+        [CryptoCountersAttr(142)] KDSA_EEdDSA_Sign_Ed25519,
+        [CryptoCountersAttr(143)] KDSA_EEdDSA_Sign_Ed448,
+        [CryptoCountersAttr(144)] PCKMO_Enc_DEA_key,
+        [CryptoCountersAttr(145)] PCKMO_Enc_TDEA_128_key,
+        [CryptoCountersAttr(146)] PCKMO_Enc_TDEA_192_key,
+        [CryptoCountersAttr(147)] PCKMO_Enc_AES_128_key,
+        [CryptoCountersAttr(148)] PCKMO_Enc_AES_192_key,
+        [CryptoCountersAttr(149)] PCKMO_Enc_AES_256_key,
+        [CryptoCountersAttr(150)] PCKMO_Enc_ECC_P256_key,
+        [CryptoCountersAttr(151)] PCKMO_Enc_ECC_P384_key,
+        [CryptoCountersAttr(152)] PCKMO_Enc_ECC_P521_key,
+        [CryptoCountersAttr(153)] PCKMO_E_ECC_Ed25519_key,
+        [CryptoCountersAttr(154)] PCKMO_E_ECC_Ed448_key,
+        /// <summary>
+        /// Counter ids 155 and 156 have no member, so from here on the ordinal is two lower than
+        /// the counter id rather than one. KM_Full_XTS_AES_128 has ordinal 154 and id 157.
+        /// </summary>
+        [CryptoCountersAttr(157)] KM_Full_XTS_AES_128,
+        [CryptoCountersAttr(158)] KM_Full_XTS_AES_256,
+        [CryptoCountersAttr(159)] KM_Full_XTS_Enc_AES_128,
+        [CryptoCountersAttr(160)] KM_Full_XTS_Enc_AES_256,
+        [CryptoCountersAttr(161)] KMAC_HMAC_SHA_224,
+        [CryptoCountersAttr(162)] KMAC_HMAC_SHA_256,
+        [CryptoCountersAttr(163)] KMAC_HMAC_SHA_384,
+        [CryptoCountersAttr(164)] KMAC_HMAC_SHA_512,
+        [CryptoCountersAttr(165)] KMAC_HMAC_Enc_SHA_224,
+        [CryptoCountersAttr(166)] KMAC_HMAC_Enc_SHA_256,
+        [CryptoCountersAttr(167)] KMAC_HMAC_Enc_SHA_384,
+        [CryptoCountersAttr(168)] KMAC_HMAC_Enc_SHA_512,
+        [CryptoCountersAttr(169)] PCKMO_Enc_HMAC_512_Key,
+        [CryptoCountersAttr(170)] PCKMO_Enc_HMAC_1024_Key,
+        [CryptoCountersAttr(171)] PCKMO_Enc_AES_XTS_128_DK,
+        [CryptoCountersAttr(172)] PCKMO_Enc_AES_XTS_256_DK,
+        /// <summary>
+        /// The implicit ordinal of NOT_DEFINED grows whenever a counter is added above it. Only its
+        /// attribute value -16 stays fixed.
+        /// </summary>
+        [CryptoCountersAttr(-16)] NOT_DEFINED,
+    }
 }

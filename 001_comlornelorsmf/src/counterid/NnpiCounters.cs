@@ -1,83 +1,54 @@
 namespace com.lornelor.smf.counterid
 {
-	using System;
-	using System.Collections.Generic;
-	using System.Linq;
-	using System.Reflection;
-
-	/// <summary>
-	/// Marks each enum member with the raw numeric code that appears in the record data.
-	/// </summary>
-	[System.AttributeUsage(AttributeTargets.Field)]
-	internal class NnpiCountersAttr : Attribute
-	{
-		internal NnpiCountersAttr(int value)
-		{
-			this.value = value;
-		}
-		public int value { get; private set; }
-	}
-
-	/// <summary>
-	/// NNPI counter ID's
-	/// </summary>
-	public static class NnpiCounterss
-	{
-		private static Dictionary<NnpiCounters, NnpiCountersAttr> attributes;
-		private static Dictionary<int, NnpiCounters> valueMap;
-
-		/// <summary>
-		/// Builds both lookup maps from the attributes. Every member must carry one, or the cast
-		/// gives null and the build fails.
-		/// </summary>
-		static NnpiCounterss()
-		{
-			attributes = new Dictionary<NnpiCounters, NnpiCountersAttr>();
-			valueMap = new Dictionary<int, NnpiCounters>();
-			foreach(NnpiCounters e in Enum.GetValues(typeof(NnpiCounters)))
-			{
-				MemberInfo info = typeof(NnpiCounters).GetField(Enum.GetName(typeof(NnpiCounters), e));
-				NnpiCountersAttr attribute = (NnpiCountersAttr)Attribute.GetCustomAttribute(info, typeof(NnpiCountersAttr));
-				attributes.Add(e, attribute);
-				// Indexer assignment, so a duplicate code keeps the last member in the reverse
-				// lookup and does not throw.
-				valueMap[attribute.value] = e;
-			}
-		}
-
-		/// <summary>
-		/// Get the value of a NnpiCounters enum
-		/// </summary>
-		/// <param name="enumValue">A NnpiCounters value</param>
-		/// <returns>Corresponding data value</returns>
-		public static int GetDataValue(this NnpiCounters enumValue)
-		{
-			return attributes[enumValue].value;
-		}
-
-		/// <summary>
-		/// Get the NnpiCounters value from a data value
-		/// </summary>
-		/// <param name="dataValue">Value of the data</param>
-		/// <returns>Enum corresponding to the data, or null</returns>
-		public static NnpiCounters? value(int? dataValue)
-		{
-
-			if(!dataValue.HasValue )
-			{
-				return null;
-			}
-			NnpiCounters value;
-			if(valueMap.TryGetValue(dataValue.Value, out value))
-			{
-				return value;
-			}
-			// Some enums can legitimately be notdefined
-			if(dataValue.Value == 0 )
-			{
-				return null;
-			}
-			return NnpiCounters.NOT_DEFINED;
-		}
-	}
+    // Counter id descriptions from SMF Type 113 Subtype 1 in z/OS MVS System Management Facilities (SMF) manual
+    public enum NnpiCounters
+    {
+        /// <summary>
+        /// Ordinals are implicit and follow declaration order. Adding or moving a member changes
+        /// the ordinal of every later member.
+        /// </summary>
+        [NnpiCountersAttr(1)] NNPA_ADD,
+        [NnpiCountersAttr(2)] NNPA_SUB,
+        [NnpiCountersAttr(3)] NNPA_MUL,
+        [NnpiCountersAttr(4)] NNPA_DIV,
+        [NnpiCountersAttr(5)] NNPA_MIN,
+        [NnpiCountersAttr(6)] NNPA_MAX,
+        [NnpiCountersAttr(7)] NNPA_LOG,
+        [NnpiCountersAttr(8)] NNPA_EXP,
+        /// <summary>
+        /// Counter id 9 has no member, so the ordinal falls two below the id from here on.
+        /// NNPA_RELU has ordinal 8 and id 10.
+        /// </summary>
+        [NnpiCountersAttr(10)] NNPA_RELU,
+        [NnpiCountersAttr(11)] NNPA_TANH,
+        [NnpiCountersAttr(12)] NNPA_SIGMOID,
+        [NnpiCountersAttr(13)] NNPA_SOFTMAX,
+        [NnpiCountersAttr(14)] NNPA_BATCHNORM,
+        [NnpiCountersAttr(15)] NNPA_MAXPOOL2D,
+        [NnpiCountersAttr(16)] NNPA_AVGPOOL2D,
+        [NnpiCountersAttr(17)] NNPA_LSTMACT,
+        [NnpiCountersAttr(18)] NNPA_GRUACT,
+        [NnpiCountersAttr(19)] NNPA_CONVOLUTION,
+        [NnpiCountersAttr(20)] NNPA_MATMUL_OP,
+        [NnpiCountersAttr(21)] NNPA_MATMUL_OP_BCAST23,
+        [NnpiCountersAttr(22)] NNPA_Small_Batch,
+        [NnpiCountersAttr(23)] NNPA_Large_Dimension,
+        [NnpiCountersAttr(24)] NNPA_Very_Small_Tensor,
+        [NnpiCountersAttr(25)] NNPA_1M_Frame_Suitable,
+        [NnpiCountersAttr(26)] NNPA_2G_Frame_Suitable,
+        [NnpiCountersAttr(27)] NNPA_Access_Exception,
+        [NnpiCountersAttr(28)] NNPA_TRANSFORM,
+        [NnpiCountersAttr(29)] NNPA_GELU,
+        [NnpiCountersAttr(30)] NNPA_MOMENTS,
+        [NnpiCountersAttr(31)] NNPA_LAYERNORM,
+        [NnpiCountersAttr(32)] NNPA_MATMUL_OP_BCAST1,
+        [NnpiCountersAttr(33)] NNPA_SQRT,
+        [NnpiCountersAttr(34)] NNPA_INVSQRT,
+        [NnpiCountersAttr(35)] NNPA_NORM,
+        [NnpiCountersAttr(36)] NNPA_REDUCE,
+        /// <summary>
+        /// NOT_DEFINED uses the same -16 marker as the other coded enums, not a counter id.
+        /// </summary>
+        [NnpiCountersAttr(-16)] NOT_DEFINED
+    }
 }

@@ -1,72 +1,39 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-
 namespace com.lornelor.smf.smf90
 {
     /// <summary>
-    /// Gives each BoostEvent member the numeric code used in the data.
+    /// The attribute holds the raw record value, while the member value is only the position. For
+    /// example, the raw value 1 maps to IPL_BOOSTS_START, which is 0.
     /// </summary>
-    class BoostEventAttr : Attribute
+    public enum BoostEvent
     {
-        internal BoostEventAttr(int value) {this.value = value;}
-        public int value { get; private set; }
-    }
+        [BoostEventAttr(1)]
+        IPL_BOOSTS_START = 0, // IPL boosts start
 
-    public static class BoostEvents
-    {
-        private static Dictionary<BoostEvent, BoostEventAttr> attributes;
-        private static Dictionary<int, BoostEvent> valueMap;
+        [BoostEventAttr(2)]
+        IPL_BOOSTS_END = 1, // IPL boosts end
+
+        [BoostEventAttr(3)]
+        SHUTDOWN_BOOSTS_START = 2, // Shutdown boosts start
+
+        [BoostEventAttr(4)]
+        SHUTDOWN_BOOSTS_END = 3, // Shutdown boosts end
+
+        [BoostEventAttr(5)]
+        RP_BOOSTS_START = 4, // RP/RNI boosts start
+
+        [BoostEventAttr(6)]
+        RP_BOOSTS_END = 5, // RP/RNI Boosts end
+
+        [BoostEventAttr(7)]
+        RP_BOOSTS_ENABLE_DISABLE = 6, // RP/RNI boosts enable/disable
+
+        [BoostEventAttr(8)]
+        RP_BOOSTS_INFO = 7, // RP/RNI boosts Anomaly analysis information
 
         /// <summary>
-        /// Every member must carry the attribute, or attr is null and the type fails to initialise.
+        /// The raw value -16 marks the member used for values that have no match.
         /// </summary>
-        static BoostEvents()
-        {
-            attributes = new Dictionary<BoostEvent, BoostEventAttr>();
-            valueMap = new Dictionary<int, BoostEvent>();
-            foreach (BoostEvent enumValue in Enum.GetValues(typeof(BoostEvent)))
-            {
-                MemberInfo enumField = typeof(BoostEvent).GetField(Enum.GetName(typeof(BoostEvent), enumValue));
-                BoostEventAttr attr = (BoostEventAttr)Attribute.GetCustomAttribute(enumField, typeof(BoostEventAttr));
-                attributes.Add(enumValue, attr);
-                // Uses the indexer, so if two members share a code the last one wins instead of
-                // throwing.
-                valueMap[attr.value] = enumValue;
-            }
-        }
-
-        /// <summary>
-        /// Throws KeyNotFoundException for a value that is not a declared member.
-        /// </summary>
-        public static int GetDataValue(this BoostEvent enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
-
-
-        public static BoostEvent? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            if(valueMap.TryGetValue(dataValue.Value, out BoostEvent enumValue))
-            {
-                return enumValue;
-            }
-            else if (dataValue.Value == 0)
-            {
-                return null;
-            }
-            else
-            {
-                return BoostEvent.NOT_DEFINED;
-            }
-        }
-
+        [BoostEventAttr(-16)]
+        NOT_DEFINED = 8
     }
-
-
 }

@@ -1,69 +1,26 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-using com.lornelor.common;
-
 namespace com.lornelor.smf.values
 {
-    class CapacityChangeReasonAttr : Attribute
+    /// <summary>
+    /// The raw codes equal the member values from 0 to 4, and -16 maps to NOT_DEFINED.
+    /// </summary>
+    public enum CapacityChangeReason
     {
-        internal CapacityChangeReasonAttr(int value)
-        {
-            this.value = value;
-        }
+        [CapacityChangeReasonAttr(0)]
+        NORMAL = 0,
 
-        public int value { get; private set; }
-    }
+        [CapacityChangeReasonAttr(1)]
+        MANUAL = 1,
 
-    public static class CapacityChangeReasons
-    {
-        static CapacityChangeReasons()
-        {
-            attributes = new Dictionary<CapacityChangeReason, CapacityChangeReasonAttr>();
-            valueMap = new Dictionary<int, CapacityChangeReason>();
-            // Every enum member must carry the attribute, or the cast gives null and the next line
-            // throws inside the type initializer.
-            foreach (CapacityChangeReason reason in Enum.GetValues(typeof(CapacityChangeReason)))
-            {
-                MemberInfo member = (typeof(CapacityChangeReason)).GetField(Enum.GetName(typeof(CapacityChangeReason), reason));
-                CapacityChangeReasonAttr attribute = (CapacityChangeReasonAttr)Attribute.GetCustomAttribute(member, typeof(CapacityChangeReasonAttr));
-                attributes.Add(reason, attribute);
-                // Duplicate data values are allowed; the last member with a given value wins the
-                // reverse lookup.
-                valueMap[attribute.value] = reason;
-            }
-        }
+        [CapacityChangeReasonAttr(2)]
+        MACHINE_EXCEPTION = 2,
 
-        private static Dictionary<CapacityChangeReason, CapacityChangeReasonAttr> attributes;
-        private static Dictionary<int, CapacityChangeReason> valueMap;
+        [CapacityChangeReasonAttr(3)]
+        MACHINE_NON_EXCEPTION = 3,
 
-        public static int GetDataValue(this CapacityChangeReason enumValue)
-        {
-            return attributes[enumValue].value;
-        }
+        [CapacityChangeReasonAttr(4)]
+        EXTERNAL_EXCEPTION = 4,
 
-        /// <summary>
-        /// Null stays null. An unmapped zero is read as not present and gives null; any other
-        /// unmapped value gives NOT_DEFINED.
-        /// </summary>
-        public static CapacityChangeReason? value(int? dataValue)
-        {
-            if (!dataValue.HasValue)
-            {
-                return null;
-            }
-            else if (valueMap.TryGetValue(dataValue.Value, out CapacityChangeReason mappedValue))
-            {
-                return mappedValue;
-            }
-            else if (dataValue == 0)
-            {
-                return null;
-            }
-            else
-            {
-                return CapacityChangeReason.NOT_DEFINED;
-            }
-        }
+        [CapacityChangeReasonAttr(-16)]
+        NOT_DEFINED = 5
     }
 }
