@@ -1,92 +1,138 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace com.lornelor.smf.smf119.values
 {
-    // The Smf119Subtype enum is in Smf119Subtype.2.cs.
-
     /// <summary>
-    /// Lookup between Smf119Subtype members and the numeric subtype codes in records. The two
-    /// tables are filled once by the static constructor and only read afterwards.
+    /// The raw subtype code is set by the attribute, not by the member's position.
     /// </summary>
-    public static class Smf119Subtypes
+    public enum Smf119Subtype : int
     {
+        [Smf119SubtypeAttr(1)]
+        TCPInit,
+        [Smf119SubtypeAttr(2)]
+        TCPTerm,
+        [Smf119SubtypeAttr(3)]
+        FTPClient,
+        [Smf119SubtypeAttr(4)]
+        ProfEvent,
+        [Smf119SubtypeAttr(5)]
+        TCPStats,
+        [Smf119SubtypeAttr(6)]
+        IFStats,
+        [Smf119SubtypeAttr(7)]
+        PortStats,
+        [Smf119SubtypeAttr(8)]
+        StackSS,
         /// <summary>
-        /// One entry per member, holding the attribute that carries its record code.
+        /// Code 9 is skipped, so from here on a member's position no longer matches its code.
+        /// UDPClose sits at position 8 but carries code 10, so casting a raw int straight to this
+        /// enum gives the wrong member.
         /// </summary>
-        private static Dictionary<Smf119Subtype, Smf119SubtypeAttr> attributes;
+        [Smf119SubtypeAttr(10)]
+        UDPClose,
+        [Smf119SubtypeAttr(11)]
+        ZertDetail,
+        [Smf119SubtypeAttr(12)]
+        ZertSummary,
         /// <summary>
-        /// Reverse table from record code to member. Code -1 maps to NOT_DEFINED, and there is no
-        /// entry for 0.
+        /// Codes 13 to 19 have no member.
         /// </summary>
-        private static Dictionary<int, Smf119Subtype> valueMap;
-        static Smf119Subtypes()
-        {
-            // cache attribute and value for each enum value
-            attributes = new Dictionary<Smf119Subtype, Smf119SubtypeAttr>();
-            valueMap = new Dictionary<int, Smf119Subtype>();
-            // Every member must carry a Smf119SubtypeAttr. A member without one gives a null attr,
-            // and the constructor then fails on attr.value.
-            foreach (Smf119Subtype e in Enum.GetValues(typeof(Smf119Subtype)))
-            {
-                // The field is found by name. This only works because no two Smf119Subtype members
-                // share an underlying value.
-                System.Reflection.MemberInfo info = typeof(Smf119Subtype).GetField(Enum.GetName(typeof(Smf119Subtype), e));
-                Smf119SubtypeAttr attr = (Smf119SubtypeAttr)Attribute.GetCustomAttribute(info, typeof(Smf119SubtypeAttr));
-
-                // Add throws on a duplicate key, so adding an alias member (X = Y) here would make
-                // the type fail to initialize. The aliased enums in this folder use the indexer
-                // instead.
-                attributes.Add(e, attr);
-                // If two members were given the same code, the one enumerated later would win in
-                // this table.
-                valueMap[attr.value] = e;
-            }
-        }
-
-        // get record data value for enum value
-        public static int GetDataValue(this Smf119Subtype enumValue)
-        {
-            // The record code is the attribute value, not the enum's underlying number.
-            // NOT_DEFINED is underlying 0 but code -1. A value cast from an undeclared int throws
-            // KeyNotFoundException.
-            return attributes[enumValue].value;
-        }
-
-        // convert record data int value to enum value
-        public static Smf119Subtype? value(int? dataValue)
-        {
-            // A missing field stays missing.
-            if (!dataValue.HasValue)
-                return null;
-
-            // Do not cast the raw code to the enum. Underlying numbers are implicit and only
-            // happen to equal the code for some members.
-            Smf119Subtype result;
-            // Known codes, including -1, resolve here. 0 has no member, so it falls to the next
-            // test and comes back null. Any other unknown code, such as 99, comes back as
-            // NOT_DEFINED.
-            if (valueMap.TryGetValue((int)dataValue, out result))
-                return result;
-            else if (dataValue == 0)
-                return null;
-            else
-                return Smf119Subtype.NOT_DEFINED;
-        }
+        [Smf119SubtypeAttr(20)]
+        TNSvrInit,
+        [Smf119SubtypeAttr(21)]
+        TNSvrTerm,
+        [Smf119SubtypeAttr(22)]
+        TSOCInit,
+        [Smf119SubtypeAttr(23)]
+        TSOCTerm,
+        [Smf119SubtypeAttr(24)]
+        TnProfile,
+        /// <summary>
+        /// Codes 25 to 31 have no member.
+        /// </summary>
+        [Smf119SubtypeAttr(32)]
+        DVIPAStChg,
+        [Smf119SubtypeAttr(33)]
+        DVIPARem,
+        [Smf119SubtypeAttr(34)]
+        TgtAdd,
+        [Smf119SubtypeAttr(35)]
+        TgtRem,
+        [Smf119SubtypeAttr(36)]
+        TgtSvrStrt,
+        [Smf119SubtypeAttr(37)]
+        TgtSvrEnd,
+        [Smf119SubtypeAttr(38)]
+        SmcdLnkStats,
+        [Smf119SubtypeAttr(39)]
+        SmcdLnkStart,
+        [Smf119SubtypeAttr(40)]
+        SmcdLnkEnd,
+        [Smf119SubtypeAttr(41)]
+        SmcrGrpStats,
+        [Smf119SubtypeAttr(42)]
+        SmcrLnkStart,
+        [Smf119SubtypeAttr(43)]
+        SmcrLnkEnd,
+        [Smf119SubtypeAttr(44)]
+        RnicStats,
+        [Smf119SubtypeAttr(45)]
+        IsmStats,
+        /// <summary>
+        /// Codes 46 and 47 have no member.
+        /// </summary>
+        [Smf119SubtypeAttr(48)]
+        SMTPConfig,
+        [Smf119SubtypeAttr(49)]
+        SMTPConn,
+        [Smf119SubtypeAttr(50)]
+        SMTPMail,
+        [Smf119SubtypeAttr(51)]
+        SMTPSpool,
+        [Smf119SubtypeAttr(52)]
+        SMTPStats,
+        /// <summary>
+        /// Codes 53 to 69 have no member.
+        /// </summary>
+        [Smf119SubtypeAttr(70)]
+        FTPServer,
+        [Smf119SubtypeAttr(71)]
+        FTPDConfig,
+        [Smf119SubtypeAttr(72)]
+        FTPLogonF,
+        [Smf119SubtypeAttr(73)]
+        IKETunActRef,
+        [Smf119SubtypeAttr(74)]
+        IkeTunDeactExp,
+        [Smf119SubtypeAttr(75)]
+        DynTunActRef,
+        [Smf119SubtypeAttr(76)]
+        DynTunDeact,
+        [Smf119SubtypeAttr(77)]
+        DynTunAdd,
+        [Smf119SubtypeAttr(78)]
+        DynTunRem,
+        [Smf119SubtypeAttr(79)]
+        ManTunAct,
+        [Smf119SubtypeAttr(80)]
+        ManTunDeact,
+        [Smf119SubtypeAttr(81)]
+        Ds3270,
+        /// <summary>
+        /// Codes 82 to 93 have no member. The SSH subtypes keep their raw numbers in their names.
+        /// </summary>
+        [Smf119SubtypeAttr(94)]
+        SSH94,
+        [Smf119SubtypeAttr(95)]
+        SSH95,
+        [Smf119SubtypeAttr(96)]
+        SSH96,
+        [Smf119SubtypeAttr(97)]
+        SSH97,
+        [Smf119SubtypeAttr(98)]
+        SSH98,
+        /// <summary>
+        /// The -16 code marks the fallthrough member for codes not listed above.
+        /// </summary>
+        [Smf119SubtypeAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
-
-    // Attribute class to store data value
-    class Smf119SubtypeAttr : Attribute
-    {
-        /// <summary>
-        /// Only code in this assembly can apply the attribute, because the constructor is internal.
-        /// </summary>
-        internal Smf119SubtypeAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
 }

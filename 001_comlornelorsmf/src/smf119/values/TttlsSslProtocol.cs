@@ -1,65 +1,28 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.lornelor.smf.smf119.values
 {
-    // The TttlsSslProtocol enum is in TttlsSslProtocol.2.cs.
-
     /// <summary>
-    /// Lookup between TttlsSslProtocol members and record codes. It is built once in the static
-    /// constructor.
+    /// Codes are TLS version numbers, high byte major and low byte minor.
     /// </summary>
-    public static class TttlsSslProtocols
+    public enum TttlsSslProtocol
     {
-        private static Dictionary<TttlsSslProtocol, TttlsSslProtocolAttr> attributes;
-        private static Dictionary<int, TttlsSslProtocol> valueMap;
-        static TttlsSslProtocols()
-        {
-            // cache attribute and value for each enum value
-            attributes = new Dictionary<TttlsSslProtocol, TttlsSslProtocolAttr>();
-            valueMap = new Dictionary<int, TttlsSslProtocol>();
-            foreach (TttlsSslProtocol e in Enum.GetValues(typeof(TttlsSslProtocol)))
-            {
-                System.Reflection.MemberInfo info = typeof(TttlsSslProtocol).GetField(Enum.GetName(typeof(TttlsSslProtocol), e));
-                TttlsSslProtocolAttr attr = (TttlsSslProtocolAttr)Attribute.GetCustomAttribute(info, typeof(TttlsSslProtocolAttr));
-
-                attributes.Add(e, attr);
-                valueMap[attr.value] = e;
-            }
-        }
-
-        // get record data value for enum value
-        public static int GetDataValue(this TttlsSslProtocol enumValue)
-        {
-            // TTTLT_V1_0 gives code 0 although its underlying value is 1.
-            return attributes[enumValue].value;
-        }
-
-        // convert record data int value to enum value
-        public static TttlsSslProtocol? value(int? dataValue)
-        {
-            if (!dataValue.HasValue)
-                return null;
-
-            TttlsSslProtocol result;
-            // Code 1 or higher is not listed and gives NOT_DEFINED.
-            if (valueMap.TryGetValue((int)dataValue, out result))
-                return result;
-            else if (dataValue == 0)
-                return null;
-            else
-                return TttlsSslProtocol.NOT_DEFINED;
-        }
+        [TttlsSslProtocolAttr(0)]
+        NA,
+        /// <summary>
+        /// 512 is 0x0200 and 768 is 0x0300; TLSV1_2 is 771, which is 3*256+3.
+        /// </summary>
+        [TttlsSslProtocolAttr(512)]
+        SSL_V2,
+        [TttlsSslProtocolAttr(768)]
+        SSL_V3,
+        [TttlsSslProtocolAttr(769)]
+        TLSV1,
+        [TttlsSslProtocolAttr(770)]
+        TLSV1_1,
+        [TttlsSslProtocolAttr(771)]
+        TLSV1_2,
+        [TttlsSslProtocolAttr(772)]
+        TLSV1_3,
+        [TttlsSslProtocolAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
-
-    // Attribute class to store data value
-    class TttlsSslProtocolAttr : Attribute
-    {
-        internal TttlsSslProtocolAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
 }

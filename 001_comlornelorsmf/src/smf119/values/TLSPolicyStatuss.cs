@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.lornelor.smf.smf119.values
+{
+    // The TLSPolicyStatus enum is in TLSPolicyStatus.cs.
+
+    /// <summary>
+    /// Lookup between TLSPolicyStatus members and record codes. It is filled once in the static
+    /// constructor.
+    /// </summary>
+    public static class TLSPolicyStatuss
+    {
+        private static Dictionary<TLSPolicyStatus, TLSPolicyStatusAttr> attributes;
+        private static Dictionary<int, TLSPolicyStatus> valueMap;
+        static TLSPolicyStatuss()
+        {
+            // cache attribute and value for each enum value
+            attributes = new Dictionary<TLSPolicyStatus, TLSPolicyStatusAttr>();
+            valueMap = new Dictionary<int, TLSPolicyStatus>();
+            foreach (TLSPolicyStatus e in Enum.GetValues(typeof(TLSPolicyStatus)))
+            {
+                System.Reflection.MemberInfo info = typeof(TLSPolicyStatus).GetField(Enum.GetName(typeof(TLSPolicyStatus), e));
+                TLSPolicyStatusAttr attr = (TLSPolicyStatusAttr)Attribute.GetCustomAttribute(info, typeof(TLSPolicyStatusAttr));
+
+                attributes.Add(e, attr);
+                valueMap[attr.value] = e;
+            }
+        }
+
+        // get record data value for enum value
+        public static int GetDataValue(this TLSPolicyStatus enumValue)
+        {
+            // The codes run one below the underlying numbers. For example, SAVED is underlying 3
+            // and code 2.
+            return attributes[enumValue].value;
+        }
+
+        // convert record data int value to enum value
+        public static TLSPolicyStatus? value(int? dataValue)
+        {
+            if (!dataValue.HasValue)
+                return null;
+
+            TLSPolicyStatus result;
+            // Codes 0x00 to 0x06 resolve here. 0x07 and above give NOT_DEFINED.
+            if (valueMap.TryGetValue((int)dataValue, out result))
+                return result;
+            else if (dataValue == 0)
+                return null;
+            else
+                return TLSPolicyStatus.NOT_DEFINED;
+        }
+    }
+
+    // Attribute class to store data value
+    class TLSPolicyStatusAttr : Attribute
+    {
+        internal TLSPolicyStatusAttr(int value)
+        {
+            this.value = value;
+        }
+        public int value { get; private set; }
+    }
+
+}
