@@ -1,70 +1,36 @@
-using System;
-using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace com.lornelor.smf.smf119.zert
 {
-    // The CertDigestAlgorithm enum is in CertDigestAlgorithm.2.cs.
-
     /// <summary>
-    /// Lookup between CertDigestAlgorithm members and record codes. It allows alias members.
+    /// Only some members carry a Description. The others have none, so report text for them has to
+    /// come from elsewhere.
     /// </summary>
-    public static class CertDigestAlgorithms
+    public enum CertDigestAlgorithm
     {
-        private static Dictionary<CertDigestAlgorithm, CertDigestAlgorithmAttr> attributes;
-        private static Dictionary<int, CertDigestAlgorithm> valueMap;
-        static CertDigestAlgorithms()
-        {
-            // cache attribute and value for each enum value
-            attributes = new Dictionary<CertDigestAlgorithm, CertDigestAlgorithmAttr>();
-            valueMap = new Dictionary<int, CertDigestAlgorithm>();
-            // Aliased values can appear once per name. Both resolve to the same member and the
-            // same code.
-            foreach (CertDigestAlgorithm e in Enum.GetValues(typeof(CertDigestAlgorithm)))
-            {
-                // For an aliased value, the name returned is one of the pair and which one is not
-                // specified. Alias pairs must therefore keep identical codes.
-                System.Reflection.MemberInfo info = typeof(CertDigestAlgorithm).GetField(Enum.GetName(typeof(CertDigestAlgorithm), e));
-                CertDigestAlgorithmAttr attr = (CertDigestAlgorithmAttr)Attribute.GetCustomAttribute(info, typeof(CertDigestAlgorithmAttr));
-
-                // The indexer avoids the duplicate-key exception that Add would raise for alias
-                // members.
-                attributes[e] = attr;
-                valueMap[attr.value] = e;
-            }
-        }
-
-        // get record data value for enum value
-        public static int GetDataValue(this CertDigestAlgorithm enumValue)
-        {
-            // For example, TDES3X and TRIPLE_DES_IS_USED are the same value and both give 7.
-            return attributes[enumValue].value;
-        }
-
-        // convert record data int value to enum value
-        public static CertDigestAlgorithm? value(int? dataValue)
-        {
-            if (!dataValue.HasValue)
-                return null;
-
-            CertDigestAlgorithm result;
-            // No member uses code 0, so 0 returns null. Codes above 0x0A return NOT_DEFINED.
-            if (valueMap.TryGetValue((int)dataValue, out result))
-                return result;
-            else if (dataValue == 0)
-                return null;
-            else
-                return CertDigestAlgorithm.NOT_DEFINED;
-        }
+        [Description("Unknown")] [CertDigestAlgorithmAttr(0)]
+        UNKNOWN,
+        [Description("None")] [CertDigestAlgorithmAttr(1)]
+        NONE,
+        [CertDigestAlgorithmAttr(2)]
+        MD2,
+        [CertDigestAlgorithmAttr(3)]
+        MD5,
+        [CertDigestAlgorithmAttr(4)]
+        SHA1,
+        [CertDigestAlgorithmAttr(5)]
+        SHA224,
+        [CertDigestAlgorithmAttr(6)]
+        SHA256,
+        [CertDigestAlgorithmAttr(7)]
+        SHA384,
+        [CertDigestAlgorithmAttr(8)]
+        SHA512,
+        /// <summary>
+        /// This member carries both the -16 fallthrough code and its own display text.
+        /// </summary>
+        [CertDigestAlgorithmAttr(-16)] //fallthrough
+        [Description("Not Defined to EasySMF")]
+        NOT_DEFINED
     }
-
-    // Attribute class to store data value
-    class CertDigestAlgorithmAttr : Attribute
-    {
-        internal CertDigestAlgorithmAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
 }

@@ -1,65 +1,42 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.lornelor.smf.smf119.zert
 {
-    // The DnType enum is in DnType.2.cs.
-
     /// <summary>
-    /// Lookup between DnType members and record codes. It is built once in the static constructor.
+    /// Codes 1 to 12 cover IPSec, TLS and SSH, each with local and remote, or server and client, in
+    /// security and identity pairs.
     /// </summary>
-    public static class DnTypes
+    public enum DnType
     {
-        private static Dictionary<DnType, DnTypeAttr> attributes;
-        private static Dictionary<int, DnType> valueMap;
-        static DnTypes()
-        {
-            // cache attribute and value for each enum value
-            attributes = new Dictionary<DnType, DnTypeAttr>();
-            valueMap = new Dictionary<int, DnType>();
-            foreach (DnType e in Enum.GetValues(typeof(DnType)))
-            {
-                System.Reflection.MemberInfo info = typeof(DnType).GetField(Enum.GetName(typeof(DnType), e));
-                DnTypeAttr attr = (DnTypeAttr)Attribute.GetCustomAttribute(info, typeof(DnTypeAttr));
-
-                attributes.Add(e, attr);
-                valueMap[attr.value] = e;
-            }
-        }
-
-        // get record data value for enum value
-        public static int GetDataValue(this DnType enumValue)
-        {
-            // NONE gives code 0x10 (16), although its underlying value is 2.
-            return attributes[enumValue].value;
-        }
-
-        // convert record data int value to enum value
-        public static DnType? value(int? dataValue)
-        {
-            if (!dataValue.HasValue)
-                return null;
-
-            DnType result;
-            // No member uses code 0, so 0 returns null. Any code other than 0x10, 0x11 or -1
-            // returns NOT_DEFINED.
-            if (valueMap.TryGetValue((int)dataValue, out result))
-                return result;
-            else if (dataValue == 0)
-                return null;
-            else
-                return DnType.NOT_DEFINED;
-        }
+        /// <summary>
+        /// Each member's position is one below its raw code.
+        /// </summary>
+        [DnTypeAttr(1)]
+        IPSec_LCL_SDN, // 1	IPSec local security DN
+        [DnTypeAttr(2)]
+        IPSec_LCL_IDN, // 2	IPSec local identity DN
+        [DnTypeAttr(3)]
+        IPSec_RMT_SDN, // 3	IPSec remote security DN
+        [DnTypeAttr(4)]
+        IPSec_RMT_IDN, // 4	IPSec remote identity DN
+        [DnTypeAttr(5)]
+        TLS_SRV_SDN, // 5	TLS server security DN
+        [DnTypeAttr(6)]
+        TLS_SRV_IDN, // 6	TLS server identity DN
+        [DnTypeAttr(7)]
+        TLS_CLI_SDN, // 7	TLS client security DN
+        [DnTypeAttr(8)]
+        TLS_CLI_IDN, // 8	TLS client identity DN
+        [DnTypeAttr(9)]
+        SSH_SRV_SDN, // 9	SSH server security DN
+        [DnTypeAttr(10)]
+        SSH_SRV_IDN, // 10	SSH server identity DN
+        [DnTypeAttr(11)]
+        SSH_CLI_SDN, // 11	SSH client security DN
+        [DnTypeAttr(12)]
+        SSH_CLI_IDN, // 12	SSH client identity DN
+        /// <summary>
+        /// -16 is the fallthrough member for unlisted codes.
+        /// </summary>
+        [DnTypeAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
-
-    // Attribute class to store data value
-    class DnTypeAttr : Attribute
-    {
-        internal DnTypeAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
 }

@@ -1,78 +1,33 @@
-using System.Collections.Generic;
-using System;
-using System.Reflection;
+using System.ComponentModel;
 
 namespace com.lornelor.smf.smf119.zert
 {
     /// <summary>
-    /// Holds the code an IPSecAuthMethod member has in the record data.
+    /// Codes 0 to 7 match positions. ECDSA members differ by curve size: 256, 384 and 521.
     /// </summary>
-    class IPSecAuthMethodAttr : Attribute
+    public enum IPSecAuthMethod
     {
-        internal IPSecAuthMethodAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
-    /// <summary>
-    /// Two-way lookup between IPSecAuthMethod members and record codes, built once by reflection
-    /// over the enum fields.
-    /// </summary>
-    public static class IPSecAuthMethods
-    {
-        private static Dictionary<IPSecAuthMethod, IPSecAuthMethodAttr> attributes;
-        private static Dictionary<int, IPSecAuthMethod> valueMap;
-
-        static IPSecAuthMethods()
-        {
-            attributes = new Dictionary<IPSecAuthMethod, IPSecAuthMethodAttr>();
-            valueMap = new Dictionary<int, IPSecAuthMethod>();
-
-            foreach (IPSecAuthMethod testEnum in Enum.GetValues(typeof(IPSecAuthMethod)))
-            {
-                var info = typeof(IPSecAuthMethod).GetField(Enum.GetName(typeof(IPSecAuthMethod), testEnum));
-                // Each member must carry IPSecAuthMethodAttr, or the static constructor throws on
-                // the null.
-                IPSecAuthMethodAttr attr = (IPSecAuthMethodAttr)Attribute.GetCustomAttribute(info, typeof(IPSecAuthMethodAttr));
-                attributes.Add(testEnum, attr);
-                // Duplicate codes do not throw; the last member with that code wins.
-                valueMap[attr.value] = testEnum;
-            }
-        }
-
+        [Description("Unknown")] [IPSecAuthMethodAttr(0)]
+        UNKNOWN,	//	Unknown
+        [Description("None")] [IPSecAuthMethodAttr(1)]
+        NONE, //    None
+        [IPSecAuthMethodAttr(2)]
+        RSA, //	RSA
+        [IPSecAuthMethodAttr(3)]
+        PRESHARED_KEY, //	Pre-Shared Key
+        [IPSecAuthMethodAttr(4)]
+        ECDSA_256, //	ECDSA 256-bit
+        [IPSecAuthMethodAttr(5)]
+        ECDSA_384, //	ECDSA 384-bit
+        [IPSecAuthMethodAttr(6)]
+        ECDSA_521, //	ECDSA 521-bit
+        [IPSecAuthMethodAttr(7)]
+        DIGITAL_SIGN, //	Digital Signature
         /// <summary>
-        /// Throws KeyNotFoundException for values that are not declared members.
+        /// -16 is the fallthrough, shown with its own display text.
         /// </summary>
-        public static int GetDataValue(this IPSecAuthMethod enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
-        /// <summary>
-        /// Null gives null, a known code gives its member, unknown zero gives null, any other code
-        /// gives NOT_DEFINED.
-        /// </summary>
-        public static IPSecAuthMethod? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            IPSecAuthMethod result;
-            if (IPSecAuthMethods.valueMap.TryGetValue((int)dataValue, out result))
-            {
-                return result;
-            }
-            else if ((int)dataValue == 0)
-            {
-                return null;
-            }
-            else
-            {
-                return IPSecAuthMethod.NOT_DEFINED;
-            }
-        }
+        [Description("Not Defined to EasySMF")]
+        [IPSecAuthMethodAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
 }

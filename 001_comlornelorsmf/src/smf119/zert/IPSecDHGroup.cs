@@ -1,78 +1,40 @@
-using System.Collections.Generic;
-using System;
-using System.Reflection;
+using System.ComponentModel;
 
 namespace com.lornelor.smf.smf119.zert
 {
     /// <summary>
-    /// Holds the code an IPSecDHGroup member has in the record data.
+    /// Codes equal the DH group numbers, so the codes have gaps.
     /// </summary>
-    class IPSecDHGroupAttr : Attribute
+    public enum IPSecDHGroup
     {
-        internal IPSecDHGroupAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
-    /// <summary>
-    /// Two-way lookup between IPSecDHGroup members and record codes, built once from the
-    /// attributes.
-    /// </summary>
-    public static class IPSecDHGroups
-    {
-        private static Dictionary<IPSecDHGroup, IPSecDHGroupAttr> attributes;
-        private static Dictionary<int, IPSecDHGroup> valueMap;
-
-        static IPSecDHGroups()
-        {
-            attributes = new Dictionary<IPSecDHGroup, IPSecDHGroupAttr>();
-            valueMap = new Dictionary<int, IPSecDHGroup>();
-
-            foreach (IPSecDHGroup testEnum in Enum.GetValues(typeof(IPSecDHGroup)))
-            {
-                var info = typeof(IPSecDHGroup).GetField(Enum.GetName(typeof(IPSecDHGroup), testEnum));
-                // A member without IPSecDHGroupAttr leaves attr null and makes type initialization
-                // fail.
-                IPSecDHGroupAttr attr = (IPSecDHGroupAttr)Attribute.GetCustomAttribute(info, typeof(IPSecDHGroupAttr));
-                attributes.Add(testEnum, attr);
-                // For a repeated code the later member overwrites the earlier.
-                valueMap[attr.value] = testEnum;
-            }
-        }
-
+        [Description("Unknown")] [IPSecDHGroupAttr(0)]
+        UNKNOWN, // Unknown 
+        [Description("Group 1")] [IPSecDHGroupAttr(1)]
+        GROUP_1, // DH group 1 
+        [Description("Group 2")] [IPSecDHGroupAttr(2)]
+        GROUP_2,//	DH group 2 
+        [Description("Group 5")] [IPSecDHGroupAttr(5)]
+        GROUP_5, //DH group 5 
+        [Description("Group 14")] [IPSecDHGroupAttr(14)]
+        GROUP_14, // DH group 14 
+        [Description("Group 19")] [IPSecDHGroupAttr(19)]
+        GROUP_19, // DH group 19 
+        [Description("Group 20")] [IPSecDHGroupAttr(20)]
+        GROUP_20, // DH group 20 
+        [Description("Group 21")] [IPSecDHGroupAttr(21)]
+        GROUP_21, // DH group 21 
+        [Description("Group 24")] [IPSecDHGroupAttr(24)]
+        GROUP_24, // DH group 24 
         /// <summary>
-        /// Throws for values cast from ints that no member declares.
+        /// NONE uses 255, not 1 as in the other enums here. Don't reorder it on the assumption that
+        /// codes follow positions.
         /// </summary>
-        public static int GetDataValue(this IPSecDHGroup enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
+        [Description("None")] [IPSecDHGroupAttr(255)]
+        NONE, //    None 
         /// <summary>
-        /// Unknown nonzero codes give NOT_DEFINED so new groups still parse; null and unmapped zero
-        /// give null.
+        /// -16 is the fallthrough for group numbers not listed.
         /// </summary>
-        public static IPSecDHGroup? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            IPSecDHGroup result;
-            if (IPSecDHGroups.valueMap.TryGetValue((int)dataValue, out result))
-            {
-                return result;
-            }
-            else if ((int)dataValue == 0)
-            {
-                return null;
-            }
-            else
-            {
-                return IPSecDHGroup.NOT_DEFINED;
-            }
-        }
+        [Description("Not Defined to EasySMF")] [IPSecDHGroupAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
 }

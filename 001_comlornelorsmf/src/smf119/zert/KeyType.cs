@@ -1,76 +1,53 @@
-using System.Collections.Generic;
-using System;
-using System.Reflection;
+using System.ComponentModel;
 
 namespace com.lornelor.smf.smf119.zert
 {
     /// <summary>
-    /// Holds the code a KeyType member has in the record data.
+    /// Codes 0 to 11 match positions; codes 12 to 17 have no member.
     /// </summary>
-    class KeyTypeAttr : Attribute
+    public enum KeyType
     {
-        internal KeyTypeAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
-    /// <summary>
-    /// Two-way lookup between KeyType members and record codes, built once from the attributes.
-    /// </summary>
-    public static class KeyTypes
-    {
-        private static Dictionary<KeyType, KeyTypeAttr> attributes;
-        private static Dictionary<int, KeyType> valueMap;
-
-        static KeyTypes()
-        {
-            attributes = new Dictionary<KeyType, KeyTypeAttr>();
-            valueMap = new Dictionary<int, KeyType>();
-
-            foreach (KeyType testEnum in Enum.GetValues(typeof(KeyType)))
-            {
-                var info = typeof(KeyType).GetField(Enum.GetName(typeof(KeyType), testEnum));
-                // A member without KeyTypeAttr leaves attr null and makes type initialization
-                // fail.
-                KeyTypeAttr attr = (KeyTypeAttr)Attribute.GetCustomAttribute(info, typeof(KeyTypeAttr));
-                attributes.Add(testEnum, attr);
-                // Later members overwrite earlier ones that share a code.
-                valueMap[attr.value] = testEnum;
-            }
-        }
-
+        [Description("Unknown")] [KeyTypeAttr(0)]
+        UNKNOWN,	//	Unknown
+        [Description("None")] [KeyTypeAttr(1)]
+        NONE, //    None
+        [KeyTypeAttr(2)]
+        RSA, //	RSA
+        [KeyTypeAttr(3)]
+        DSA, //	DSA
+        [KeyTypeAttr(4)]
+        DH, //	Diffie-Hellman
+        [KeyTypeAttr(5)]
+        ECC, //	Elliptic Curve Cryptography
+        [KeyTypeAttr(6)]
+        RSA1, //	RSA1
+        [KeyTypeAttr(7)]
+        RSA_CERT, //	RSA Certificate
+        [KeyTypeAttr(8)]
+        DSA_CERT, //	DSA Certificate
+        [KeyTypeAttr(9)]
+        ECDSA_CERT, //	ECDSA Certificate
+        [KeyTypeAttr(10)]
+        ED25519, //	ED25519
+        [KeyTypeAttr(11)]
+        ED25519_CERT01, //	ED25519_CERT01
         /// <summary>
-        /// Throws for values cast from ints that no member declares.
+        /// From here on, codes jump to 18, so positions no longer equal codes. ECDSA_SK sits at
+        /// position 12 but carries code 18.
         /// </summary>
-        public static int GetDataValue(this KeyType enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
+        [KeyTypeAttr(18)]
+        ECDSA_SK, //	ECDSA_SK
+        [KeyTypeAttr(19)]
+        ECDSA_SK_CERT, //	ECDSA_SK_CERT
+        [KeyTypeAttr(20)]
+        ED25519_SK, //	ED25519_SK
+        [KeyTypeAttr(21)]
+        ED25519_SK_CERT, //	ED25519_SK_CERT
         /// <summary>
-        /// Unknown nonzero codes give NOT_DEFINED; null and unmapped zero give null.
+        /// -16 is the fallthrough member.
         /// </summary>
-        public static KeyType? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            KeyType result;
-            if (KeyTypes.valueMap.TryGetValue((int)dataValue, out result))
-            {
-                return result;
-            }
-            else if ((int)dataValue == 0)
-            {
-                return null;
-            }
-            else
-            {
-                return KeyType.NOT_DEFINED;
-            }
-        }
+        [Description("Not Defined to EasySMF")]
+        [KeyTypeAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
 }

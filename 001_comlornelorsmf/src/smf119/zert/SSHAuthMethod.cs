@@ -1,79 +1,46 @@
-using System.Collections.Generic;
-using System;
-using System.Reflection;
+using System.ComponentModel;
 
 namespace com.lornelor.smf.smf119.zert
 {
     /// <summary>
-    /// Holds the code an SSHAuthMethod member has in the record data.
+    /// Codes 0 to 12 match positions. All members except RSA carry display text.
     /// </summary>
-    class SSHAuthMethodAttr : Attribute
+    public enum SSHAuthMethod
     {
-        internal SSHAuthMethodAttr(int value)
-        {
-            this.value = value;
-        }
-        public int value { get; private set; }
-    }
-
-    /// <summary>
-    /// Two-way lookup between SSHAuthMethod members and record codes, built once by reflection over
-    /// the enum fields.
-    /// </summary>
-    public static class SSHAuthMethods
-    {
-        private static Dictionary<SSHAuthMethod, SSHAuthMethodAttr> attributes;
-        private static Dictionary<int, SSHAuthMethod> valueMap;
-
-        static SSHAuthMethods()
-        {
-            attributes = new Dictionary<SSHAuthMethod, SSHAuthMethodAttr>();
-            valueMap = new Dictionary<int, SSHAuthMethod>();
-
-            foreach (SSHAuthMethod testEnum in Enum.GetValues(typeof(SSHAuthMethod)))
-            {
-                var info = typeof(SSHAuthMethod).GetField(Enum.GetName(typeof(SSHAuthMethod), testEnum));
-                // Each member must carry SSHAuthMethodAttr, or the static constructor throws on
-                // the null.
-                SSHAuthMethodAttr attr = (SSHAuthMethodAttr)Attribute.GetCustomAttribute(info, typeof(SSHAuthMethodAttr));
-                attributes.Add(testEnum, attr);
-                // Duplicate codes do not throw; the last member with that code wins.
-                valueMap[attr.value] = testEnum;
-            }
-        }
-
+        [Description("Unknown")] [SSHAuthMethodAttr(0)]
+        UNKNOWN, //	Unknown
+        [Description("None")] [SSHAuthMethodAttr(1)]
+        NONE, // None
+        [Description("Password")] [SSHAuthMethodAttr(2)]
+        PASSWORD, //	Password
+        [Description("Public Key")] [SSHAuthMethodAttr(3)]
+        PUBLIC_KEY, //	Public key
+        [Description("Host-based")] [SSHAuthMethodAttr(4)]
+        HOST_BASED, //	Host-based
+        [Description("Rhosts")] [SSHAuthMethodAttr(5)]
+        RHOSTS, //	Rhosts
+        [Description("Rhosts RSA")] [SSHAuthMethodAttr(6)]
+        RHOSTS_RSA, //	Rhosts RSA
         /// <summary>
-        /// Throws KeyNotFoundException for values that are not declared members.
+        /// Unlike its neighbours, RSA has no Description attribute.
         /// </summary>
-        public static int GetDataValue(this SSHAuthMethod enumValue)
-        {
-            return attributes[enumValue].value;
-        }
-
+        [SSHAuthMethodAttr(7)]
+        RSA, //	RSA
+        [Description("Keyboard Interactive")] [SSHAuthMethodAttr(8)]
+        KEYB_INT, //	Keyboard Interactive
+        [Description("Challenge-Response")][SSHAuthMethodAttr(9)]
+        CHAL_RESP, //	Challenge-Response
+        [Description("Control Socket 1")] [SSHAuthMethodAttr(10)]
+        CNTL_SOCK1, //	Control Socket 1
+        [Description("GSSAPI with MIC")] [SSHAuthMethodAttr(11)]
+        GSSAPI_MIC, //	GSSAPI with MIC
+        [Description("GSSAPI Key Exchange")] [SSHAuthMethodAttr(12)]
+        GSSAPI_KEX,  //	GSSAPI Key Exchange
         /// <summary>
-        /// Null gives null, a known code gives its member, unknown zero gives null, any other code
-        /// gives NOT_DEFINED.
+        /// -16 is the fallthrough member for unlisted codes.
         /// </summary>
-        public static SSHAuthMethod? value(int? dataValue)
-        {
-            if (dataValue == null)
-            {
-                return null;
-            }
-            SSHAuthMethod result;
-            if (SSHAuthMethods.valueMap.TryGetValue((int)dataValue, out result))
-            {
-                return result;
-            }
-            else if ((int)dataValue == 0)
-            {
-                return null;
-            }
-
-            else
-            {
-                return SSHAuthMethod.NOT_DEFINED;
-            }
-        }
+        [Description("Not Defined to EasySMF")]
+        [SSHAuthMethodAttr(-16)] //fallthrough
+        NOT_DEFINED
     }
 }
