@@ -3,24 +3,46 @@ using System;
 namespace com.lornelor.smf.smf80
 {
     /// <summary>
-    /// Text description for an event qualifier, with a status that defaults to Other when none is
-    /// given.
+    /// The attribute is limited to fields, meaning enum members.
     /// </summary>
-    internal class EventQualifierDescriptionAttr : Attribute
-	{
-		internal EventQualifierDescriptionAttr(String value)
-		{
-			this.value = value;
-			this.status = EventQualifierStatus.Other;
-		}
+    [AttributeUsage(AttributeTargets.Field)]
+    public class EventQualifierDescriptionAttr : Attribute
+    {
+        /// <summary>
+        /// The constructor is internal, so only this assembly can apply the attribute, and the
+        /// status defaults to Other.
+        /// </summary>
+        internal EventQualifierDescriptionAttr(String description, EventQualifierStatus status = EventQualifierStatus.Other)
+        {
+            this.Description = description;
+            this.status = status;
+        }
 
-		internal EventQualifierDescriptionAttr(String value, EventQualifierStatus status)
-		{
-			this.value = value;
-			this.status = status;
-		}
+        public String Description
+        {
+            get
+            {
+                return description;
+            }
+            private set
+            {
+                description = value;
+            }
+        }
 
-		public String value { get; private set; }
-		public EventQualifierStatus status { get; private set; }
-	}
+        /// <summary>
+        /// The property is nullable but is never null here, because the backing field is a
+        /// non-nullable readonly value.
+        /// </summary>
+        internal EventQualifierStatus? Status
+        {
+            get
+            {
+                return status;
+            }
+        }
+
+        private String description;
+        private readonly EventQualifierStatus status;
+    }
 }
