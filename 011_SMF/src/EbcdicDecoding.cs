@@ -219,7 +219,7 @@ namespace SMF
     /// <summary>
     /// 8-byte EBCDIC names (job, step, program, user...).
     /// </summary>
-    internal static class AsciiDecoder
+    internal static class EbcdicNameDecoder
     {
         public static string ToString(byte[] data, int offset)
         {

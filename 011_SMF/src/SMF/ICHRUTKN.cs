@@ -63,7 +63,7 @@ namespace SMF { // ICHRUTKN
 				// needs at least 16 bytes. A zero first byte counts as no value, so null is
 				// returned and nothing is cached.
 				if(data.Length >= 16 && data[8] != 0) {
-					var value = AsciiDecoder.ToString(data, 8);
+					var value = EbcdicNameDecoder.ToString(data, 8);
 					_TOKSCL = value;
 					return value;
 				}
@@ -92,7 +92,7 @@ namespace SMF { // ICHRUTKN
 				// This needs the whole field at offsets 16 through 23, which means at least 24
 				// bytes. The cache pattern is the same as for TOKSCL.
 				if(data.Length >= 24 && data[16] != 0) {
-					var value = AsciiDecoder.ToString(data, 16);
+					var value = EbcdicNameDecoder.ToString(data, 16);
 					_TOKXNOD = value;
 					return value;
 				}
@@ -119,7 +119,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 24 through 31, which means at least 32 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 32 && data[24] != 0) {
-					var value = AsciiDecoder.ToString(data, 24);
+					var value = EbcdicNameDecoder.ToString(data, 24);
 					_TOKSUSR = value;
 					return value;
 				}
@@ -146,7 +146,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 32 through 39, which means at least 40 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 40 && data[32] != 0) {
-					var value = AsciiDecoder.ToString(data, 32);
+					var value = EbcdicNameDecoder.ToString(data, 32);
 					_TOKSNOD = value;
 					return value;
 				}
@@ -173,7 +173,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 40 through 47, which means at least 48 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 48 && data[40] != 0) {
-					var value = AsciiDecoder.ToString(data, 40);
+					var value = EbcdicNameDecoder.ToString(data, 40);
 					_TOKSGRP = value;
 					return value;
 				}
@@ -200,7 +200,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 48 through 55, which means at least 56 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 56 && data[48] != 0) {
-					var value = AsciiDecoder.ToString(data, 48);
+					var value = EbcdicNameDecoder.ToString(data, 48);
 					_TOKPOE = value;
 					return value;
 				}
@@ -227,7 +227,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 56 through 63, which means at least 64 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 64 && data[56] != 0) {
-					var value = AsciiDecoder.ToString(data, 56);
+					var value = EbcdicNameDecoder.ToString(data, 56);
 					_TOKNETW = value;
 					return value;
 				}
@@ -254,7 +254,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 64 through 71, which means at least 72 bytes. A zero first
 				// byte means no value.
 				if(data.Length >= 72 && data[64] != 0) {
-					var value = AsciiDecoder.ToString(data, 64);
+					var value = EbcdicNameDecoder.ToString(data, 64);
 					_TOKUSER = value;
 					return value;
 				}
@@ -281,7 +281,7 @@ namespace SMF { // ICHRUTKN
 				// This needs offsets 72 through 79, which means at least 80 bytes, so a section of
 				// 80 bytes or more exposes every text field.
 				if(data.Length >= 80 && data[72] != 0) {
-					var value = AsciiDecoder.ToString(data, 72);
+					var value = EbcdicNameDecoder.ToString(data, 72);
 					_TOKGRUP = value;
 					return value;
 				}

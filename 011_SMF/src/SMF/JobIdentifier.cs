@@ -32,7 +32,7 @@ namespace SMF
 		{
 			get
 			{
-				return AsciiDecoder.ToString((long)JBN);
+				return EbcdicNameDecoder.ToString((long)JBN);
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace SMF
 		{
 			get
 			{
-				return AsciiDecoder.ToString((long)JNM);
+				return EbcdicNameDecoder.ToString((long)JNM);
 			}
 		}
 

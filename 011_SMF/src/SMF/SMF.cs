@@ -49,7 +49,7 @@ namespace SMF
                     // section yields null instead of a partial name.
                     if (this.data.Length >= 8)
                         if (this.data[0] > 0)
-                            _SMF42KJB = SMF.AsciiDecoder.ToString(this.data, 0);
+                            _SMF42KJB = SMF.EbcdicNameDecoder.ToString(this.data, 0);
                  }
                  return _SMF42KJB;
              }
@@ -64,7 +64,7 @@ namespace SMF
                  {
                     if (this.data.Length >= 16)
                         if (this.data[8] > 0)
-                            _SMF42KST = SMF.AsciiDecoder.ToString(this.data, 8);
+                            _SMF42KST = SMF.EbcdicNameDecoder.ToString(this.data, 8);
                  }
                  return _SMF42KST;
              }
@@ -79,7 +79,7 @@ namespace SMF
                  {
                     if (this.data.Length >= 24)
                         if (this.data[16] > 0)
-                            _SMF42KPR = SMF.AsciiDecoder.ToString(this.data, 16);
+                            _SMF42KPR = SMF.EbcdicNameDecoder.ToString(this.data, 16);
                  }
                  return _SMF42KPR;
              }

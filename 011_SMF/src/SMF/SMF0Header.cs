@@ -67,7 +67,7 @@ namespace SMF
                 {
                     if (data[0x24] != 0)
                     {
-                        _SMF0OSL = AsciiDecoder.ToString(data, 36);
+                        _SMF0OSL = EbcdicNameDecoder.ToString(data, 36);
                     }
                 }
 
@@ -89,7 +89,7 @@ namespace SMF
                 {
                     if (data[0x2c] != 0)
                     {
-                        _SMF0SYN = AsciiDecoder.ToString(data, 44);
+                        _SMF0SYN = EbcdicNameDecoder.ToString(data, 44);
                     }
                 }
 
@@ -110,7 +110,7 @@ namespace SMF
                 {
                     if (data[0x34] != 0)
                     {
-                        _SMF0SYP = AsciiDecoder.ToString(data, 52);
+                        _SMF0SYP = EbcdicNameDecoder.ToString(data, 52);
                     }
                 }
 

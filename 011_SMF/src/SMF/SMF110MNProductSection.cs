@@ -38,7 +38,7 @@ namespace SMF
                     {
                         if (data[2] != 0x00)
                         {
-                            _SMFMNPRN = AsciiDecoder.ToString(data, 2);
+                            _SMFMNPRN = EbcdicNameDecoder.ToString(data, 2);
                             return _SMFMNPRN;
                         }
                     }
@@ -62,7 +62,7 @@ namespace SMF
                     {
                         if (data[10] != 0x00)
                         {
-                            _SMFMNSPN = AsciiDecoder.ToString(data, 10);
+                            _SMFMNSPN = EbcdicNameDecoder.ToString(data, 10);
                             return _SMFMNSPN;
                         }
                     }
@@ -237,7 +237,7 @@ namespace SMF
                     {
                         if (data[82] != 0x00)
                         {
-                            _SMFMNJBN = AsciiDecoder.ToString(data, 82);
+                            _SMFMNJBN = EbcdicNameDecoder.ToString(data, 82);
                             return _SMFMNJBN;
                         }
                     }
@@ -346,7 +346,7 @@ namespace SMF
                     {
                         if (data[98] != 0x00)
                         {
-                            _SMFMNUIF = AsciiDecoder.ToString(data, 98);
+                            _SMFMNUIF = EbcdicNameDecoder.ToString(data, 98);
                             return _SMFMNUIF;
                         }
                     }
@@ -370,7 +370,7 @@ namespace SMF
                     {
                         if (data[106] != 0x00)
                         {
-                            _SMFMNPDN = AsciiDecoder.ToString(data, 106);
+                            _SMFMNPDN = EbcdicNameDecoder.ToString(data, 106);
                             return _SMFMNPDN;
                         }
                     }

@@ -12,7 +12,7 @@ namespace SMF
 		{
 			get
 			{
-				if (_SMFSTPRN == null && data.Length >= 10 && data[2] != (byte)0) return _SMFSTPRN = AsciiDecoder.ToString(data, 2);
+				if (_SMFSTPRN == null && data.Length >= 10 && data[2] != (byte)0) return _SMFSTPRN = EbcdicNameDecoder.ToString(data, 2);
 				return _SMFSTPRN;
 			}
 		}
@@ -23,7 +23,7 @@ namespace SMF
 		{
 			get
 			{
-				if (_SMFSTSPN == null && data.Length >= 18 && data[10] != (byte)0) return _SMFSTSPN = AsciiDecoder.ToString(data, 10);
+				if (_SMFSTSPN == null && data.Length >= 18 && data[10] != (byte)0) return _SMFSTSPN = EbcdicNameDecoder.ToString(data, 10);
 				return _SMFSTSPN;
 			}
 		}
@@ -127,7 +127,7 @@ namespace SMF
 		{
 			get
 			{
-				if (_SMFSTJBN == null && data.Length >= 90 && data[82] != (byte)0) return _SMFSTJBN = AsciiDecoder.ToString(data, 82);
+				if (_SMFSTJBN == null && data.Length >= 90 && data[82] != (byte)0) return _SMFSTJBN = EbcdicNameDecoder.ToString(data, 82);
 				return _SMFSTJBN;
 			}
 		}
@@ -205,7 +205,7 @@ namespace SMF
 		{
 			get
 			{
-				if (_SMFSTUIF == null && data.Length >= 106 && data[98] != (byte)0) return _SMFSTUIF = AsciiDecoder.ToString(data, 98);
+				if (_SMFSTUIF == null && data.Length >= 106 && data[98] != (byte)0) return _SMFSTUIF = EbcdicNameDecoder.ToString(data, 98);
 				return _SMFSTUIF;
 			}
 		}
@@ -217,7 +217,7 @@ namespace SMF
 		{
 			get
 			{
-				if (_SMFSTPDN == null && data.Length >= 114 && data[106] != (byte)0) return _SMFSTPDN = AsciiDecoder.ToString(data, 106);
+				if (_SMFSTPDN == null && data.Length >= 114 && data[106] != (byte)0) return _SMFSTPDN = EbcdicNameDecoder.ToString(data, 106);
 				return _SMFSTPDN;
 			}
 		}

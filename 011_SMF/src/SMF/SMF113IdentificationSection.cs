@@ -21,7 +21,7 @@ namespace SMF
                     {
                         if (data[0] != 0x00)
                         {
-                            _SMF113JBN = AsciiDecoder.ToString(data, 0);
+                            _SMF113JBN = EbcdicNameDecoder.ToString(data, 0);
                             return _SMF113JBN;
                         }
                     }
@@ -125,7 +125,7 @@ namespace SMF
                     {
                         if (data[16] != 0x00)
                         {
-                            _SMF113STP = AsciiDecoder.ToString(data, 16);
+                            _SMF113STP = EbcdicNameDecoder.ToString(data, 16);
                             return _SMF113STP;
                         }
                     }

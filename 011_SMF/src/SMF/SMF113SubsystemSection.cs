@@ -39,7 +39,7 @@ namespace SMF
                     {
                         if (data[4] != 0x00)
                         {
-                            _SMF113PNM = AsciiDecoder.ToString(data, 4);
+                            _SMF113PNM = EbcdicNameDecoder.ToString(data, 4);
                             return _SMF113PNM;
                         }
                     }
@@ -60,7 +60,7 @@ namespace SMF
                     {
                         if (data[12] != 0x00)
                         {
-                            _SMF113OSL = AsciiDecoder.ToString(data, 12);
+                            _SMF113OSL = EbcdicNameDecoder.ToString(data, 12);
                             return _SMF113OSL;
                         }
                     }

@@ -31,7 +31,7 @@ namespace SMF
                 {
                     if (data[0x12] != 0)
                     {
-                        _Jobname = AsciiDecoder.ToString(data, 18);
+                        _Jobname = EbcdicNameDecoder.ToString(data, 18);
                     }
                 }
 
@@ -73,7 +73,7 @@ namespace SMF
                 {
                     if (data[0x22] != 0)
                     {
-                        _SMF17UID = AsciiDecoder.ToString(data, 34);
+                        _SMF17UID = EbcdicNameDecoder.ToString(data, 34);
                     }
                 }
 

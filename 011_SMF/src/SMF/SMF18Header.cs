@@ -34,7 +34,7 @@ namespace SMF
                 {
                     if (data[0x12] != 0)
                     {
-                        _Jobname = AsciiDecoder.ToString(data, 18);
+                        _Jobname = EbcdicNameDecoder.ToString(data, 18);
                     }
                 }
 
@@ -76,7 +76,7 @@ namespace SMF
                 {
                     if (data[0x22] != 0)
                     {
-                        _SMF18UID = AsciiDecoder.ToString(data, 34);
+                        _SMF18UID = EbcdicNameDecoder.ToString(data, 34);
                     }
                 }
 

@@ -49,7 +49,7 @@ namespace SMF
 					if (data.Length >= 24)
 					{
 						if (data[16] != 0)
-							return (_SMF30RTP = AsciiDecoder.ToString(data, 16));
+							return (_SMF30RTP = EbcdicNameDecoder.ToString(data, 16));
 					}
 				}
 				return _SMF30RTP;
@@ -91,7 +91,7 @@ namespace SMF
 					if (data.Length >= 48)
 					{
 						if (data[40] != 0)
-							return (_SMF30RSN = AsciiDecoder.ToString(data, 40));
+							return (_SMF30RSN = EbcdicNameDecoder.ToString(data, 40));
 					}
 				}
 				return _SMF30RSN;

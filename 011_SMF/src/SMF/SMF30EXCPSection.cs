@@ -52,7 +52,7 @@ namespace SMF
 					if (data.Length >= 12)
 					{
 						if (data[4] != 0)
-							return (_SMF30DDN = AsciiDecoder.ToString(data, 4));
+							return (_SMF30DDN = EbcdicNameDecoder.ToString(data, 4));
 					}
 				}
 				return _SMF30DDN;

@@ -83,7 +83,7 @@ namespace SMF
                     // not blank text.
                     if ((data.Length >= 8) && (data[0] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 0);
+                        string text = EbcdicNameDecoder.ToString(data, 0);
                         this._SMF30JBN = text;
                         return text;
                     }
@@ -104,7 +104,7 @@ namespace SMF
                     // The field is 8 bytes at offset 8, so bytes 8 to 15 must be present.
                     if ((data.Length >= 16) && (data[8] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 8);
+                        string text = EbcdicNameDecoder.ToString(data, 8);
                         this._SMF30PGM = text;
                         return text;
                     }
@@ -124,7 +124,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 24) && (data[16] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 16);
+                        string text = EbcdicNameDecoder.ToString(data, 16);
                         this._SMF30STM = text;
                         return text;
                     }
@@ -144,7 +144,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 32) && (data[24] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 24);
+                        string text = EbcdicNameDecoder.ToString(data, 24);
                         this._SMF30UIF = text;
                         return text;
                     }
@@ -164,7 +164,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 40) && (data[32] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 32);
+                        string text = EbcdicNameDecoder.ToString(data, 32);
                         this._SMF30JNM = text;
                         return text;
                     }
@@ -617,7 +617,7 @@ namespace SMF
                     // The field is 8 bytes at offset 100, so bytes 100 to 107 must be present.
                     if ((data.Length >= 108) && (data[100] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 100);
+                        string text = EbcdicNameDecoder.ToString(data, 100);
                         this._SMF30GRP = text;
                         return text;
                     }
@@ -637,7 +637,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 116) && (data[108] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 108);
+                        string text = EbcdicNameDecoder.ToString(data, 108);
                         this._SMF30RUD = text;
                         return text;
                     }
@@ -657,7 +657,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 124) && (data[116] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 116);
+                        string text = EbcdicNameDecoder.ToString(data, 116);
                         this._SMF30TID = text;
                         return text;
                     }
@@ -677,7 +677,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 132) && (data[124] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 124);
+                        string text = EbcdicNameDecoder.ToString(data, 124);
                         this._SMF30TSN = text;
                         return text;
                     }
@@ -697,7 +697,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 140) && (data[132] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 132);
+                        string text = EbcdicNameDecoder.ToString(data, 132);
                         this._SMF30PSN = text;
                         return text;
                     }
@@ -717,7 +717,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 148) && (data[140] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 140);
+                        string text = EbcdicNameDecoder.ToString(data, 140);
                         this._SMF30CL8 = text;
                         return text;
                     }

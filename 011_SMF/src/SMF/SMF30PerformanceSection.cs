@@ -138,7 +138,7 @@ namespace SMF
                 // on every read. The length test ensures the full 8 bytes at offset 36 are present
                 // before decoding.
                 if (_SMF30WLM is null && data.Length >= 44 && data[36] != 0)
-                    _SMF30WLM = AsciiDecoder.ToString(data, 36);
+                    _SMF30WLM = EbcdicNameDecoder.ToString(data, 36);
 
                 return _SMF30WLM;
             }
@@ -152,7 +152,7 @@ namespace SMF
                 // Decoded only when all 8 bytes at 44 are present and the first byte is non-zero.
                 // Otherwise the property returns null.
                 if (_SMF30SCN is null && data.Length >= 52 && data[44] != 0)
-                    _SMF30SCN = AsciiDecoder.ToString(data, 44);
+                    _SMF30SCN = EbcdicNameDecoder.ToString(data, 44);
 
                 return _SMF30SCN;
             }
@@ -166,7 +166,7 @@ namespace SMF
                 // Decoded only when all 8 bytes at 52 are present and the first byte is non-zero.
                 // Otherwise the property returns null.
                 if (_SMF30GRN is null && data.Length >= 60 && data[52] != 0)
-                    _SMF30GRN = AsciiDecoder.ToString(data, 52);
+                    _SMF30GRN = EbcdicNameDecoder.ToString(data, 52);
 
                 return _SMF30GRN;
             }
@@ -180,7 +180,7 @@ namespace SMF
                 // Decoded only when all 8 bytes at 60 are present and the first byte is non-zero.
                 // Otherwise the property returns null.
                 if (_SMF30RCN is null && data.Length >= 68 && data[60] != 0)
-                    _SMF30RCN = AsciiDecoder.ToString(data, 60);
+                    _SMF30RCN = EbcdicNameDecoder.ToString(data, 60);
 
                 return _SMF30RCN;
             }
@@ -725,7 +725,7 @@ namespace SMF
                 // Decoded only when all 8 bytes at 116 are present and the first byte is non-zero.
                 // Otherwise the property returns null.
                 if (_SMF30JPN is null && data.Length >= 124 && data[116] != 0)
-                    _SMF30JPN = AsciiDecoder.ToString(data, 116);
+                    _SMF30JPN = EbcdicNameDecoder.ToString(data, 116);
 
                 return _SMF30JPN;
             }

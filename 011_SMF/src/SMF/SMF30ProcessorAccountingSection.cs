@@ -2381,7 +2381,7 @@ namespace SMF
 				if (_SMF30_Highest_Task_CPU_Program == null && data.Length >= 186 && data[178] != 0)
 				{
 					// Decoded as ASCII from offset 178.
-					String value = AsciiDecoder.ToString(data, 178);
+					String value = EbcdicNameDecoder.ToString(data, 178);
 					_SMF30_Highest_Task_CPU_Program = value;
 					return value;
 				}

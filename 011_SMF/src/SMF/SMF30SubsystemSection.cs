@@ -47,7 +47,7 @@ namespace SMF
                     // The field is 8 bytes at offset 6, so bytes 6 to 13 must be present.
                     if ((data.Length >= 14) && (data[6] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 6);
+                        string text = EbcdicNameDecoder.ToString(data, 6);
                         this._SMF30PNM = text;
                         return text;
                     }
@@ -67,7 +67,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 22) && (data[14] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 14);
+                        string text = EbcdicNameDecoder.ToString(data, 14);
                         this._SMF30OSL = text;
                         return text;
                     }
@@ -87,7 +87,7 @@ namespace SMF
                     byte[] data = this.data;
                     if ((data.Length >= 30) && (data[22] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 22);
+                        string text = EbcdicNameDecoder.ToString(data, 22);
                         this._SMF30SYN = text;
                         return text;
                     }
@@ -108,7 +108,7 @@ namespace SMF
                     // The field is 8 bytes at offset 30, so the record must hold 38 bytes.
                     if ((data.Length >= 38) && (data[30] != 0))
                     {
-                        string text = AsciiDecoder.ToString(data, 30);
+                        string text = EbcdicNameDecoder.ToString(data, 30);
                         this._SMF30SYP = text;
                         return text;
                     }

@@ -43,7 +43,7 @@ namespace SMF
             {
 
                 // Decoded once and cached. A leading zero byte means the field is absent.
-                if (this._S42JDJNM == null && data.Length >= 0x8 && ( data[(0x0)] != 0x0 )) { string S42JDJNM; S42JDJNM = AsciiDecoder.ToString(data, (0x0)); this._S42JDJNM = S42JDJNM; return S42JDJNM; }
+                if (this._S42JDJNM == null && data.Length >= 0x8 && ( data[(0x0)] != 0x0 )) { string S42JDJNM; S42JDJNM = EbcdicNameDecoder.ToString(data, (0x0)); this._S42JDJNM = S42JDJNM; return S42JDJNM; }
                 return this._S42JDJNM;
             }
         }
@@ -68,7 +68,7 @@ namespace SMF
             get
             {
 
-                if (this._S42JDUID == null && data.Length >= 0x18 && ( data[(0x10)] != 0x0 )) { string S42JDUID; S42JDUID = AsciiDecoder.ToString(data, (0x10)); this._S42JDUID = S42JDUID; return S42JDUID; }
+                if (this._S42JDUID == null && data.Length >= 0x18 && ( data[(0x10)] != 0x0 )) { string S42JDUID; S42JDUID = EbcdicNameDecoder.ToString(data, (0x10)); this._S42JDUID = S42JDUID; return S42JDUID; }
                 return this._S42JDUID;
             }
         }
@@ -91,7 +91,7 @@ namespace SMF
             get
             {
 
-                if (this._S42JDWSC == null && data.Length >= 0x34 && ( data[(0x2C)] != 0x0 )) { string S42JDWSC; S42JDWSC = AsciiDecoder.ToString(data, (0x2C)); this._S42JDWSC = S42JDWSC; return S42JDWSC; }
+                if (this._S42JDWSC == null && data.Length >= 0x34 && ( data[(0x2C)] != 0x0 )) { string S42JDWSC; S42JDWSC = EbcdicNameDecoder.ToString(data, (0x2C)); this._S42JDWSC = S42JDWSC; return S42JDWSC; }
                 return this._S42JDWSC;
             }
         }
@@ -102,7 +102,7 @@ namespace SMF
             get
             {
 
-                if (this._S42JDWLD == null && data.Length >= 0x3C && ( data[(0x34)] != 0x0 )) { string S42JDWLD; S42JDWLD = AsciiDecoder.ToString(data, (0x34)); this._S42JDWLD = S42JDWLD; return S42JDWLD; }
+                if (this._S42JDWLD == null && data.Length >= 0x3C && ( data[(0x34)] != 0x0 )) { string S42JDWLD; S42JDWLD = EbcdicNameDecoder.ToString(data, (0x34)); this._S42JDWLD = S42JDWLD; return S42JDWLD; }
                 return this._S42JDWLD;
             }
         }

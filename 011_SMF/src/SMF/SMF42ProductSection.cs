@@ -24,7 +24,7 @@ namespace SMF
                 // again on each read.
                 if (this._SMF42PDL == null && data.Length >= 0x8 && ( data[(0x0)] != 0x0 ))
                 { 
-                    string SMF42PDL; SMF42PDL = AsciiDecoder.ToString(data, (0x0)); 
+                    string SMF42PDL; SMF42PDL = EbcdicNameDecoder.ToString(data, (0x0)); 
                     this._SMF42PDL = SMF42PDL;
                     return SMF42PDL;
                 }

@@ -75,7 +75,7 @@ namespace SMF
                 // The length check covers an 8-byte field starting at offset 42, that is 42 + 7 +
                 // 1 bytes.
                 if ((_SMF60PNM == null) && (data.Length >= 42 + 7 + 1) && (data[42] != 0x00))
-                    return _SMF60PNM = AsciiDecoder.ToString(data, 42);
+                    return _SMF60PNM = EbcdicNameDecoder.ToString(data, 42);
                 else
                     return _SMF60PNM;
             }
@@ -97,7 +97,7 @@ namespace SMF
                 // The job name is 8 bytes at offset 50. A short header or a leading zero byte
                 // gives null.
                 if ((_Jobname == null) && (data.Length >= 50 + 7 + 1) && (data[50] != 0x00))
-                    return _Jobname = AsciiDecoder.ToString(data, 50);
+                    return _Jobname = EbcdicNameDecoder.ToString(data, 50);
                 else
                     return _Jobname;
             }
@@ -134,7 +134,7 @@ namespace SMF
             get
             {
                 if ((_SMF60UID == null) && (data.Length >= 66 + 7 + 1) && (data[66] != 0x00))
-                    return _SMF60UID = AsciiDecoder.ToString(data, 66);
+                    return _SMF60UID = EbcdicNameDecoder.ToString(data, 66);
                 else
                     return _SMF60UID;
             }

@@ -74,7 +74,7 @@ namespace SMF
                 // The check covers 8 bytes from offset 42. A short header or a leading zero byte
                 // leaves the field null.
                 if ((_SMF61PNM == null) && (data.Length >= 42 + 7 + 1) && (data[42] != 0x00))
-                    return _SMF61PNM = AsciiDecoder.ToString(data, 42);
+                    return _SMF61PNM = EbcdicNameDecoder.ToString(data, 42);
                 else
                     return _SMF61PNM;
             }
@@ -94,7 +94,7 @@ namespace SMF
                 // The job name is 8 bytes at offset 50. A null result is not cached, so the checks
                 // run again on each read.
                 if ((_Jobname == null) && (data.Length >= 50 + 7 + 1) && (data[50] != 0x00))
-                    return _Jobname = AsciiDecoder.ToString(data, 50);
+                    return _Jobname = EbcdicNameDecoder.ToString(data, 50);
                 else
                     return _Jobname;
             }
@@ -129,7 +129,7 @@ namespace SMF
             get
             {
                 if ((_SMF61UID == null) && (data.Length >= 66 + 7 + 1) && (data[66] != 0x00))
-                    return _SMF61UID = AsciiDecoder.ToString(data, 66);
+                    return _SMF61UID = EbcdicNameDecoder.ToString(data, 66);
                 else
                     return _SMF61UID;
             }

@@ -35,7 +35,7 @@ namespace SMF
             {
                 // In this record type the job name is 8 bytes at offset 18, not at 50.
                 if ((_Jobname == null) && (data.Length >= 18 + 7 + 1) && (data[18] != 0x00))
-                    return _Jobname = AsciiDecoder.ToString(data, 18);
+                    return _Jobname = EbcdicNameDecoder.ToString(data, 18);
                 else
                     return _Jobname;
             }
@@ -74,7 +74,7 @@ namespace SMF
                 // The check covers 8 bytes from offset 34. A leading zero byte leaves the field
                 // null.
                 if ((_SMF62UIF == null) && (data.Length >= 34 + 7 + 1) && (data[34] != 0x00))
-                    return _SMF62UIF = AsciiDecoder.ToString(data, 34);
+                    return _SMF62UIF = EbcdicNameDecoder.ToString(data, 34);
                 else
                     return _SMF62UIF;
             }

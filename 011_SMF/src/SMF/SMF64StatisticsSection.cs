@@ -27,7 +27,7 @@ namespace SMF
           // is returned.
           if (data.Length - 106 >= 8 && data[106] != 0)
           {
-            string value = AsciiDecoder.ToString(data, 106);
+            string value = EbcdicNameDecoder.ToString(data, 106);
             this._SMF64DDN = value;
             return value;
           }

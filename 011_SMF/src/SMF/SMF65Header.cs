@@ -79,10 +79,10 @@ namespace SMF
                 {
                     Byte[] localdata = data;
                     // Product name, job name and user id are 8-byte fields decoded with
-                    // AsciiDecoder, unlike the 2-byte EBCDIC fields at offsets 22 and 40.
+                    // EbcdicNameDecoder, unlike the 2-byte EBCDIC fields at offsets 22 and 40.
                     if (localdata.Length >= 42 + 8 && localdata[42] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 42);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 42);
                         _SMF65PNM = tmpStr;
                         return tmpStr;
                     }
@@ -105,7 +105,7 @@ namespace SMF
                     Byte[] localdata = data;
                     if (localdata.Length >= 50 + 8 && localdata[50] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 50);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 50);
                         _Jobname = tmpStr;
                         return tmpStr;
                     }
@@ -149,7 +149,7 @@ namespace SMF
                     Byte[] localdata = data;
                     if (localdata.Length >= 66 + 8 && localdata[66] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 66);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 66);
                         _SMF65UID = tmpStr;
                         return tmpStr;
                     }

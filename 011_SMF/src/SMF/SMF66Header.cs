@@ -75,11 +75,11 @@ namespace SMF
                 if (_SMF66PNM == null)
                 {
                     Byte[] localdata = data;
-                    // These 8-byte fields at 42, 50 and 66 use AsciiDecoder, while subsystem and
+                    // These 8-byte fields at 42, 50 and 66 use EbcdicNameDecoder, while subsystem and
                     // version use EbcdicDecoder.
                     if (localdata.Length >= 42 + 8 && localdata[42] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 42);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 42);
                         _SMF66PNM = tmpStr;
                         return tmpStr;
                     }
@@ -102,7 +102,7 @@ namespace SMF
                     Byte[] localdata = data;
                     if (localdata.Length >= 50 + 8 && localdata[50] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 50);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 50);
                         _Jobname = tmpStr;
                         return tmpStr;
                     }
@@ -146,7 +146,7 @@ namespace SMF
                     Byte[] localdata = data;
                     if (localdata.Length >= 66 + 8 && localdata[66] != 0)
                     {
-                        string tmpStr = AsciiDecoder.ToString(localdata, 66);
+                        string tmpStr = EbcdicNameDecoder.ToString(localdata, 66);
                         _SMF66UID = tmpStr;
                         return tmpStr;
                     }

@@ -22,7 +22,7 @@ namespace SMF
         #region fields
         [Field(Offset = 0, Length = 8, Name = "SMF70LPM", Description = "Partition (LP) name")]
         public virtual string SMF70LPM
-        {get { if (_SMF70LPM == null && data.Length >= 8 && data[0] != 0) _SMF70LPM = AsciiDecoder.ToString(data, 0); return _SMF70LPM; }}
+        {get { if (_SMF70LPM == null && data.Length >= 8 && data[0] != 0) _SMF70LPM = EbcdicNameDecoder.ToString(data, 0); return _SMF70LPM; }}
        
         [Field(Offset = 8, Name = "SMF70LPN", Description = "Partition identifier, or nn if the LPAR cluster technology is active and the partition identifier was reassigned to a different logical partition", HogConvert = Manual)]
         public byte? SMF70LPN
@@ -79,11 +79,11 @@ namespace SMF
 
         [Field(Offset = 20, Length = 8, Name = "SMF70SPN", Description = "Central processor complex (CPC) name")]
         public virtual string SMF70SPN
-        {get { if (_SMF70SPN == null && data.Length >= 20+8 && data[20] != 0) _SMF70SPN = AsciiDecoder.ToString(data, 20); return _SMF70SPN; }}
+        {get { if (_SMF70SPN == null && data.Length >= 20+8 && data[20] != 0) _SMF70SPN = EbcdicNameDecoder.ToString(data, 20); return _SMF70SPN; }}
        
         [Field(Offset = 28, Length = 8, Name = "SMF70STN", Description = "")]
         public virtual string SMF70STN
-        {get { if (_SMF70STN == null && data.Length >= 28+8 && data[28] != 0) _SMF70STN = AsciiDecoder.ToString(data, 28); return _SMF70STN; }}
+        {get { if (_SMF70STN == null && data.Length >= 28+8 && data[28] != 0) _SMF70STN = EbcdicNameDecoder.ToString(data, 28); return _SMF70STN; }}
         
         [Field(Offset = 56, BitNum = 0, Length = 1, Name = "SMF70PFL_SMF70UPI_valid", HogConvert = Manual)]
         [TypeConverter(typeof(CustomBitConverter))]
@@ -116,7 +116,7 @@ namespace SMF
         
         [Field(Offset = 60, Length = 16, Name = "SMF70GNM", Description = "Group name")]
         public virtual string SMF70GNM
-        {get { if (data.Length >= 57 && (data[56] & 0x40) != 0 && _SMF70GNM == null && data.Length >= 60+8 && data[60] != 0) _SMF70GNM = AsciiDecoder.ToString(data, 60); return _SMF70GNM; }}
+        {get { if (data.Length >= 57 && (data[56] & 0x40) != 0 && _SMF70GNM == null && data.Length >= 60+8 && data[60] != 0) _SMF70GNM = EbcdicNameDecoder.ToString(data, 60); return _SMF70GNM; }}
 
         public PartitionId PartitionID
         {

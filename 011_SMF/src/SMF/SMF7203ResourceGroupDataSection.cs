@@ -66,7 +66,7 @@ namespace SMF
 					byte[] array = this.data;
 					if (array.Length >= 8 && array[0] != 0)
 					{
-						string result = AsciiDecoder.ToString(array, 0);
+						string result = EbcdicNameDecoder.ToString(array, 0);
 						this._R723GGNM = result;
 						return result;
 					}
@@ -89,7 +89,7 @@ namespace SMF
 					byte[] array = this.data;
 					if (array.Length >= 40 && array[8] != 0)
 					{
-						// The description uses StoredString while the name uses AsciiDecoder, so
+						// The description uses StoredString while the name uses EbcdicNameDecoder, so
 						// the two text fields are not decoded the same way.
 						string result = StoredString.ToString(array, 8);
 						this._R723GGDE = result;

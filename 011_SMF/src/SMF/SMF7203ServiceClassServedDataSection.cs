@@ -13,7 +13,7 @@ namespace SMF
     public partial class SMF7203ServiceClassServedDataSection : SMFRMFSection
     {
         /// <summary>
-        /// The field sits at offset 0 of this section's data and is read through AsciiDecoder.
+        /// The field sits at offset 0 of this section's data and is read through EbcdicNameDecoder.
         /// </summary>
         [Field (Offset = 0)]
         public virtual string R723SCSN
@@ -25,7 +25,7 @@ namespace SMF
                 // runs again on every later read.
                 if (_R723SCSN == null && this.data.Length >= 8 && this.data[0] != 0)
                 {
-                    string result = AsciiDecoder.ToString(this.data, 0);
+                    string result = EbcdicNameDecoder.ToString(this.data, 0);
 
 					_R723SCSN = result; 
 

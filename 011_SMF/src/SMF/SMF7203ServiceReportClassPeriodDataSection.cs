@@ -957,7 +957,7 @@ namespace SMF {
                     // bytes ending at offset 488 must exist. A record whose field starts with 0x00
                     // returns null and is re-examined on every read.
                     if (raw.Length >= 488 && raw[480] != 0) {
-                        String str = AsciiDecoder.ToString(raw, 480);
+                        String str = EbcdicNameDecoder.ToString(raw, 480);
                         _R723PLSC = str;
                         return str;
                     }

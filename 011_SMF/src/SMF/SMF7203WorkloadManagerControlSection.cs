@@ -60,7 +60,7 @@ namespace SMF
         /// null, and because null is never cached it is re-checked on each read.
         /// </summary>
         [Field(Offset = 4)]
-        public virtual string PolicyName { get { if (_R723MNSP != null) return _R723MNSP; if (data.Length < 12 || data[4] == 0) return _R723MNSP; return _R723MNSP = AsciiDecoder.ToString(data, 4); } }
+        public virtual string PolicyName { get { if (_R723MNSP != null) return _R723MNSP; if (data.Length < 12 || data[4] == 0) return _R723MNSP; return _R723MNSP = EbcdicNameDecoder.ToString(data, 4); } }
 
         private string _R723MDSP;
         [Field(Offset = 12)]
@@ -91,7 +91,7 @@ namespace SMF
 
         private string _R723MWNM;
         [Field(Offset = 80)]
-        public virtual string WorkloadName { get { if (_R723MWNM != null) return _R723MWNM; if (data.Length < 88 || data[80] == 0) return _R723MWNM; return _R723MWNM = AsciiDecoder.ToString(data, 80); } }
+        public virtual string WorkloadName { get { if (_R723MWNM != null) return _R723MWNM; if (data.Length < 88 || data[80] == 0) return _R723MWNM; return _R723MWNM = EbcdicNameDecoder.ToString(data, 80); } }
 
         private string _R723MWDE;
         [Field(Offset = 88)]
@@ -99,7 +99,7 @@ namespace SMF
 
         private string _R723MCNM;
         [Field(Offset = 120)]
-        public virtual string ServiceClassName { get { if (_R723MCNM != null) return _R723MCNM; if (data.Length < 128 || data[120] == 0) return _R723MCNM; return _R723MCNM = AsciiDecoder.ToString(data, 120); } }
+        public virtual string ServiceClassName { get { if (_R723MCNM != null) return _R723MCNM; if (data.Length < 128 || data[120] == 0) return _R723MCNM; return _R723MCNM = EbcdicNameDecoder.ToString(data, 120); } }
 
         private string _R723MCDE;
         [Field(Offset = 128)]
@@ -120,7 +120,7 @@ namespace SMF
 
         private string _R723MIDN;
         [Field(Offset = 176)]
-        public virtual string R723MIDN { get { if (_R723MIDN != null) return _R723MIDN; if (data.Length < 184 || data[176] == 0) return _R723MIDN; return _R723MIDN = AsciiDecoder.ToString(data, 176); } }
+        public virtual string R723MIDN { get { if (_R723MIDN != null) return _R723MIDN; if (data.Length < 184 || data[176] == 0) return _R723MIDN; return _R723MIDN = EbcdicNameDecoder.ToString(data, 176); } }
 
         private string _R723MIDD;
         [Field(Offset = 184)]
@@ -143,11 +143,11 @@ namespace SMF
 
         private string _R723MIDU;
         [Field(Offset = 224)]
-        public virtual string R723MIDU { get { if (_R723MIDU != null) return _R723MIDU; if (data.Length < 232 || data[224] == 0) return _R723MIDU; return _R723MIDU = AsciiDecoder.ToString(data, 224); } }
+        public virtual string R723MIDU { get { if (_R723MIDU != null) return _R723MIDU; if (data.Length < 232 || data[224] == 0) return _R723MIDU; return _R723MIDU = EbcdicNameDecoder.ToString(data, 224); } }
 
         private string _R723CLSC;
         [Field(Offset = 232)]
-        public virtual string ServiceClassCode { get { if (_R723CLSC != null) return _R723CLSC; if (data.Length < 240 || data[232] == 0) return _R723CLSC; return _R723CLSC = AsciiDecoder.ToString(data, 232); } }
+        public virtual string ServiceClassCode { get { if (_R723CLSC != null) return _R723CLSC; if (data.Length < 240 || data[232] == 0) return _R723CLSC; return _R723CLSC = EbcdicNameDecoder.ToString(data, 232); } }
 
     }
 }

@@ -21,7 +21,7 @@ namespace SMF
                 // A leading zero byte is treated as an absent name, not as an empty string.
                 if (data.Length >= 8 && data[0] != 0)
                 {
-                    var field = AsciiDecoder.ToString(data, 0);
+                    var field = EbcdicNameDecoder.ToString(data, 0);
                     _R724PNAM = field;
                     return field;
                 }
@@ -118,7 +118,7 @@ namespace SMF
                 // 8-byte field.
                 if (data.Length >= (16 + 8) && data[16] != 0)
                 {
-                    var field = AsciiDecoder.ToString(data, 16);
+                    var field = EbcdicNameDecoder.ToString(data, 16);
                     _R724LCNM = field;
                     return field;
                 }

@@ -298,7 +298,7 @@ namespace SMF
                 if (_SMF73TDT != null) return _SMF73TDT;
                 if (data.Length >= (56 + 8) && data[56] != 0)
                 {
-                    var field = AsciiDecoder.ToString(data, 56);
+                    var field = EbcdicNameDecoder.ToString(data, 56);
                     _SMF73TDT = field;
                     return field;
                 }
@@ -314,7 +314,7 @@ namespace SMF
                 if (_SMF73TTM != null) return _SMF73TTM;
                 if (data.Length >= (64 + 8) && data[64] != 0)
                 {
-                    var field = AsciiDecoder.ToString(data, 64);
+                    var field = EbcdicNameDecoder.ToString(data, 64);
                     _SMF73TTM = field;
                     return field;
                 }

@@ -447,7 +447,7 @@ namespace SMF
                     // 96 bytes long.
                     if (data.Length >= 96 && data[88] > 0)
                     {
-                        _SMF74SGN = AsciiDecoder.ToString(data, 88);
+                        _SMF74SGN = EbcdicNameDecoder.ToString(data, 88);
                     }
                 }
 
@@ -467,7 +467,7 @@ namespace SMF
                     // means no device name.
                     if (data.Length >= 108 && data[100] > 0)
                     {
-                        _SMF74DEV = AsciiDecoder.ToString(data, 100);
+                        _SMF74DEV = EbcdicNameDecoder.ToString(data, 100);
                     }
                 }
 
@@ -487,7 +487,7 @@ namespace SMF
                     // means no control unit name.
                     if (data.Length >= 116 && data[108] > 0)
                     {
-                        _SMF74CU = AsciiDecoder.ToString(data, 108);
+                        _SMF74CU = EbcdicNameDecoder.ToString(data, 108);
                     }
                 }
 
@@ -573,7 +573,7 @@ namespace SMF
                 {
                     // The record must be at least 153 bytes long before this string is decoded at
                     // offset 125. Unlike the name fields, it goes through CachedText rather than
-                    // AsciiDecoder.
+                    // EbcdicNameDecoder.
                     if (data.Length >= 153 && data[125] > 0)
                     {
                         _SMF74DCT = CachedText.ToString(data, 125);

@@ -280,7 +280,7 @@ namespace SMF
                         var data = this.data;
                         if (data.Length >= 108 && data[100] != 0)
                         {
-                            _SMF75DEV = AsciiDecoder.ToString(data, 100);
+                            _SMF75DEV = EbcdicNameDecoder.ToString(data, 100);
                         }
                     }
                 return _SMF75DEV;
@@ -296,7 +296,7 @@ namespace SMF
                 {
                     var data = this.data;
                     if (data.Length >= 116 && data[108] != 0)
-                        _SMF75CU = AsciiDecoder.ToString(data, 108);
+                        _SMF75CU = EbcdicNameDecoder.ToString(data, 108);
                 }
                 return _SMF75CU;
             }

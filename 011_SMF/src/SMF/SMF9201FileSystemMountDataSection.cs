@@ -25,7 +25,7 @@ namespace SMF
 				{
 					if ((data.Length >= 24 + 8) && (data[24] != 0))
 					{
-						string value = AsciiDecoder.ToString(data, 24);
+						string value = EbcdicNameDecoder.ToString(data, 24);
 						_SMF92MDD = value;
 						return value;
 					}
@@ -43,7 +43,7 @@ namespace SMF
 				{
 					if ((data.Length >= 32 + 8) && (data[32] != 0))
 					{
-						string value = AsciiDecoder.ToString(data, 32);
+						string value = EbcdicNameDecoder.ToString(data, 32);
 						_SMF92MTN = value;
 						return value;
 					}

@@ -104,10 +104,10 @@ namespace SMF
     /// and is decoded again on every call.
     /// </summary>
     [Field(Offset = 20)]
-    public virtual string SMF92SDD { get { if (_SMF92SDD == null) { byte[] _data = data; if (_data.Length >= 28 && _data[20] != 0)      return _SMF92SDD = AsciiDecoder.ToString(_data, 20);     else return _SMF92SDD; } else return _SMF92SDD; } }
+    public virtual string SMF92SDD { get { if (_SMF92SDD == null) { byte[] _data = data; if (_data.Length >= 28 && _data[20] != 0)      return _SMF92SDD = EbcdicNameDecoder.ToString(_data, 20);     else return _SMF92SDD; } else return _SMF92SDD; } }
     private string _SMF92SDD;
     [Field(Offset = 28)]
-    public virtual string SMF92STN { get { if (_SMF92STN == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92STN = AsciiDecoder.ToString(_data, 28);     else return _SMF92STN; } else return _SMF92STN; } }
+    public virtual string SMF92STN { get { if (_SMF92STN == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92STN = EbcdicNameDecoder.ToString(_data, 28);     else return _SMF92STN; } else return _SMF92STN; } }
     private string _SMF92STN;
     /// <summary>
     /// Needs the full span from offset 36 up to 80 before decoding the dataset name.

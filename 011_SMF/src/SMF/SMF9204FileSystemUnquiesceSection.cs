@@ -141,10 +141,10 @@ namespace SMF
     /// is re-read each time.
     /// </summary>
     [Field(Offset = 28)]
-    public virtual string SMF92RDD { get { if (_SMF92RDD == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92RDD = AsciiDecoder.ToString(_data, 28);     else return _SMF92RDD; } else return _SMF92RDD; } }
+    public virtual string SMF92RDD { get { if (_SMF92RDD == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92RDD = EbcdicNameDecoder.ToString(_data, 28);     else return _SMF92RDD; } else return _SMF92RDD; } }
     private string _SMF92RDD;
     [Field(Offset = 36)]
-    public virtual string SMF92RTN { get { if (_SMF92RTN == null) { byte[] _data = data; if (_data.Length >= 44 && _data[36] != 0)      return _SMF92RTN = AsciiDecoder.ToString(_data, 36);     else return _SMF92RTN; } else return _SMF92RTN; } }
+    public virtual string SMF92RTN { get { if (_SMF92RTN == null) { byte[] _data = data; if (_data.Length >= 44 && _data[36] != 0)      return _SMF92RTN = EbcdicNameDecoder.ToString(_data, 36);     else return _SMF92RTN; } else return _SMF92RTN; } }
     private string _SMF92RTN;
     /// <summary>
     /// Dataset name from offset 44. It needs 88 bytes, the whole span, before decoding.

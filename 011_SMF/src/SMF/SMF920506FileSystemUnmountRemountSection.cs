@@ -135,10 +135,10 @@ namespace SMF
     /// Cached only when the first byte is nonzero. A zero-led field returns null on every call.
     /// </summary>
     [Field(Offset = 28)]
-    public virtual string SMF92UDD         { get { if (_SMF92UDD == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92UDD = AsciiDecoder.ToString(_data, 28);     else return _SMF92UDD; } else return _SMF92UDD; } }
+    public virtual string SMF92UDD         { get { if (_SMF92UDD == null) { byte[] _data = data; if (_data.Length >= 36 && _data[28] != 0)      return _SMF92UDD = EbcdicNameDecoder.ToString(_data, 28);     else return _SMF92UDD; } else return _SMF92UDD; } }
     private string _SMF92UDD;
     [Field(Offset = 36)]
-    public virtual string SMF92UTN         { get { if (_SMF92UTN == null) { byte[] _data = data; if (_data.Length >= 44 && _data[36] != 0)      return _SMF92UTN = AsciiDecoder.ToString(_data, 36);     else return _SMF92UTN; } else return _SMF92UTN; } }
+    public virtual string SMF92UTN         { get { if (_SMF92UTN == null) { byte[] _data = data; if (_data.Length >= 44 && _data[36] != 0)      return _SMF92UTN = EbcdicNameDecoder.ToString(_data, 36);     else return _SMF92UTN; } else return _SMF92UTN; } }
     private string _SMF92UTN;
     /// <summary>
     /// The dataset name needs bytes 44 through 87 to be present.

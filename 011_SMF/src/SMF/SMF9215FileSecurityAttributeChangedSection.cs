@@ -358,7 +358,7 @@ namespace SMF
 				// Cache the value
 				if (_SMF92ASECLABEL == null && data.Length >= 8 + 88 && data[88] != 0)
 				{
-					string retval = AsciiDecoder.ToString(data, 88);
+					string retval = EbcdicNameDecoder.ToString(data, 88);
 					_SMF92ASECLABEL = retval;
 				}
 

@@ -221,7 +221,7 @@ namespace SMF {
       // A first byte of 0 is taken to mean no name; the field then stays null and is checked again
       // on each read.
       if ((int.Parse(array[28].ToString()) > 0))  {
-       string destVariable = AsciiDecoder.ToString(array, 28);
+       string destVariable = EbcdicNameDecoder.ToString(array, 28);
        _SMF92VDD = destVariable;
        return destVariable;
       }
@@ -237,7 +237,7 @@ namespace SMF {
     if ((int.Parse(array.Length.ToString()) >= ((36 + 8))))  {
      if ((((_SMF92VTN) == null)))  {
       if ((int.Parse(array[36].ToString()) > 0))  {
-       string destVariable = AsciiDecoder.ToString(array, 36);
+       string destVariable = EbcdicNameDecoder.ToString(array, 36);
        _SMF92VTN = destVariable;
        return destVariable;
       }
@@ -251,7 +251,7 @@ namespace SMF {
    get {
     byte[] array = this.data;
     // This name field takes 44 bytes, so the section needs at least 88 bytes, and it is decoded by
-    // DatasetNameHolder, not AsciiDecoder.
+    // DatasetNameHolder, not EbcdicNameDecoder.
     if ((int.Parse(array.Length.ToString()) >= ((44 + 44))))  {
      if ((((_SMF92VNM) == null)))  {
       if ((int.Parse(array[44].ToString()) > 0))  {

@@ -60,7 +60,7 @@ namespace SMF
                     // Eight bytes from offset 4 must be present, so data must be at least 12 long.
                     if (d.Length >= 12 && d[4] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 4);
+                        var s = EbcdicNameDecoder.ToString(d, 4);
                         _SMF92PNM = s;
                         return s;
                     }
@@ -78,7 +78,7 @@ namespace SMF
                     var d = data;
                     if (d.Length >= 20 && d[12] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 12);
+                        var s = EbcdicNameDecoder.ToString(d, 12);
                         _SMF92OSL = s;
                         return s;
                     }
@@ -105,7 +105,7 @@ namespace SMF
                     var d = data;
                     if (d.Length >= 8 && d[0] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 0);
+                        var s = EbcdicNameDecoder.ToString(d, 0);
                         _SMF92JBN = s;
                         return s;
                     }
@@ -188,7 +188,7 @@ namespace SMF
                     var d = data;
                     if (d.Length >= 24 && d[16] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 16);
+                        var s = EbcdicNameDecoder.ToString(d, 16);
                         _SMF92STM = s;
                         return s;
                     }
@@ -206,7 +206,7 @@ namespace SMF
                     var d = data;
                     if (d.Length >= 32 && d[24] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 24);
+                        var s = EbcdicNameDecoder.ToString(d, 24);
                         _SMF92RGD = s;
                         return s;
                     }
@@ -224,7 +224,7 @@ namespace SMF
                     var d = data;
                     if (d.Length >= 40 && d[32] != 0)
                     {
-                        var s = AsciiDecoder.ToString(d, 32);
+                        var s = EbcdicNameDecoder.ToString(d, 32);
                         _SMF92RUD = s;
                         return s;
                     }

@@ -19,7 +19,7 @@ namespace SMF
                 // returns null and is checked again on every read.
                 if (_SMFRMFPRD == null && data.Length >= 10 && data[2] > 0)
                 {
-                    _SMFRMFPRD = AsciiDecoder.ToString(data, 2);
+                    _SMFRMFPRD = EbcdicNameDecoder.ToString(data, 2);
                 }
                 return _SMFRMFPRD;
             }
@@ -294,7 +294,7 @@ namespace SMF
                 // SMFRMFPRD.
                 if (_SMFRMFMVS == null && data.Length >= 48 && data[40] > 0)
                 {
-                    _SMFRMFMVS = AsciiDecoder.ToString(data, 40);
+                    _SMFRMFMVS = EbcdicNameDecoder.ToString(data, 40);
                 }
                 return _SMFRMFMVS;
             }
@@ -590,7 +590,7 @@ namespace SMF
                 // first-byte rule.
                 if (_SMFRMFXNM == null && data.Length >= (88 + 8) && data[88] > 0)
                 {
-                     _SMFRMFXNM = AsciiDecoder.ToString(data, 88);
+                     _SMFRMFXNM = EbcdicNameDecoder.ToString(data, 88);
                 }
                 return _SMFRMFXNM;
             }
@@ -602,7 +602,7 @@ namespace SMF
             {
                 if (_SMFRMFSNM == null && data.Length >= (96 + 8) && data[96] > 0)
                 {
-                    _SMFRMFSNM = AsciiDecoder.ToString(data, 96);
+                    _SMFRMFSNM = EbcdicNameDecoder.ToString(data, 96);
                 }
                 return _SMFRMFSNM;
             }

@@ -64,11 +64,11 @@ namespace SMF
 				if (_SMF30UPV == null)
 				{
 					byte[] _data = data;
-					// These 8-byte fields at 32, 40 and 48 go through AsciiDecoder, unlike the
+					// These 8-byte fields at 32, 40 and 48 go through EbcdicNameDecoder, unlike the
 					// 16-byte names at 0 and 16, which use AlternateCachedTextValue.
 					if (_data.Length >= 40 && _data[32] != 0)
 					{
-						string r = AsciiDecoder.ToString(_data, 32);
+						string r = EbcdicNameDecoder.ToString(_data, 32);
 						_SMF30UPV = r;
 						return r;
 					}
@@ -88,7 +88,7 @@ namespace SMF
 					byte[] _data = data;
 					if (_data.Length >= 48 && _data[40] != 0)
 					{
-						string r = AsciiDecoder.ToString(_data, 40);
+						string r = EbcdicNameDecoder.ToString(_data, 40);
 						_SMF30UPQ = r;
 						return r;
 					}
@@ -109,7 +109,7 @@ namespace SMF
 					byte[] _data = data;
 					if (_data.Length >= 56 && _data[48] != 0)
 					{
-						string r = AsciiDecoder.ToString(_data, 48);
+						string r = EbcdicNameDecoder.ToString(_data, 48);
 						_SMF30UPI = r;
 						return r;
 					}
