@@ -99,4 +99,25 @@ public class CicsValuesTests
         t[18] = 0x01;                     // A06LENP, binary fullword at 16: 256
         Assert.Equal(256, TerminalStatistics.create(t, 0, t.Length).a06lenp);
     }
+
+    [Fact]
+    public void StatisticsFieldsAfterTheHeaderDoNotReadTheHeader()
+    {
+        byte[] d = new byte[DispatcherGlobalStatistics.DSGMCLEN];
+        d[26] = 0x03; d[27] = 0xE8;       // DSGICVSD, 4 bytes at 24: 1000 ms
+        d[29] = 7;                        // DSGPRIAG, 2 bytes at 28
+        var dsg = DispatcherGlobalStatistics.create(d, 0, d.Length);
+        Assert.Equal(1000u, dsg.dsgicvsdRawValue);
+        Assert.Equal(7, dsg.dsgpriag);
+
+        byte[] l = new byte[LoaderGlobalStatistics.LDGHLEN + LoaderGlobalStatistics.LDGGLEN];
+        l[1] = (byte)l.Length; l[3] = 30; // header: length and ID
+        l[11] = 5;                        // LDGLLR, the first counter after the 8-byte header
+        Assert.Equal(5u, LoaderGlobalStatistics.create(l, 0, l.Length).ldgllr);
+
+        byte[] t = new byte[StorageTaskSubpoolStatistics.SMTHLEN + StorageTaskSubpoolStatistics.SMTGLEN];
+        t[1] = (byte)t.Length; t[3] = 20; // header: length and ID
+        t[9] = 3;                         // SMTNTASK after the header
+        Assert.Equal(3, StorageTaskSubpoolStatistics.create(t, 0, t.Length).smtntask);
+    }
 }

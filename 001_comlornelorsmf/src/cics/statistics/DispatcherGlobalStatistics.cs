@@ -63,15 +63,11 @@ namespace com.lornelor.smf.cics.statistics
         public double? dsgicvsdSeconds { get { return MfData.ToSeconds(dsgicvsd); } }
         public uint? dsgicvsdRawValue { get { return MfData.ConvertUnsignedBinary4(data, 24); } }
 
+        public int? dsgpriag { get { return MfData.ConvertUnsignedBinary2(data, 28); } }                   // Limit on the number of MVS TCBs for CICS to attach
+        public int? dsgstsks { get { return MfData.ConvertUnsignedBinary2(data, 30); } }                   // Times that taskdispatch found no MVS TCBs ready to run tasks
+        public int? dsgmbtch { get { return MfData.ConvertUnsignedBinary2(data, 32); } }                   // Maximum number of MVS TCBs attached concurrently
         /// <summary>
-        /// This two-byte field starts inside the four bytes read for dsgicvsd (24 to 27). Both
-        /// getters read bytes 26 and 27.
-        /// </summary>
-        public int? dsgpriag { get { return MfData.ConvertUnsignedBinary2(data, 26); } }                   // Limit on the number of MVS TCBs for CICS to attach
-        public int? dsgstsks { get { return MfData.ConvertUnsignedBinary2(data, 28); } }                   // Times that taskdispatch found no MVS TCBs ready to run tasks
-        public int? dsgmbtch { get { return MfData.ConvertUnsignedBinary2(data, 30); } }                   // Maximum number of MVS TCBs attached concurrently
-        /// <summary>
-        /// Bytes 32 to 35 are skipped between dsgmbtch and this field.
+        /// Bytes 34 and 35 are skipped between dsgmbtch and this field.
         /// </summary>
         public int? dsgcnt { get { return MfData.ConvertUnsignedBinary2(data, 36); } }                     // Count of active TCB modes
         public int? dsgpnt { get { return MfData.ConvertUnsignedBinary2(data, 38); } }                     // Count of MVS pools involved in statistics reporting
@@ -139,9 +135,9 @@ namespace com.lornelor.smf.cics.statistics
             public static FieldInfo dsgicvt = new FieldInfo(16, 4);
             public static FieldInfo dsgicvrt = new FieldInfo(20, 4);
             public static FieldInfo dsgicvsd = new FieldInfo(24, 4);
-            public static FieldInfo dsgpriag = new FieldInfo(26, 2);
-            public static FieldInfo dsgstsks = new FieldInfo(28, 2);
-            public static FieldInfo dsgmbtch = new FieldInfo(30, 2);
+            public static FieldInfo dsgpriag = new FieldInfo(28, 2);
+            public static FieldInfo dsgstsks = new FieldInfo(30, 2);
+            public static FieldInfo dsgmbtch = new FieldInfo(32, 2);
             public static FieldInfo dsgcnt = new FieldInfo(36, 2);
             public static FieldInfo dsgpnt = new FieldInfo(38, 2);
 

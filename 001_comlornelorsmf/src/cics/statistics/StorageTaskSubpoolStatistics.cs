@@ -25,10 +25,7 @@ namespace com.lornelor.smf.cics.statistics
             public static FieldInfo smtlen = new FieldInfo(0, 2);
             public static FieldInfo smtid = new FieldInfo(2, 2);
             public static FieldInfo smtdvers = new FieldInfo(4, 1);
-            /// <summary>
-            /// Declared at offset 0 with width 2, the same bytes as smtlen.
-            /// </summary>
-            public static FieldInfo smtntask = new FieldInfo(0, 2);
+            public static FieldInfo smtntask = new FieldInfo(8, 2);
         }
         private StorageTaskSubpoolStatistics(byte[] Data, int offset, int length) : base(Data, offset, length) { }
         public int? smtlen
@@ -52,15 +49,11 @@ namespace com.lornelor.smf.cics.statistics
                 return MfData.ConvertUnsignedBinary1(data, 4);
             }
         }
-        /// <summary>
-        /// Reads the same two bytes at offset 0 as smtlen, so both properties return the same
-        /// value.
-        /// </summary>
         public int? smtntask
         {
             get
             {
-                return MfData.ConvertUnsignedBinary2(data, 0);
+                return MfData.ConvertUnsignedBinary2(data, 8);
             }
         }
 
