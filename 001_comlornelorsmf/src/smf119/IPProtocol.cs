@@ -4,21 +4,21 @@ using System.Collections.Generic;
 namespace com.lornelor.smf.smf119
 {
     /// <summary>
-    /// Raw protocol codes as stored in the record. They are this table's own numbering: TCP is 7
-    /// here, not 6.
+    /// Raw protocol codes as stored in the record: the standard IP protocol numbers, so TCP is 6
+    /// and UDP is 17.
     /// </summary>
     public enum IPProtocol : int
     {
-        NOT_DEFINED = 0,
+        NOT_DEFINED = 59998,
 
-        IPPROTO_IP = 1,
+        IPPROTO_IP = 0,
 
-        IPPROTO_ICMP = 6,
+        IPPROTO_ICMP = 1,
 
         /// <summary>
         /// TCP
         /// </summary>
-        IPPROTO_TCP = 7,
+        IPPROTO_TCP = 6,
 
         IPPROTO_EGP = 8,
 
@@ -47,7 +47,7 @@ namespace com.lornelor.smf.smf119
 
         /// <summary>
         /// Returns NOT_DEFINED for unlisted numbers. For example, 2 yields NOT_DEFINED, since only
-        /// 1, 6, 7, 8 and 17 are named.
+        /// 0, 1, 6, 8 and 17 are named.
         /// </summary>
         public static IPProtocol asIPProtocol(this int value)
         {
