@@ -934,6 +934,25 @@ public class RecordFamilyTests
     }
 
     [Fact]
+    public void Smf42Subtype4SessionDurations()
+    {
+        // TOD clock intervals: 2 seconds at 40 of the EAV section, 3 seconds at 32 of the extended sequential one
+        var r = new Rec(88).U8(40, 2L * 4096 * 1000000).U8(32, 3L * 4096 * 1000000);
+        Assert.Equal(Duration.FromSeconds(2), com.lornelor.smf.smf42.subtype4.EavConcurrentCopySessionStatistics.create(r.B, 0, 88).s42vcset);
+        Assert.Equal(Duration.FromSeconds(3), com.lornelor.smf.smf42.subtype4.ExtendedSequentialDatasetStatistics.create(r.B, 0, 72).s42exetm);
+    }
+
+    [Fact]
+    public void Smf74FcdConnectorControlUnitAndPort()
+    {
+        // subtype 7 with five triplets: one 8-byte connector entry at 68
+        var r = new Rec(76).Header(74, subtype: 7).U2(24, 5).Triplet(60, 68, 8, 1).U1(68 + 4, 0x12).U1(68 + 5, 0x34);
+        var c = Assert.Single(com.lornelor.smf.smf74.Smf74Record.Create(r.B).fcdConnectorDataSections());
+        Assert.Equal(0x12, c.r747ccu);
+        Assert.Equal(0x34, c.r747ccp);
+    }
+
+    [Fact]
     public void Smf6NonImpactPrintingSectionNames()
     {
         var r = new Rec(36).Ebcdic(2, "MODNAME1", 8).Ebcdic(10, "GT10GT12GT15GT20", 16);

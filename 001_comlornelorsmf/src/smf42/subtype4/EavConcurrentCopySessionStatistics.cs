@@ -122,11 +122,11 @@ namespace com.lornelor.smf.smf42.subtype4
         /// <summary>
         /// offset 40, length 8 - S42VCSET - Duration time of the EAV THIN to THICK session
         /// </summary>
-        public ZonedDateTime? s42vcset
+        public Duration? s42vcset
         {
             get
             {
-                return Binary8xStckTime(this.data, 40);
+                return Binary8StckInterval(this.data, 40);
             }
         }
         

@@ -88,11 +88,11 @@ namespace com.lornelor.smf.smf42.subtype4
         /// <summary>
         /// offset 32, length 8 - S42EXETM - Duration of the extended sequential access method data set open
         /// </summary>
-        public ZonedDateTime? s42exetm
+        public Duration? s42exetm
         {
             get
             {
-                return Binary8xStckTime(this.data, 32);
+                return Binary8StckInterval(this.data, 32);
             }
         }
         

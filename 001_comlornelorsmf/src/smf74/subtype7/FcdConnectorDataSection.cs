@@ -14,7 +14,7 @@ namespace com.lornelor.smf.smf74.subtype7 {
             public static FieldInfo r747cadr = new FieldInfo(1, 1);
             public static FieldInfo r747ctfl = new FieldInfo(2, 1);
             public static FieldInfo r747csfl = new FieldInfo(3, 1);
-            public static FieldInfo r747ccu = new FieldInfo(4, 2);
+            public static FieldInfo r747ccu = new FieldInfo(4, 1);
             public static FieldInfo r747ccp = new FieldInfo(5, 1);
             public static FieldInfo r747ccun = new FieldInfo(6, 1);
         }
@@ -70,9 +70,9 @@ namespace com.lornelor.smf.smf74.subtype7 {
         public bool? r747cnmd { get { return r747csfl == null ? (bool?)null : ConvertFlag(data, r747csfl.Value, R747CNMD); } }
 
         /// <summary>
-        /// This is a 2-byte big-endian unsigned value; for example, bytes 0x01 0x02 read as 258.
+        /// This is a single unsigned byte; the port at offset 5 is not part of it.
         /// </summary>
-        public int? r747ccu { get { return ConvertUnsignedBinary2(data, Field.r747ccu.offset); } }
+        public int? r747ccu { get { return ConvertUnsignedBinary1(data, Field.r747ccu.offset); } }
         public int? r747ccp { get { return ConvertUnsignedBinary1(data, Field.r747ccp.offset); } }
         public int? r747ccun { get { return ConvertUnsignedBinary1(data, Field.r747ccun.offset); } }
 
