@@ -999,11 +999,45 @@ public class RecordFamilyTests
         Assert.True(mode.sisuid);
         Assert.False(mode.sisgid);
 
-        // short relocate section type 44: flags, segment name, subkeyword length 4 and "ACCT"
-        var seg = new Rec(16).U1(0, 44).U1(1, 14).U1(2, 0).Ebcdic(3, "TSO", 8).U1(11, 4).Ebcdic(12, "ACCT", 4);
+        // short relocate section type 44: flags, segment name, subkeyword length 4, "ACCT" and its value
+        var seg = new Rec(20).U1(0, 44).U1(1, 18).U1(2, 0).Ebcdic(3, "TSO", 8).U1(11, 4).Ebcdic(12, "ACCT", 4).Ebcdic(16, "D123", 4);
         var s = new com.lornelor.smf.smf80.relocatesection.Segment(seg.B, 0, false);
         Assert.Equal("TSO     ", s.segmentName);
         Assert.Equal(4, s.subkeywLen);
         Assert.Equal("ACCT", s.subKeyword);
+        Assert.Equal("D123", s.subKeywordValue);
+    }
+
+    [Fact]
+    public void Smf80RelocateSectionsDecodePrefixesAndEntries()
+    {
+        // extended section: type 300, length 3, data "ABC"
+        var e = new Rec(7).U2(0, 300).U2(2, 3).Ebcdic(4, "ABC", 3);
+        var x = new com.lornelor.smf.smf80.RelocateSection(e.B, 0, true);
+        Assert.Equal(300, x.smf80tp2);
+        Assert.Equal(3, x.smf80dl2);
+        Assert.Equal(new byte[] { 0xC1, 0xC2, 0xC3 }, x.smf80da2);
+
+        // passticket detail: flags, return code, reason code, application name
+        var p = new Rec(17).U1(0, 0x80).U4(1, 8).U4(5, 16).Ebcdic(9, "CICSAPPL", 8);
+        var pt = com.lornelor.smf.smf80.relocatesection.PassticketDetail.create(p.B, 0, 17);
+        Assert.Equal(8u, pt.returnCode);
+        Assert.Equal(16u, pt.reasonCode);
+        Assert.Equal("CICSAPPL", pt.applicationName);
+
+        // type 39: two permit entries, each two flag bytes, a name length and the name from offset 3
+        var r = new Rec(18).U1(0, 39).U1(1, 16).U1(2, 0x80).U1(4, 5).Ebcdic(5, "USERA", 5).U1(12, 5).Ebcdic(13, "USERB", 5);
+        var ents = new com.lornelor.smf.smf80.relocatesection.PermitEntities(r.B, 0, false).entries();
+        Assert.Equal(new[] { "USERA", "USERB" }, ents.Select(y => y.entityName));
+        Assert.Equal(new bool?[] { true, false }, ents.Select(y => y.processingError));
+    }
+
+    [Fact]
+    public void Smf90AutoReplySectionSuffixes()
+    {
+        // timestamp, 2 suffixes, suffix table
+        var r = new Rec(16).U4(8, 2).Ebcdic(12, "0102", 4);
+        var s = com.lornelor.smf.smf90.SetAutoReplySection.create(r.B, 0, r.B.Length);
+        Assert.Equal("0102", s.smf90t33Suffixes);
     }
 }

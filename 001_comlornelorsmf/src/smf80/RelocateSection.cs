@@ -134,11 +134,11 @@ public class RelocateSection : SmfData
         }
 
         /// <summary>
-        /// These read the data part as if it started with an extended prefix.
+        /// These read the type and length from the extended prefix, and the data that follows it.
         /// </summary>
-        public Int32? smf80tp2 { get { return ConvertUnsignedBinary2(data, 0); } }
-        public Int32? smf80dl2 { get { return ConvertUnsignedBinary2(data, 2); } }
-        public Byte[] smf80da2 { get { return ConvertData(data, 4, 1); } }
+        public Int32? smf80tp2 { get { return ConvertUnsignedBinary2(prefix, Field.smf80tp2.offset); } }
+        public Int32? smf80dl2 { get { return ConvertUnsignedBinary2(prefix, Field.smf80dl2.offset); } }
+        public Byte[] smf80da2 { get { return ConvertData(data, 0, smf80dl2); } }
 
         /// <summary>
         /// Picks the section subclass from the type code. Codes not listed fall back to a plain

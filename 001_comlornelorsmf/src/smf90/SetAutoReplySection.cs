@@ -45,8 +45,8 @@ namespace com.lornelor.smf.smf90
 		// SMF90T33_SUFFIX_TABLE - X'xxxx' - 2-byte suffix 
 		public string smf90t33Suffixes
 		{
-			// Only the first 2-byte suffix is decoded, whatever the count says.
-			get { return MfData.ConvertEbcdic(data, 12, 2); }
+			// All the suffixes the count gives, 2 characters each, one after another.
+			get { return MfData.ConvertEbcdic(data, 12, smf90t33NumSuffixes * 2); }
 		}
 
 

@@ -23,12 +23,11 @@ namespace com.lornelor.smf.smf80.relocatesection
         {
             public static FieldInfo flags = new FieldInfo(0,1);
             /// <summary>
-            /// All four fields start at offset 0, so returnCode and reasonCode read the same four
-            /// bytes, and applicationName reads those bytes plus the next four.
+            /// The fields follow one another straight after the flags byte.
             /// </summary>
-            public static FieldInfo returnCode = new FieldInfo(0,4);
-            public static FieldInfo reasonCode = new FieldInfo(0,4);
-            public static FieldInfo applicationName = new FieldInfo(0,8);
+            public static FieldInfo returnCode = new FieldInfo(1,4);
+            public static FieldInfo reasonCode = new FieldInfo(5,4);
+            public static FieldInfo applicationName = new FieldInfo(9,8);
         }
 
         /// <summary>
@@ -42,13 +41,9 @@ namespace com.lornelor.smf.smf80.relocatesection
         public bool? enhancedPassticketTypeMixed { get { return flags == null ? (bool?)null : MfData.ConvertFlag(data, (int)flags, ENHANCEDPASSTICKETTYPEMIXED);} }
         public bool? enhancedPassticketTypeMixedSuccessful { get { return flags == null ? (bool?)null : MfData.ConvertFlag(data, (int)flags, ENHANCEDPASSTICKETTYPEMIXEDSUCCESSFUL);} }
         public bool? failedPassticketReplay { get { return flags == null ? (bool?)null : MfData.ConvertFlag(data, (int)flags, FAILEDPASSTICKETREPLAY);} }
-        /// <summary>
-        /// Reads bytes 0 to 3, the same bytes as reasonCode and as the start of applicationName, so
-        /// the results overlap with flags.
-        /// </summary>
-        public uint? returnCode { get { return MfData.ConvertUnsignedBinary4(data, 0);}}
-        public uint? reasonCode { get { return MfData.ConvertUnsignedBinary4(data, 0);}}
-        public string applicationName { get { return MfData.ConvertEbcdic(data, 0, 8);}}
+        public uint? returnCode { get { return MfData.ConvertUnsignedBinary4(data, 1);}}
+        public uint? reasonCode { get { return MfData.ConvertUnsignedBinary4(data, 5);}}
+        public string applicationName { get { return MfData.ConvertEbcdic(data, 9, 8);}}
 
         public static PassticketDetail create(byte[] Data, int offset, int length)
         {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using com.lornelor.common;
 
 /// <summary>
-/// Variable-length entries, each sized by its own length field plus that field's offset.
+/// Variable-length entries, each sized by its own name length field plus the name's offset.
 /// </summary>
 public class PermitEntities : RelocateSection
     {
@@ -33,7 +33,7 @@ public class PermitEntities : RelocateSection
             // A zero computed length would never advance.
             while (o < d.Length - 1)
             {
-                int len = PermitEntity.Field.entityLength.offset + PermitEntity.entitylength(d, o).Value;
+                int len = PermitEntity.Field.entityName.offset + PermitEntity.entitylength(d, o).Value;
                 list.Add(PermitEntity.create(d, o, len));
                 o += len;
             }

@@ -39,9 +39,9 @@ namespace com.lornelor.smf.smf80.relocatesection
         /// </summary>
         public int? entityLength() {return MfData.ConvertUnsignedBinary1(data, 2);}
         /// <summary>
-        /// Always asks for 249 bytes, even when the entry is shorter.
+        /// Reads as many bytes as entityLength gives, so shorter entries decode too.
         /// </summary>
-        public string entityName { get { return MfData.ConvertEbcdic(data, 3, 249);}}
+        public string entityName { get { return MfData.ConvertEbcdic(data, 3, entityLength());}}
 
         public static PermitEntity create(byte[] Data, int offset, int length)
         {

@@ -47,7 +47,7 @@ namespace com.lornelor.smf.smf80.relocatesection
 
         /// <summary>
         /// Offset 9 is read as a one-byte length here; the subkeyword text of that length follows
-        /// at offset 10, while subKeywordValue below still reads that same byte as text.
+        /// at offset 10, and the rest of the data after it is the subkeyword value.
         /// </summary>
         public int? subkeywLen
         {
@@ -73,7 +73,11 @@ namespace com.lornelor.smf.smf80.relocatesection
         {
             get
             {
-                return MfData.ConvertEbcdic(data, 9, 1);
+                if (subkeywLen == null)
+                {
+                    return null;
+                }
+                return MfData.ConvertEbcdic(data, 10 + (int)subkeywLen, data.Length - 10 - (int)subkeywLen);
             }
         }
 
