@@ -215,6 +215,8 @@ public class RepositoryTests : IDisposable
         Assert.Equal(records.Where(r => r[5] == 30).ToList(), read);
         // only blocks that overlap the time range are read
         Assert.Equal(100, repo.SMFRecordsFromSelectedFiles(RepoData.T0.AddSeconds(1000), RepoData.T0.AddSeconds(1100), 30, 2, new DataCacheBackgroundWorker(), null).Count());
+        // a caller without a background worker reads the same records
+        Assert.Equal(read, repo.SMFRecordsFromSelectedFiles(DateTime.MinValue, DateTime.MaxValue, 30, 2, null, null).Select(r => r.Data).ToList());
     }
 
     [Fact]

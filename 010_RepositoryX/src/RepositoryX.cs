@@ -30,15 +30,15 @@ namespace RepositoryX
 
         /// <summary>
         /// Lazy iterator: the connection opens only when enumeration starts and stays open until
-        /// enumeration ends or is disposed. A null worker is dereferenced before the null check
-        /// below.
+        /// enumeration ends or is disposed. Without a worker, a worker made here opens the
+        /// connection and the enumeration cannot be stopped early.
         /// </summary>
         public IEnumerable<SMFRecord> SMFRecordsFromSelectedFiles(DateTime Start, DateTime End, int type, int subtype,
                                                                         DataCacheBackgroundWorker worker, Progress progress)
         {
             SMFRecord record;
 
-            using (var cacheConnection = worker.NewDatabaseConnection())
+            using (var cacheConnection = (worker ?? new DataCacheBackgroundWorker()).NewDatabaseConnection())
             using (var nextRecords = this.GetSelectedRecordReaders(Start, End, type, progress, cacheConnection).GetEnumerator())
             {
                 // hasnext takes three states: 0 while stepping, 1 when a record is available, and
