@@ -42,8 +42,8 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this SmcStatus enumValue)
         {
-            // Record code, not underlying number. For example, SMC_STATUS_OK has underlying value
-            // 1 but code 0.
+            // Record code, not underlying number. For example, NOT_DEFINED has underlying value 2
+            // but code -16.
             return attributes[enumValue].value;
         }
 
@@ -54,8 +54,8 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             SmcStatus result;
-            // Code 0 has a member, so 0 returns SMC_STATUS_OK rather than null. Unlisted codes
-            // such as 20017 return NOT_DEFINED.
+            // Code 0 has a member, so 0 returns Inactive rather than null. Unlisted codes such
+            // as 2 return NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -17,7 +17,7 @@ namespace com.lornelor.smf.smf119.values
         /// </summary>
         private static Dictionary<Smf119Subtype, Smf119SubtypeAttr> attributes;
         /// <summary>
-        /// Reverse table from record code to member. Code -1 maps to NOT_DEFINED, and there is no
+        /// Reverse table from record code to member. Code -16 maps to NOT_DEFINED, and there is no
         /// entry for 0.
         /// </summary>
         private static Dictionary<int, Smf119Subtype> valueMap;
@@ -49,7 +49,7 @@ namespace com.lornelor.smf.smf119.values
         public static int GetDataValue(this Smf119Subtype enumValue)
         {
             // The record code is the attribute value, not the enum's underlying number.
-            // NOT_DEFINED is underlying 0 but code -1. A value cast from an undeclared int throws
+            // NOT_DEFINED is underlying 52 but code -16. A value cast from an undeclared int throws
             // KeyNotFoundException.
             return attributes[enumValue].value;
         }
@@ -64,7 +64,7 @@ namespace com.lornelor.smf.smf119.values
             // Do not cast the raw code to the enum. Underlying numbers are implicit and only
             // happen to equal the code for some members.
             Smf119Subtype result;
-            // Known codes, including -1, resolve here. 0 has no member, so it falls to the next
+            // Known codes, including -16, resolve here. 0 has no member, so it falls to the next
             // test and comes back null. Any other unknown code, such as 99, comes back as
             // NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))

@@ -44,8 +44,8 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             SocketStatus result;
-            // Codes 0x00 to 0x15 and -1 are found here. 0 is mapped, so the zero test below never
-            // applies. A code such as 0x16 gives NOT_DEFINED.
+            // Codes 0, 1 and -16 are found here. 0 is mapped, so the zero test below never
+            // applies. A code such as 2 gives NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -31,7 +31,7 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TLSConnectionStatus enumValue)
         {
-            // SUCCESS gives code 0xFF (255), not its underlying value 2.
+            // Secure gives code 3, not its underlying value 2.
             return attributes[enumValue].value;
         }
 
@@ -42,8 +42,8 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TLSConnectionStatus result;
-            // 0 is mapped, so a zero field is read as FAILURE, never as null. Codes other than 0,
-            // 0xFF and -1 give NOT_DEFINED.
+            // 0 has no member, so a zero field is read as null. Codes other than 0, 1 to 3 and
+            // -16 give NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

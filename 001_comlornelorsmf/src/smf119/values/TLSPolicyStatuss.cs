@@ -31,8 +31,8 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TLSPolicyStatus enumValue)
         {
-            // The codes run one below the underlying numbers. For example, SAVED is underlying 3
-            // and code 2.
+            // The codes equal the underlying numbers, except NOT_DEFINED, which is underlying 6
+            // and code -16.
             return attributes[enumValue].value;
         }
 
@@ -43,7 +43,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TLSPolicyStatus result;
-            // Codes 0x00 to 0x06 resolve here. 0x07 and above give NOT_DEFINED.
+            // Codes 0 to 5 resolve here. 6 and above give NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -25,7 +25,7 @@ namespace com.lornelor.smf.smf119.values
                 TelnetLUSelectionAttr attr = (TelnetLUSelectionAttr)Attribute.GetCustomAttribute(info, typeof(TelnetLUSelectionAttr));
 
                 attributes.Add(e, attr);
-                // The reverse table is keyed by code. FREE is underlying 2 but code 0xFF (255).
+                // The reverse table is keyed by code. NOT_DEFINED is underlying 2 but code -16.
                 valueMap[attr.value] = e;
             }
         }
@@ -43,7 +43,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TelnetLUSelection result;
-            // 0 is mapped, so it returns ACQUIRED. Values like 0x01 return NOT_DEFINED.
+            // 0 is mapped, so it returns Server. Values like 2 return NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -31,8 +31,8 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TelnetSessionType enumValue)
         {
-            // Underlying numbers are one above the codes. For example, TN3270 is underlying 2 but
-            // code 1.
+            // Underlying numbers equal the codes 0 to 5. NOT_DEFINED is underlying 6 but code
+            // -16.
             return attributes[enumValue].value;
         }
 
@@ -43,7 +43,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TelnetSessionType result;
-            // 0 and 1 map to members, and any other code except -1 gives NOT_DEFINED.
+            // 0 to 5 map to members, and any other code gives NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

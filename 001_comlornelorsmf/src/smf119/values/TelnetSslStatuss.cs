@@ -31,7 +31,7 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TelnetSslStatus enumValue)
         {
-            // SUCCESS gives 0xFF (255), not its underlying value 2.
+            // NOT_DEFINED gives -16, not its underlying value 6.
             return attributes[enumValue].value;
         }
 
@@ -42,7 +42,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TelnetSslStatus result;
-            // 0 resolves to FAILURE, so the zero-to-null branch does not apply to this type.
+            // 0 resolves to None, so the zero-to-null branch does not apply to this type.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -33,8 +33,8 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TelnetTerminationCode enumValue)
         {
-            // Underlying numbers follow declaration order. For example, TELNET_TC_0001 is
-            // underlying 12 but code 6, so the underlying number cannot stand in for the code.
+            // Underlying numbers follow declaration order. For example, Unbind is
+            // underlying 0 but code 1, so the underlying number cannot stand in for the code.
             return attributes[enumValue].value;
         }
 
@@ -45,7 +45,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TelnetTerminationCode result;
-            // Codes 0x00 to 0x0C all resolve. 0x0D and above give NOT_DEFINED.
+            // Codes 1 to 22 all resolve. 0 gives null, and 23 and above give NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -31,7 +31,7 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TttlsFips140level enumValue)
         {
-            // FIPS gives code 1, not its underlying value 2.
+            // NOT_DEFINED gives code -16, not its underlying value 5.
             return attributes[enumValue].value;
         }
 
@@ -42,7 +42,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TttlsFips140level result;
-            // Both 0 and 1 are mapped. Any other code except -1 gives NOT_DEFINED.
+            // Codes 0 to 4 are mapped. Any other code gives NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -31,7 +31,7 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TttlsSessionReuse enumValue)
         {
-            // NO gives code 1 and YES gives 0. The underlying numbers are 2 and 1.
+            // ON gives code 1 and OFF gives 0, which are also their underlying numbers.
             return attributes[enumValue].value;
         }
 

@@ -31,7 +31,7 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TttlsSslProtocol enumValue)
         {
-            // TTTLT_V1_0 gives code 0 although its underlying value is 1.
+            // TLSV1 gives code 769 although its underlying value is 3.
             return attributes[enumValue].value;
         }
 
@@ -42,7 +42,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TttlsSslProtocol result;
-            // Code 1 or higher is not listed and gives NOT_DEFINED.
+            // Codes other than 0, 512 and 768 to 772 are not listed and give NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

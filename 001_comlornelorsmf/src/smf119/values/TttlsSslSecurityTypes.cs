@@ -31,8 +31,8 @@ namespace com.lornelor.smf.smf119.values
         // get record data value for enum value
         public static int GetDataValue(this TttlsSslSecurityType enumValue)
         {
-            // The codes run one below the underlying numbers. For example, TLS is underlying 3 and
-            // code 2.
+            // The codes equal the underlying numbers, except NOT_DEFINED, which is underlying 7
+            // and code -16.
             return attributes[enumValue].value;
         }
 
@@ -43,7 +43,7 @@ namespace com.lornelor.smf.smf119.values
                 return null;
 
             TttlsSslSecurityType result;
-            // Codes 0 to 3 resolve. 4 and above give NOT_DEFINED.
+            // Codes 0 to 6 resolve. 7 and above give NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -36,7 +36,7 @@ namespace com.lornelor.smf.smf119.zert
         // get record data value for enum value
         public static int GetDataValue(this CertDigestAlgorithm enumValue)
         {
-            // For example, TDES3X and TRIPLE_DES_IS_USED are the same value and both give 7.
+            // For example, SHA256 is underlying 6 and gives 6, and NOT_DEFINED gives -16.
             return attributes[enumValue].value;
         }
 
@@ -47,7 +47,7 @@ namespace com.lornelor.smf.smf119.zert
                 return null;
 
             CertDigestAlgorithm result;
-            // No member uses code 0, so 0 returns null. Codes above 0x0A return NOT_DEFINED.
+            // Code 0 is UNKNOWN, so 0 never returns null. Codes above 8 return NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -33,8 +33,7 @@ namespace com.lornelor.smf.smf119.zert
         // get record data value for enum value
         public static int GetDataValue(this CertEncryptionMethod enumValue)
         {
-            // For example, NO_CERTIFICATE_IS_ASSOCIATED_WITH_THE_CONNECTION has underlying 1 but
-            // code 8.
+            // For example, NOT_DEFINED has underlying 5 but code -16.
             return attributes[enumValue].value;
         }
 
@@ -45,8 +44,7 @@ namespace com.lornelor.smf.smf119.zert
                 return null;
 
             CertEncryptionMethod result;
-            // Codes 1 to 8 resolve. 0 has no member and returns null, and 9 or above returns
-            // NOT_DEFINED.
+            // Codes 0 to 4 resolve, so 0 returns UNKNOWN, and 5 or above returns NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -39,7 +39,7 @@ namespace com.lornelor.smf.smf119.zert
         public static int GetDataValue(this DetailEvent enumValue)
         {
             // The result is the attribute code, not the declaration position. For example,
-            // RCV_ERROR is underlying 30 but code 1.
+            // Init is underlying 0 but code 1.
             return attributes[enumValue].value;
         }
 
@@ -50,8 +50,8 @@ namespace com.lornelor.smf.smf119.zert
                 return null;
 
             DetailEvent result;
-            // Codes without a member, such as 0x03, return NOT_DEFINED. 0 never reaches the null
-            // branch because it is mapped.
+            // Codes without a member, such as 8, return NOT_DEFINED. 0 has no member and returns
+            // null.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
             else if (dataValue == 0)

@@ -30,7 +30,7 @@ namespace com.lornelor.smf.smf119.zert
         // get record data value for enum value
         public static int GetDataValue(this DnType enumValue)
         {
-            // NONE gives code 0x10 (16), although its underlying value is 2.
+            // IPSec_LCL_SDN gives code 1, although its underlying value is 0.
             return attributes[enumValue].value;
         }
 
@@ -41,7 +41,7 @@ namespace com.lornelor.smf.smf119.zert
                 return null;
 
             DnType result;
-            // No member uses code 0, so 0 returns null. Any code other than 0x10, 0x11 or -1
+            // No member uses code 0, so 0 returns null. Any code other than 1 to 12 or -16
             // returns NOT_DEFINED.
             if (valueMap.TryGetValue((int)dataValue, out result))
                 return result;
