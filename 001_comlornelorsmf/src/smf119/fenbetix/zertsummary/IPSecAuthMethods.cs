@@ -4,17 +4,7 @@ using System.Reflection;
 
 namespace com.lornelor.smf.smf119.fenbetix.zertsummary
 {
-	public enum IPSecAuthMethod
-	{
-		[IPSecAuthMethodAttr(-1)]
-		NOT_DEFINED,
-		[IPSecAuthMethodAttr(1)]
-		Key,
-		[IPSecAuthMethodAttr(2)]
-		Cert
-	}
-
-
+	// The IPSecAuthMethod enum is in IPSecAuthMethod.cs.
 
 	/// <summary>
 	/// Maps IPSecAuthMethod members to and from record values taken from the attribute.
@@ -44,7 +34,7 @@ namespace com.lornelor.smf.smf119.fenbetix.zertsummary
 		}
 
 		/// <summary>
-		/// Null and 0 give null; other unknown numbers give NOT_DEFINED.
+		/// Null gives null; 0 gives UNKNOWN; other unknown numbers give NOT_DEFINED.
 		/// </summary>
 		public static IPSecAuthMethod? value(int? dataValue)
 		{
